@@ -1,0 +1,950 @@
+using System.Collections.Generic;
+using UnityEngine.UI;
+using UnityEngine;
+
+
+public partial class CCOLYMPICS : MonoBehaviour {
+
+	/// <summary>
+	/// Fills the six-row group table for the current pool. Teams are sorted by the int at list
+	/// index 3, then by the int at index 2, both descending. Each sorted team then fills one row of
+	/// 13 cells and one flag, in the language chosen by GGD.GS_GameLanguage (0 English, 1 Persian,
+	/// 2 Kurdish). When CurentState is at least 5, the back button is swapped for the tour button.
+	/// </summary>
+	public void leagueTable()
+	{
+		// LoT always points at a team's list inside RioTeamsA or RioTeamsB, so writing into it
+		// here would change the stored team data. Each list is read by position: [0] is the team
+		// id as text, and [1] to [12] are the twelve stat cells of the row.
+		List<string> LoT = new List<string>();
+		// Sort keys run in parallel with LTName: LTPoints[k] is { int of Value[3], int of Value[2]
+		// } for the team named LTName[k]. Both lists must be swapped together, or names and keys
+		// drift apart.
+		List<List<int>> LTPoints = new List<List<int>>();
+		List<string> LTName = new List<string>();
+
+
+		//sort game
+
+		switch(pool)
+		{
+		// Pool 0 reads RioTeamsA and sets the label to "Pool B". This branch never applies the
+		// yellow highlight, and the resets below put all six rows back to the plain look.
+		case 0:
+
+			// 0.65 alpha black is the plain row background. The home team's row uses dark blue at
+			// 0.7 alpha instead.
+			RioHomeTeamPosInTable[0].color=new Color(0,0,0,0.65f);
+			RioHomeTeamPosInTable[1].color=new Color(0,0,0,0.65f);
+			RioHomeTeamPosInTable[2].color=new Color(0,0,0,0.65f);
+			RioHomeTeamPosInTable[3].color=new Color(0,0,0,0.65f);
+			RioHomeTeamPosInTable[4].color=new Color(0,0,0,0.65f);
+			RioHomeTeamPosInTable[5].color=new Color(0,0,0,0.65f);
+
+			//clean highlight RioHomeTeam
+			RioTeamTable [0].color = Color.white;
+			// Name cells sit every 13 entries (0, 13, 26, 39, 52, 65). Row k covers
+			// RioTeamTable[13k] to [13k+12], so RioTeamTable needs at least 78 entries.
+			RioTeamTable [13].color = Color.white;
+			RioTeamTable [26].color = Color.white;
+			RioTeamTable [39].color = Color.white;
+			RioTeamTable [52].color = Color.white;
+			RioTeamTable [65].color = Color.white;
+
+
+			// Dictionary order gives the starting order. Teams equal on both keys keep that order,
+			// because the swap test uses a strict less-than.
+			foreach(KeyValuePair<string, List<string>> team in RioTeamsA)
+			{
+				LTName.Add(team.Key);
+				// int.Parse throws FormatException if either stat string is not a plain integer,
+				// and nothing in this method catches it.
+				LTPoints.Add(new List<int>() { int.Parse(team.Value[3]), int.Parse(team.Value[2])});
+			}
+			// This is a bubble sort of exactly six entries: 5 passes, and pass i compares pairs up
+			// to index 5-i. It needs at least six teams, or LTPoints[j+1] goes out of range. A
+			// seventh team or more is never moved or shown.
+			for(int i=0;i<5;i++)
+			{
+				for(int j=0;j<5-i;j++)
+				{
+					// Swap when the upper entry has fewer primary points, or equal points and a
+					// lower second key. Example: (7,3) above (7,5) swaps, giving (7,5) then (7,3).
+					// (9,0) above (7,5) stays put.
+					if(LTPoints[j][0]<LTPoints[j+1][0] || (LTPoints[j][0]==LTPoints[j+1][0] && LTPoints[j][1]<LTPoints[j+1][1]))
+					{
+						List<int> CgTable1 = LTPoints[j];
+						LTPoints[j]= LTPoints[j+1];
+						LTPoints[j+1]= CgTable1;
+						string CgTable2 = LTName[j];
+						LTName[j]= LTName[j+1];
+						LTName[j+1]= CgTable2;
+					}
+
+
+				}
+
+			}
+
+
+
+			// The three language cases fill the same cells in the same order and differ only in
+			// text conversion. A new column has to be added to every case.
+			switch (GGD.GS_GameLanguage) {
+
+			case 0:
+				PoolTxt.text = "Pool B";
+				LoT = new List<string> ();
+
+				// Lookup by the sorted name. The indexer throws KeyNotFoundException if the key is
+				// missing, which cannot happen here because the names came from this same
+				// dictionary.
+				LoT = RioTeamsA [LTName [0]];
+				// The flag sprite sits in Resources at "<id>/<id>". If nothing is found there,
+				// Resources.Load returns null and the flag image ends up with no sprite.
+				RioTeamFlag [0].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				// Team id n maps to child n-1 of SoltTeam: id 1 reads child 0. An id of 0, or one
+				// above the child count, makes GetChild throw. The name comes from the
+				// DragHandelerOlympics component on that child's first child.
+				RioTeamTable [0].text = SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName;
+				// Stats are copied as stored, with no formatting, in English.
+				RioTeamTable [1].text = LoT [1];
+				RioTeamTable [2].text = LoT [2];
+				RioTeamTable [3].text = LoT [3];
+				RioTeamTable [4].text = LoT [4];
+				RioTeamTable [5].text = LoT [5];
+				RioTeamTable [6].text = LoT [6];
+				RioTeamTable [7].text = LoT [7];
+				RioTeamTable [8].text = LoT [8];
+				RioTeamTable [9].text = LoT [9];
+				RioTeamTable [10].text = LoT [10];
+				RioTeamTable [11].text = LoT [11];
+				RioTeamTable [12].text = LoT [12];
+
+				// The new empty list is replaced at once on the next line. The only thing that
+				// matters is which dictionary entry LoT points to.
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [1]];
+				RioTeamFlag [1].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [13].text = SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName;
+				RioTeamTable [14].text = LoT [1];
+				RioTeamTable [15].text = LoT [2];
+				RioTeamTable [16].text = LoT [3];
+				RioTeamTable [17].text = LoT [4];
+				RioTeamTable [18].text = LoT [5];
+				RioTeamTable [19].text = LoT [6];
+				RioTeamTable [20].text = LoT [7];
+				RioTeamTable [21].text = LoT [8];
+				RioTeamTable [22].text = LoT [9];
+				RioTeamTable [23].text = LoT [10];
+				RioTeamTable [24].text = LoT [11];
+				RioTeamTable [25].text = LoT [12];
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [2]];
+				RioTeamFlag [2].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [26].text = SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName;
+				RioTeamTable [27].text = LoT [1];
+				RioTeamTable [28].text = LoT [2];
+				RioTeamTable [29].text = LoT [3];
+				RioTeamTable [30].text = LoT [4];
+				RioTeamTable [31].text = LoT [5];
+				RioTeamTable [32].text = LoT [6];
+				RioTeamTable [33].text = LoT [7];
+				RioTeamTable [34].text = LoT [8];
+				RioTeamTable [35].text = LoT [9];
+				RioTeamTable [36].text = LoT [10];
+				RioTeamTable [37].text = LoT [11];
+				RioTeamTable [38].text = LoT [12];
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [3]];
+				RioTeamFlag [3].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [39].text = SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName;
+				RioTeamTable [40].text = LoT [1];
+				RioTeamTable [41].text = LoT [2];
+				RioTeamTable [42].text = LoT [3];
+				RioTeamTable [43].text = LoT [4];
+				RioTeamTable [44].text = LoT [5];
+				RioTeamTable [45].text = LoT [6];
+				RioTeamTable [46].text = LoT [7];
+				RioTeamTable [47].text = LoT [8];
+				RioTeamTable [48].text = LoT [9];
+				RioTeamTable [49].text = LoT [10];
+				RioTeamTable [50].text = LoT [11];
+				RioTeamTable [51].text = LoT [12];
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [4]];
+				RioTeamFlag [4].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [52].text = SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName;
+				RioTeamTable [53].text = LoT [1];
+				RioTeamTable [54].text = LoT [2];
+				RioTeamTable [55].text = LoT [3];
+				RioTeamTable [56].text = LoT [4];
+				RioTeamTable [57].text = LoT [5];
+				RioTeamTable [58].text = LoT [6];
+				RioTeamTable [59].text = LoT [7];
+				RioTeamTable [60].text = LoT [8];
+				RioTeamTable [61].text = LoT [9];
+				RioTeamTable [62].text = LoT [10];
+				RioTeamTable [63].text = LoT [11];
+				RioTeamTable [64].text = LoT [12];
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [5]];
+				RioTeamFlag [5].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [65].text = SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName;
+				RioTeamTable [66].text = LoT [1];
+				RioTeamTable [67].text = LoT [2];
+				RioTeamTable [68].text = LoT [3];
+				RioTeamTable [69].text = LoT [4];
+				RioTeamTable [70].text = LoT [5];
+				RioTeamTable [71].text = LoT [6];
+				RioTeamTable [72].text = LoT [7];
+				RioTeamTable [73].text = LoT [8];
+				RioTeamTable [74].text = LoT [9];
+				RioTeamTable [75].text = LoT [10];
+				RioTeamTable [76].text = LoT [11];
+				RioTeamTable [77].text = LoT [12];
+
+				// Clears LoT so it no longer points into RioTeamsA after the rows are filled.
+				LoT = new List<string> ();
+
+				break;
+			// Persian: names go through Fa.faConvert for display, and numbers through
+			// Fa.faConvertnum for digit conversion.
+			case 1:
+
+				// The label literal is passed to the converter as is, with its surrounding spaces
+				// kept.
+				PoolTxt.text = Fa.faConvert ("  گروه B  ");
+				LoT = new List<string> ();
+
+				LoT = RioTeamsA [LTName [0]];
+				RioTeamFlag [0].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [0].text = Fa.faConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
+				// Every stat cell goes through the digit converter. Raw strings from LoT are never
+				// shown in this case.
+				RioTeamTable [1].text = Fa.faConvertnum(LoT [1]);
+				RioTeamTable [2].text = Fa.faConvertnum(LoT [2]);
+				RioTeamTable [3].text = Fa.faConvertnum(LoT [3]);
+				RioTeamTable [4].text = Fa.faConvertnum(LoT [4]);
+				RioTeamTable [5].text = Fa.faConvertnum(LoT [5]);
+				RioTeamTable [6].text = Fa.faConvertnum(LoT [6]);
+				RioTeamTable [7].text = Fa.faConvertnum(LoT [7]);
+				RioTeamTable [8].text = Fa.faConvertnum(LoT [8]);
+				RioTeamTable [9].text = Fa.faConvertnum(LoT [9]);
+				RioTeamTable [10].text = Fa.faConvertnum(LoT [10]);
+				RioTeamTable [11].text = Fa.faConvertnum(LoT [11]);
+				RioTeamTable [12].text = Fa.faConvertnum(LoT [12]);
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [1]];
+				RioTeamFlag [1].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [13].text = Fa.faConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
+				RioTeamTable [14].text = Fa.faConvertnum(LoT [1]);
+				RioTeamTable [15].text = Fa.faConvertnum(LoT [2]);
+				RioTeamTable [16].text = Fa.faConvertnum(LoT [3]);
+				RioTeamTable [17].text = Fa.faConvertnum(LoT [4]);
+				RioTeamTable [18].text = Fa.faConvertnum(LoT [5]);
+				RioTeamTable [19].text = Fa.faConvertnum(LoT [6]);
+				RioTeamTable [20].text = Fa.faConvertnum(LoT [7]);
+				RioTeamTable [21].text = Fa.faConvertnum(LoT [8]);
+				RioTeamTable [22].text = Fa.faConvertnum(LoT [9]);
+				RioTeamTable [23].text = Fa.faConvertnum(LoT [10]);
+				RioTeamTable [24].text = Fa.faConvertnum(LoT [11]);
+				RioTeamTable [25].text = Fa.faConvertnum(LoT [12]);
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [2]];
+				RioTeamFlag [2].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [26].text = Fa.faConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
+				RioTeamTable [27].text = Fa.faConvertnum(LoT [1]);
+				RioTeamTable [28].text = Fa.faConvertnum(LoT [2]);
+				RioTeamTable [29].text = Fa.faConvertnum(LoT [3]);
+				RioTeamTable [30].text = Fa.faConvertnum(LoT [4]);
+				RioTeamTable [31].text = Fa.faConvertnum(LoT [5]);
+				RioTeamTable [32].text = Fa.faConvertnum(LoT [6]);
+				RioTeamTable [33].text = Fa.faConvertnum(LoT [7]);
+				RioTeamTable [34].text = Fa.faConvertnum(LoT [8]);
+				RioTeamTable [35].text = Fa.faConvertnum(LoT [9]);
+				RioTeamTable [36].text = Fa.faConvertnum(LoT [10]);
+				RioTeamTable [37].text = Fa.faConvertnum(LoT [11]);
+				RioTeamTable [38].text = Fa.faConvertnum(LoT [12]);
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [3]];
+				RioTeamFlag [3].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [39].text = Fa.faConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
+				RioTeamTable [40].text = Fa.faConvertnum(LoT [1]);
+				RioTeamTable [41].text = Fa.faConvertnum(LoT [2]);
+				RioTeamTable [42].text = Fa.faConvertnum(LoT [3]);
+				RioTeamTable [43].text = Fa.faConvertnum(LoT [4]);
+				RioTeamTable [44].text = Fa.faConvertnum(LoT [5]);
+				RioTeamTable [45].text = Fa.faConvertnum(LoT [6]);
+				RioTeamTable [46].text = Fa.faConvertnum(LoT [7]);
+				RioTeamTable [47].text = Fa.faConvertnum(LoT [8]);
+				RioTeamTable [48].text = Fa.faConvertnum(LoT [9]);
+				RioTeamTable [49].text = Fa.faConvertnum(LoT [10]);
+				RioTeamTable [50].text = Fa.faConvertnum(LoT [11]);
+				RioTeamTable [51].text = Fa.faConvertnum(LoT [12]);
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [4]];
+				RioTeamFlag [4].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [52].text = Fa.faConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
+				RioTeamTable [53].text = Fa.faConvertnum(LoT [1]);
+				RioTeamTable [54].text = Fa.faConvertnum(LoT [2]);
+				RioTeamTable [55].text = Fa.faConvertnum(LoT [3]);
+				RioTeamTable [56].text = Fa.faConvertnum(LoT [4]);
+				RioTeamTable [57].text = Fa.faConvertnum(LoT [5]);
+				RioTeamTable [58].text = Fa.faConvertnum(LoT [6]);
+				RioTeamTable [59].text = Fa.faConvertnum(LoT [7]);
+				RioTeamTable [60].text = Fa.faConvertnum(LoT [8]);
+				RioTeamTable [61].text = Fa.faConvertnum(LoT [9]);
+				RioTeamTable [62].text = Fa.faConvertnum(LoT [10]);
+				RioTeamTable [63].text = Fa.faConvertnum(LoT [11]);
+				RioTeamTable [64].text = Fa.faConvertnum(LoT [12]);
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [5]];
+				RioTeamFlag [5].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [65].text = Fa.faConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
+				RioTeamTable [66].text = Fa.faConvertnum(LoT [1]);
+				RioTeamTable [67].text = Fa.faConvertnum(LoT [2]);
+				RioTeamTable [68].text = Fa.faConvertnum(LoT [3]);
+				RioTeamTable [69].text = Fa.faConvertnum(LoT [4]);
+				RioTeamTable [70].text = Fa.faConvertnum(LoT [5]);
+				RioTeamTable [71].text = Fa.faConvertnum(LoT [6]);
+				RioTeamTable [72].text = Fa.faConvertnum(LoT [7]);
+				RioTeamTable [73].text = Fa.faConvertnum(LoT [8]);
+				RioTeamTable [74].text = Fa.faConvertnum(LoT [9]);
+				RioTeamTable [75].text = Fa.faConvertnum(LoT [10]);
+				RioTeamTable [76].text = Fa.faConvertnum(LoT [11]);
+				RioTeamTable [77].text = Fa.faConvertnum(LoT [12]);
+
+				LoT = new List<string> ();
+				break;
+			// Kurdish: names use Ku.kuConvert, but the numbers still use Fa.faConvertnum, so
+			// digits look the same as in the Persian case.
+			case 2:
+
+				// The label literal goes to the Kurdish converter untouched.
+				PoolTxt.text = Ku.kuConvert ("  ﭘﯚﻟﯽ B  ");
+				LoT = new List<string> ();
+
+				LoT = RioTeamsA [LTName [0]];
+				RioTeamFlag [0].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [0].text = Ku.kuConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
+				// The Persian digit converter is used here as well, which keeps digit rendering
+				// shared between cases 1 and 2.
+				RioTeamTable [1].text = Fa.faConvertnum(LoT [1]);
+				RioTeamTable [2].text = Fa.faConvertnum(LoT [2]);
+				RioTeamTable [3].text = Fa.faConvertnum(LoT [3]);
+				RioTeamTable [4].text = Fa.faConvertnum(LoT [4]);
+				RioTeamTable [5].text = Fa.faConvertnum(LoT [5]);
+				RioTeamTable [6].text = Fa.faConvertnum(LoT [6]);
+				RioTeamTable [7].text = Fa.faConvertnum(LoT [7]);
+				RioTeamTable [8].text = Fa.faConvertnum(LoT [8]);
+				RioTeamTable [9].text = Fa.faConvertnum(LoT [9]);
+				RioTeamTable [10].text = Fa.faConvertnum(LoT [10]);
+				RioTeamTable [11].text = Fa.faConvertnum(LoT [11]);
+				RioTeamTable [12].text = Fa.faConvertnum(LoT [12]);
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [1]];
+				RioTeamFlag [1].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [13].text = Ku.kuConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
+				RioTeamTable [14].text = Fa.faConvertnum(LoT [1]);
+				RioTeamTable [15].text = Fa.faConvertnum(LoT [2]);
+				RioTeamTable [16].text = Fa.faConvertnum(LoT [3]);
+				RioTeamTable [17].text = Fa.faConvertnum(LoT [4]);
+				RioTeamTable [18].text = Fa.faConvertnum(LoT [5]);
+				RioTeamTable [19].text = Fa.faConvertnum(LoT [6]);
+				RioTeamTable [20].text = Fa.faConvertnum(LoT [7]);
+				RioTeamTable [21].text = Fa.faConvertnum(LoT [8]);
+				RioTeamTable [22].text = Fa.faConvertnum(LoT [9]);
+				RioTeamTable [23].text = Fa.faConvertnum(LoT [10]);
+				RioTeamTable [24].text = Fa.faConvertnum(LoT [11]);
+				RioTeamTable [25].text = Fa.faConvertnum(LoT [12]);
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [2]];
+				RioTeamFlag [2].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [26].text = Ku.kuConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
+				RioTeamTable [27].text = Fa.faConvertnum(LoT [1]);
+				RioTeamTable [28].text = Fa.faConvertnum(LoT [2]);
+				RioTeamTable [29].text = Fa.faConvertnum(LoT [3]);
+				RioTeamTable [30].text = Fa.faConvertnum(LoT [4]);
+				RioTeamTable [31].text = Fa.faConvertnum(LoT [5]);
+				RioTeamTable [32].text = Fa.faConvertnum(LoT [6]);
+				RioTeamTable [33].text = Fa.faConvertnum(LoT [7]);
+				RioTeamTable [34].text = Fa.faConvertnum(LoT [8]);
+				RioTeamTable [35].text = Fa.faConvertnum(LoT [9]);
+				RioTeamTable [36].text = Fa.faConvertnum(LoT [10]);
+				RioTeamTable [37].text = Fa.faConvertnum(LoT [11]);
+				RioTeamTable [38].text = Fa.faConvertnum(LoT [12]);
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [3]];
+				RioTeamFlag [3].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [39].text = Ku.kuConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
+				RioTeamTable [40].text = Fa.faConvertnum(LoT [1]);
+				RioTeamTable [41].text = Fa.faConvertnum(LoT [2]);
+				RioTeamTable [42].text = Fa.faConvertnum(LoT [3]);
+				RioTeamTable [43].text = Fa.faConvertnum(LoT [4]);
+				RioTeamTable [44].text = Fa.faConvertnum(LoT [5]);
+				RioTeamTable [45].text = Fa.faConvertnum(LoT [6]);
+				RioTeamTable [46].text = Fa.faConvertnum(LoT [7]);
+				RioTeamTable [47].text = Fa.faConvertnum(LoT [8]);
+				RioTeamTable [48].text = Fa.faConvertnum(LoT [9]);
+				RioTeamTable [49].text = Fa.faConvertnum(LoT [10]);
+				RioTeamTable [50].text = Fa.faConvertnum(LoT [11]);
+				RioTeamTable [51].text = Fa.faConvertnum(LoT [12]);
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [4]];
+				RioTeamFlag [4].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [52].text = Ku.kuConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
+				RioTeamTable [53].text = Fa.faConvertnum(LoT [1]);
+				RioTeamTable [54].text = Fa.faConvertnum(LoT [2]);
+				RioTeamTable [55].text = Fa.faConvertnum(LoT [3]);
+				RioTeamTable [56].text = Fa.faConvertnum(LoT [4]);
+				RioTeamTable [57].text = Fa.faConvertnum(LoT [5]);
+				RioTeamTable [58].text = Fa.faConvertnum(LoT [6]);
+				RioTeamTable [59].text = Fa.faConvertnum(LoT [7]);
+				RioTeamTable [60].text = Fa.faConvertnum(LoT [8]);
+				RioTeamTable [61].text = Fa.faConvertnum(LoT [9]);
+				RioTeamTable [62].text = Fa.faConvertnum(LoT [10]);
+				RioTeamTable [63].text = Fa.faConvertnum(LoT [11]);
+				RioTeamTable [64].text = Fa.faConvertnum(LoT [12]);
+
+				LoT = new List<string> ();
+				LoT = RioTeamsA [LTName [5]];
+				RioTeamFlag [5].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
+				RioTeamTable [65].text = Ku.kuConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
+				RioTeamTable [66].text = Fa.faConvertnum(LoT [1]);
+				RioTeamTable [67].text = Fa.faConvertnum(LoT [2]);
+				RioTeamTable [68].text = Fa.faConvertnum(LoT [3]);
+				RioTeamTable [69].text = Fa.faConvertnum(LoT [4]);
+				RioTeamTable [70].text = Fa.faConvertnum(LoT [5]);
+				RioTeamTable [71].text = Fa.faConvertnum(LoT [6]);
+				RioTeamTable [72].text = Fa.faConvertnum(LoT [7]);
+				RioTeamTable [73].text = Fa.faConvertnum(LoT [8]);
+				RioTeamTable [74].text = Fa.faConvertnum(LoT [9]);
+				RioTeamTable [75].text = Fa.faConvertnum(LoT [10]);
+				RioTeamTable [76].text = Fa.faConvertnum(LoT [11]);
+				RioTeamTable [77].text = Fa.faConvertnum(LoT [12]);
+
+				LoT = new List<string> ();
+				break;
+			}
+
+			// The stray semicolon is an empty statement, so the break still ends case 0 of the
+			// outer switch.
+			; break;
+
+
+		// Pool 1 reads RioTeamsB and is labelled "Pool A". Only this branch marks the player's
+		// team.
+		case 1:
+
+			// The sort lists are recreated, so this pool builds its keys on its own.
+			LTPoints = new List<List<int>>();
+			LTName = new List<string>();
+			foreach (KeyValuePair<string, List<string>> team in RioTeamsB)
+			{
+				LTName.Add(team.Key);
+				// Same key layout as pool 0: index 3 is the primary key and index 2 the tiebreak,
+				// both parsed with int.Parse.
+				LTPoints.Add(new List<int>() { int.Parse(team.Value[3]), int.Parse(team.Value[2])});
+			}
+			// Same six-entry bubble sort as pool 0. RioTeamsB must also hold at least six teams.
+			for(int i=0;i<5;i++)
+			{
+				for(int j=0;j<5-i;j++)
+				{
+					if(LTPoints[j][0]<LTPoints[j+1][0] || (LTPoints[j][0]==LTPoints[j+1][0] && LTPoints[j][1]<LTPoints[j+1][1]))
+					{
+						List<int> CgTable1 = LTPoints[j];
+						LTPoints[j]= LTPoints[j+1];
+						LTPoints[j+1]= CgTable1;
+						string CgTable2 = LTName[j];
+						LTName[j]= LTName[j+1];
+						LTName[j+1]= CgTable2;
+					}
+
+
+				}
+
+			}
+
+
+
+			// Each language case checks every row for the home team before filling it.
+			switch (GGD.GS_GameLanguage) {
+			case 0:
+				{
+					PoolTxt.text = "Pool A";
+					LoT = new List<string>();
+
+					LoT = RioTeamsB[LTName[0]];
+					// Text comparison against MyTeamID.ToString(). The stored id must be written
+					// exactly as ToString writes it, so "05" would not match 5. More than one
+					// matching row would highlight each one.
+					if (LoT[0] == MyTeamID.ToString()) {
+						// Row k's background is RioHomeTeamPosInTable[k], and its name cell is
+						// RioTeamTable[13k].
+						RioHomeTeamPosInTable [0].color = new Color (0, 0, 0.2f, 0.7f);
+						// Only the name cell is recoloured. The stat cells keep their own colour.
+						RioTeamTable [0].color = Color.yellow;
+					}
+					RioTeamFlag[0].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					// Same id-to-child mapping as in pool 0: GetChild(id - 1) on SoltTeam.
+					RioTeamTable[0].text = SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName;
+					RioTeamTable[1].text = LoT[1];
+					RioTeamTable[2].text = LoT[2];
+					RioTeamTable[3].text = LoT[3];
+					RioTeamTable[4].text = LoT[4];
+					RioTeamTable[5].text = LoT[5];
+					RioTeamTable[6].text = LoT[6];
+					RioTeamTable[7].text = LoT[7];
+					RioTeamTable[8].text = LoT[8];
+					RioTeamTable[9].text = LoT[9];
+					RioTeamTable[10].text = LoT[10];
+					RioTeamTable[11].text = LoT[11];
+					RioTeamTable[12].text = LoT[12];
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[1]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						// Row 1 background, with its name cell at index 13.
+						RioHomeTeamPosInTable [1].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [13].color = Color.yellow;
+					}
+					RioTeamFlag[1].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[13].text = SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName;
+					RioTeamTable[14].text = LoT[1];
+					RioTeamTable[15].text = LoT[2];
+					RioTeamTable[16].text = LoT[3];
+					RioTeamTable[17].text = LoT[4];
+					RioTeamTable[18].text = LoT[5];
+					RioTeamTable[19].text = LoT[6];
+					RioTeamTable[20].text = LoT[7];
+					RioTeamTable[21].text = LoT[8];
+					RioTeamTable[22].text = LoT[9];
+					RioTeamTable[23].text = LoT[10];
+					RioTeamTable[24].text = LoT[11];
+					RioTeamTable[25].text = LoT[12];
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[2]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						// Row 2, name cell at index 26.
+						RioHomeTeamPosInTable [2].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [26].color = Color.yellow;
+					}
+					RioTeamFlag[2].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[26].text = SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName;
+					RioTeamTable[27].text = LoT[1];
+					RioTeamTable[28].text = LoT[2];
+					RioTeamTable[29].text = LoT[3];
+					RioTeamTable[30].text = LoT[4];
+					RioTeamTable[31].text = LoT[5];
+					RioTeamTable[32].text = LoT[6];
+					RioTeamTable[33].text = LoT[7];
+					RioTeamTable[34].text = LoT[8];
+					RioTeamTable[35].text = LoT[9];
+					RioTeamTable[36].text = LoT[10];
+					RioTeamTable[37].text = LoT[11];
+					RioTeamTable[38].text = LoT[12];
+
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[3]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						// Row 3, name cell at index 39.
+						RioHomeTeamPosInTable [3].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [39].color = Color.yellow;
+					}
+					RioTeamFlag[3].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[39].text = SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName;
+					RioTeamTable[40].text = LoT[1];
+					RioTeamTable[41].text = LoT[2];
+					RioTeamTable[42].text = LoT[3];
+					RioTeamTable[43].text = LoT[4];
+					RioTeamTable[44].text = LoT[5];
+					RioTeamTable[45].text = LoT[6];
+					RioTeamTable[46].text = LoT[7];
+					RioTeamTable[47].text = LoT[8];
+					RioTeamTable[48].text = LoT[9];
+					RioTeamTable[49].text = LoT[10];
+					RioTeamTable[50].text = LoT[11];
+					RioTeamTable[51].text = LoT[12];
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[4]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						// Row 4, name cell at index 52.
+						RioHomeTeamPosInTable [4].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [52].color = Color.yellow;
+					}
+					RioTeamFlag[4].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[52].text = SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName;
+					RioTeamTable[53].text = LoT[1];
+					RioTeamTable[54].text = LoT[2];
+					RioTeamTable[55].text = LoT[3];
+					RioTeamTable[56].text = LoT[4];
+					RioTeamTable[57].text = LoT[5];
+					RioTeamTable[58].text = LoT[6];
+					RioTeamTable[59].text = LoT[7];
+					RioTeamTable[60].text = LoT[8];
+					RioTeamTable[61].text = LoT[9];
+					RioTeamTable[62].text = LoT[10];
+					RioTeamTable[63].text = LoT[11];
+					RioTeamTable[64].text = LoT[12];
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[5]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						// Row 5, name cell at index 65, the last row, so RioHomeTeamPosInTable
+						// needs six entries.
+						RioHomeTeamPosInTable [5].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [65].color = Color.yellow;
+					}
+					RioTeamFlag[5].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[65].text = SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName;
+					RioTeamTable[66].text = LoT[1];
+					RioTeamTable[67].text = LoT[2];
+					RioTeamTable[68].text = LoT[3];
+					RioTeamTable[69].text = LoT[4];
+					RioTeamTable[70].text = LoT[5];
+					RioTeamTable[71].text = LoT[6];
+					RioTeamTable[72].text = LoT[7];
+					RioTeamTable[73].text = LoT[8];
+					RioTeamTable[74].text = LoT[9];
+					RioTeamTable[75].text = LoT[10];
+					RioTeamTable[76].text = LoT[11];
+					RioTeamTable[77].text = LoT[12];
+
+
+					// Clears LoT so it no longer points into RioTeamsB.
+					LoT = new List<string>();
+
+					break;
+				}
+			// Persian version of pool 1. The highlight rule matches English; only the text passes
+			// through the converters.
+			case 1:
+				{
+					PoolTxt.text = Fa.faConvert("  گروه A  ");
+					LoT = new List<string>();
+
+					LoT = RioTeamsB[LTName[0]];
+					// The id check uses the raw LoT[0] before any conversion, so the language
+					// never affects matching.
+					if (LoT[0] == MyTeamID.ToString()) {
+						RioHomeTeamPosInTable [0].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [0].color = Color.yellow;
+					}
+					RioTeamFlag[0].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[0].text = Fa.faConvert(SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName);
+					RioTeamTable[1].text = Fa.faConvertnum(LoT[1]);
+					RioTeamTable[2].text = Fa.faConvertnum(LoT[2]);
+					RioTeamTable[3].text = Fa.faConvertnum(LoT[3]);
+					RioTeamTable[4].text = Fa.faConvertnum(LoT[4]);
+					RioTeamTable[5].text = Fa.faConvertnum(LoT[5]);
+					RioTeamTable[6].text = Fa.faConvertnum(LoT[6]);
+					RioTeamTable[7].text = Fa.faConvertnum(LoT[7]);
+					RioTeamTable[8].text = Fa.faConvertnum(LoT[8]);
+					RioTeamTable[9].text = Fa.faConvertnum(LoT[9]);
+					RioTeamTable[10].text = Fa.faConvertnum(LoT[10]);
+					RioTeamTable[11].text = Fa.faConvertnum(LoT[11]);
+					RioTeamTable[12].text = Fa.faConvertnum(LoT[12]);
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[1]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						RioHomeTeamPosInTable [1].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [13].color = Color.yellow;
+					}
+					RioTeamFlag[1].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[13].text = Fa.faConvert(SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName);
+					RioTeamTable[14].text = Fa.faConvertnum(LoT[1]);
+					RioTeamTable[15].text = Fa.faConvertnum(LoT[2]);
+					RioTeamTable[16].text = Fa.faConvertnum(LoT[3]);
+					RioTeamTable[17].text = Fa.faConvertnum(LoT[4]);
+					RioTeamTable[18].text = Fa.faConvertnum(LoT[5]);
+					RioTeamTable[19].text = Fa.faConvertnum(LoT[6]);
+					RioTeamTable[20].text = Fa.faConvertnum(LoT[7]);
+					RioTeamTable[21].text = Fa.faConvertnum(LoT[8]);
+					RioTeamTable[22].text = Fa.faConvertnum(LoT[9]);
+					RioTeamTable[23].text = Fa.faConvertnum(LoT[10]);
+					RioTeamTable[24].text = Fa.faConvertnum(LoT[11]);
+					RioTeamTable[25].text = Fa.faConvertnum(LoT[12]);
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[2]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						RioHomeTeamPosInTable [2].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [26].color = Color.yellow;
+					}
+					RioTeamFlag[2].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[26].text = Fa.faConvert(SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName);
+					RioTeamTable[27].text = Fa.faConvertnum(LoT[1]);
+					RioTeamTable[28].text = Fa.faConvertnum(LoT[2]);
+					RioTeamTable[29].text = Fa.faConvertnum(LoT[3]);
+					RioTeamTable[30].text = Fa.faConvertnum(LoT[4]);
+					RioTeamTable[31].text = Fa.faConvertnum(LoT[5]);
+					RioTeamTable[32].text = Fa.faConvertnum(LoT[6]);
+					RioTeamTable[33].text = Fa.faConvertnum(LoT[7]);
+					RioTeamTable[34].text = Fa.faConvertnum(LoT[8]);
+					RioTeamTable[35].text = Fa.faConvertnum(LoT[9]);
+					RioTeamTable[36].text = Fa.faConvertnum(LoT[10]);
+					RioTeamTable[37].text = Fa.faConvertnum(LoT[11]);
+					RioTeamTable[38].text = Fa.faConvertnum(LoT[12]);
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[3]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						RioHomeTeamPosInTable [3].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [39].color = Color.yellow;
+					}
+					RioTeamFlag[3].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[39].text = Fa.faConvert(SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName);
+					RioTeamTable[40].text = Fa.faConvertnum(LoT[1]);
+					RioTeamTable[41].text = Fa.faConvertnum(LoT[2]);
+					RioTeamTable[42].text = Fa.faConvertnum(LoT[3]);
+					RioTeamTable[43].text = Fa.faConvertnum(LoT[4]);
+					RioTeamTable[44].text = Fa.faConvertnum(LoT[5]);
+					RioTeamTable[45].text = Fa.faConvertnum(LoT[6]);
+					RioTeamTable[46].text = Fa.faConvertnum(LoT[7]);
+					RioTeamTable[47].text = Fa.faConvertnum(LoT[8]);
+					RioTeamTable[48].text = Fa.faConvertnum(LoT[9]);
+					RioTeamTable[49].text = Fa.faConvertnum(LoT[10]);
+					RioTeamTable[50].text = Fa.faConvertnum(LoT[11]);
+					RioTeamTable[51].text = Fa.faConvertnum(LoT[12]);
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[4]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						RioHomeTeamPosInTable [4].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [52].color = Color.yellow;
+					}
+					RioTeamFlag[4].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[52].text = Fa.faConvert(SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName);
+					RioTeamTable[53].text = Fa.faConvertnum(LoT[1]);
+					RioTeamTable[54].text = Fa.faConvertnum(LoT[2]);
+					RioTeamTable[55].text = Fa.faConvertnum(LoT[3]);
+					RioTeamTable[56].text = Fa.faConvertnum(LoT[4]);
+					RioTeamTable[57].text = Fa.faConvertnum(LoT[5]);
+					RioTeamTable[58].text = Fa.faConvertnum(LoT[6]);
+					RioTeamTable[59].text = Fa.faConvertnum(LoT[7]);
+					RioTeamTable[60].text = Fa.faConvertnum(LoT[8]);
+					RioTeamTable[61].text = Fa.faConvertnum(LoT[9]);
+					RioTeamTable[62].text = Fa.faConvertnum(LoT[10]);
+					RioTeamTable[63].text = Fa.faConvertnum(LoT[11]);
+					RioTeamTable[64].text = Fa.faConvertnum(LoT[12]);
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[5]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						RioHomeTeamPosInTable [5].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [65].color = Color.yellow;
+					}
+					RioTeamFlag[5].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[65].text = Fa.faConvert(SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName);
+					RioTeamTable[66].text = Fa.faConvertnum(LoT[1]);
+					RioTeamTable[67].text = Fa.faConvertnum(LoT[2]);
+					RioTeamTable[68].text = Fa.faConvertnum(LoT[3]);
+					RioTeamTable[69].text = Fa.faConvertnum(LoT[4]);
+					RioTeamTable[70].text = Fa.faConvertnum(LoT[5]);
+					RioTeamTable[71].text = Fa.faConvertnum(LoT[6]);
+					RioTeamTable[72].text = Fa.faConvertnum(LoT[7]);
+					RioTeamTable[73].text = Fa.faConvertnum(LoT[8]);
+					RioTeamTable[74].text = Fa.faConvertnum(LoT[9]);
+					RioTeamTable[75].text = Fa.faConvertnum(LoT[10]);
+					RioTeamTable[76].text = Fa.faConvertnum(LoT[11]);
+					RioTeamTable[77].text = Fa.faConvertnum(LoT[12]);
+
+
+					LoT = new List<string>();
+
+					break;
+				}
+			// Kurdish version of pool 1: Kurdish conversion for names, and the Persian digit
+			// converter for stats.
+			case 2:
+				{
+					PoolTxt.text = Ku.kuConvert("  ﭘﯚﻟﯽ A  ");
+					LoT = new List<string>();
+
+					LoT = RioTeamsB[LTName[0]];
+					// The raw id is compared here too, with the same rule as the other languages.
+					if (LoT[0] == MyTeamID.ToString()) {
+						RioHomeTeamPosInTable [0].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [0].color = Color.yellow;
+					}
+					RioTeamFlag[0].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[0].text = Ku.kuConvert(SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName);
+					RioTeamTable[1].text = Fa.faConvertnum(LoT[1]);
+					RioTeamTable[2].text = Fa.faConvertnum(LoT[2]);
+					RioTeamTable[3].text = Fa.faConvertnum(LoT[3]);
+					RioTeamTable[4].text = Fa.faConvertnum(LoT[4]);
+					RioTeamTable[5].text = Fa.faConvertnum(LoT[5]);
+					RioTeamTable[6].text = Fa.faConvertnum(LoT[6]);
+					RioTeamTable[7].text = Fa.faConvertnum(LoT[7]);
+					RioTeamTable[8].text = Fa.faConvertnum(LoT[8]);
+					RioTeamTable[9].text = Fa.faConvertnum(LoT[9]);
+					RioTeamTable[10].text = Fa.faConvertnum(LoT[10]);
+					RioTeamTable[11].text = Fa.faConvertnum(LoT[11]);
+					RioTeamTable[12].text = Fa.faConvertnum(LoT[12]);
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[1]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						RioHomeTeamPosInTable [1].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [13].color = Color.yellow;
+					}
+					RioTeamFlag[1].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[13].text = Ku.kuConvert(SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName);
+					RioTeamTable[14].text = Fa.faConvertnum(LoT[1]);
+					RioTeamTable[15].text = Fa.faConvertnum(LoT[2]);
+					RioTeamTable[16].text = Fa.faConvertnum(LoT[3]);
+					RioTeamTable[17].text = Fa.faConvertnum(LoT[4]);
+					RioTeamTable[18].text = Fa.faConvertnum(LoT[5]);
+					RioTeamTable[19].text = Fa.faConvertnum(LoT[6]);
+					RioTeamTable[20].text = Fa.faConvertnum(LoT[7]);
+					RioTeamTable[21].text = Fa.faConvertnum(LoT[8]);
+					RioTeamTable[22].text = Fa.faConvertnum(LoT[9]);
+					RioTeamTable[23].text = Fa.faConvertnum(LoT[10]);
+					RioTeamTable[24].text = Fa.faConvertnum(LoT[11]);
+					RioTeamTable[25].text = Fa.faConvertnum(LoT[12]);
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[2]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						RioHomeTeamPosInTable [2].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [26].color = Color.yellow;
+					}
+					RioTeamFlag[2].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[26].text = Ku.kuConvert(SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName);
+					RioTeamTable[27].text = Fa.faConvertnum(LoT[1]);
+					RioTeamTable[28].text = Fa.faConvertnum(LoT[2]);
+					RioTeamTable[29].text = Fa.faConvertnum(LoT[3]);
+					RioTeamTable[30].text = Fa.faConvertnum(LoT[4]);
+					RioTeamTable[31].text = Fa.faConvertnum(LoT[5]);
+					RioTeamTable[32].text = Fa.faConvertnum(LoT[6]);
+					RioTeamTable[33].text = Fa.faConvertnum(LoT[7]);
+					RioTeamTable[34].text = Fa.faConvertnum(LoT[8]);
+					RioTeamTable[35].text = Fa.faConvertnum(LoT[9]);
+					RioTeamTable[36].text = Fa.faConvertnum(LoT[10]);
+					RioTeamTable[37].text = Fa.faConvertnum(LoT[11]);
+					RioTeamTable[38].text = Fa.faConvertnum(LoT[12]);
+
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[3]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						RioHomeTeamPosInTable [3].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [39].color = Color.yellow;
+					}
+					RioTeamFlag[3].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[39].text = Ku.kuConvert(SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName);
+					RioTeamTable[40].text = Fa.faConvertnum(LoT[1]);
+					RioTeamTable[41].text = Fa.faConvertnum(LoT[2]);
+					RioTeamTable[42].text = Fa.faConvertnum(LoT[3]);
+					RioTeamTable[43].text = Fa.faConvertnum(LoT[4]);
+					RioTeamTable[44].text = Fa.faConvertnum(LoT[5]);
+					RioTeamTable[45].text = Fa.faConvertnum(LoT[6]);
+					RioTeamTable[46].text = Fa.faConvertnum(LoT[7]);
+					RioTeamTable[47].text = Fa.faConvertnum(LoT[8]);
+					RioTeamTable[48].text = Fa.faConvertnum(LoT[9]);
+					RioTeamTable[49].text = Fa.faConvertnum(LoT[10]);
+					RioTeamTable[50].text = Fa.faConvertnum(LoT[11]);
+					RioTeamTable[51].text = Fa.faConvertnum(LoT[12]);
+
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[4]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						RioHomeTeamPosInTable [4].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [52].color = Color.yellow;
+					}
+					RioTeamFlag[4].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[52].text = Ku.kuConvert(SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName);
+					RioTeamTable[53].text = Fa.faConvertnum(LoT[1]);
+					RioTeamTable[54].text = Fa.faConvertnum(LoT[2]);
+					RioTeamTable[55].text = Fa.faConvertnum(LoT[3]);
+					RioTeamTable[56].text = Fa.faConvertnum(LoT[4]);
+					RioTeamTable[57].text = Fa.faConvertnum(LoT[5]);
+					RioTeamTable[58].text = Fa.faConvertnum(LoT[6]);
+					RioTeamTable[59].text = Fa.faConvertnum(LoT[7]);
+					RioTeamTable[60].text = Fa.faConvertnum(LoT[8]);
+					RioTeamTable[61].text = Fa.faConvertnum(LoT[9]);
+					RioTeamTable[62].text = Fa.faConvertnum(LoT[10]);
+					RioTeamTable[63].text = Fa.faConvertnum(LoT[11]);
+					RioTeamTable[64].text = Fa.faConvertnum(LoT[12]);
+
+
+					LoT = new List<string>();
+					LoT = RioTeamsB[LTName[5]];
+					if (LoT[0] == MyTeamID.ToString()) {
+						RioHomeTeamPosInTable [5].color = new Color (0, 0, 0.2f, 0.7f);
+						RioTeamTable [65].color = Color.yellow;
+					}
+					RioTeamFlag[5].sprite = Resources.Load(LoT[0] + "/" + LoT[0], typeof(Sprite)) as Sprite;
+					RioTeamTable[65].text = Ku.kuConvert(SoltTeam.transform.GetChild(int.Parse(LoT[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>().TeamName);
+					RioTeamTable[66].text = Fa.faConvertnum(LoT[1]);
+					RioTeamTable[67].text = Fa.faConvertnum(LoT[2]);
+					RioTeamTable[68].text = Fa.faConvertnum(LoT[3]);
+					RioTeamTable[69].text = Fa.faConvertnum(LoT[4]);
+					RioTeamTable[70].text = Fa.faConvertnum(LoT[5]);
+					RioTeamTable[71].text = Fa.faConvertnum(LoT[6]);
+					RioTeamTable[72].text = Fa.faConvertnum(LoT[7]);
+					RioTeamTable[73].text = Fa.faConvertnum(LoT[8]);
+					RioTeamTable[74].text = Fa.faConvertnum(LoT[9]);
+					RioTeamTable[75].text = Fa.faConvertnum(LoT[10]);
+					RioTeamTable[76].text = Fa.faConvertnum(LoT[11]);
+					RioTeamTable[77].text = Fa.faConvertnum(LoT[12]);
+
+
+					LoT = new List<string>();
+
+					break;
+				}
+			}
+
+			// Empty statement before break, same as at the end of pool 0.
+			; break;
+
+		}
+
+
+		// CurentState 5 or above replaces the back button with the tour button. Below 5, neither
+		// object is touched, so their active state stays as it was.
+		if (CurentState >= 5) {
+			backbtn.SetActive (false);
+			btngo2tour.SetActive (true);}
+
+
+	}
+
+
+
+}

@@ -1,0 +1,90 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Reception trigger zone that lets slot 2 take the ball when the setter is ready, then hands the
+/// ball to the setter.
+/// </summary>
+public class sp2Collider3: MonoBehaviour {
+    /// <summary>
+    /// Blocks a second reception while the ball is still inside this zone; reset on exit.
+    /// </summary>
+    private bool canHit = true;
+
+    private ReciveScript3 rs;
+    private ControlScript3 csc;
+    private PassorScript3 ps;
+
+    public GameObject Mcamera;
+    public GameObject Libero;
+    public GameObject Passor;
+
+    void Start() {
+        csc = Mcamera.GetComponent<ControlScript3>(); rs = Libero.GetComponent<ReciveScript3>(); ps = Passor.GetComponent<PassorScript3>();
+    }
+    void OnTriggerEnter2D(Collider2D c) {
+        // The ball is only taken while the game runs and the setter's recive flag is set.
+        if (c.gameObject.name == "Ball" && canHit == true && ControlScript3.gameStart == true && ps.recive == true) {
+            // A reception is claimed only when no other zone has claimed it yet; 2 marks this zone
+            // as the owner.
+            if(rs.reciveSelected == 0) {
+
+                    rs.reciveSelected = 2;
+                // Rotation is locked while the spin is added and unlocked right after, so the ball
+                // keeps its spin.
+                c.gameObject.GetComponent<Rigidbody2D>().fixedAngle = true;
+                if (ControlScript3.player1 == "left") {
+                    c.gameObject.GetComponent<Rigidbody2D>().AddTorque(1);
+                } else {
+                    c.gameObject.GetComponent<Rigidbody2D>().AddTorque(-1);
+                }
+                c.gameObject.GetComponent<Rigidbody2D>().fixedAngle = false;
+                    
+                // Speed sets the sound: under 7 is soft, 7 up to 10 is medium, 10 and above is
+                // hard. The integer Random.Range excludes its upper bound, so soft and medium pick
+                // 1 to 3 and hard picks 1 to 4.
+                if (c.gameObject.GetComponent<Rigidbody2D>().velocity.magnitude < 7f) {
+
+                    BallScript3.nameAudio = "blocksoft" + Random.Range(1, 4).ToString();
+                    BallScript3.playAudio = true;
+
+                } else if (c.gameObject.GetComponent<Rigidbody2D>().velocity.magnitude < 10f) {
+
+                    BallScript3.nameAudio = "blockmedium" + Random.Range(1, 4).ToString();
+                    BallScript3.playAudio = true;
+
+                } else {
+
+                    BallScript3.nameAudio = "blockhard" + Random.Range(1, 5).ToString();
+                    BallScript3.playAudio = true;
+                }
+                
+               
+                // Stays false until the ball leaves the zone, so one pass through the zone counts
+                // once.
+                canHit = false;
+
+                ps.passorPass2();
+                // A reception restarts the second-touch count and adds one to the first-touch
+                // count.
+                ControlScript3.TwoHit = 0;
+                ControlScript3.OneHit = ControlScript3.OneHit + 1;
+            }
+
+        }
+    }
+
+    /// <summary>
+    /// Leaving the zone re-arms it and stops the reception animation flag.
+    /// </summary>
+    void OnTriggerExit2D(Collider2D c) {
+        if (c.gameObject.name == "Ball") {
+            if (canHit == false) {
+                canHit = true;
+                ReciveScript3.animPlay = false;
+            }
+        }
+    }
+
+
+}
