@@ -6,6 +6,25 @@ using UnityEngine.Android;
 
 public partial class Network : MonoBehaviour
 {
+		GlobalGameData GGD = new GlobalGameData();
+		public Text[] uitext = new Text[6], GUITEXT = new Text[139], GUITEXTMENU = new Text[71];
+		public GameObject[] uiSearch = new GameObject[8];
+
+		/// <summary>
+		/// The online menu opens: its captions in the player's language, then the achievements'
+		/// in-progress list (HonorsManager redraws it on "HAST").
+		/// </summary>
+		void Start()
+		{
+				ShowGUItxt();
+				HonorsManager.getidachive = "HAST";
+		}
+
+		/// <summary>Collects the reward of a ready achievement (HonorsManager marks it finished).</summary>
+		public void getAwardSuccess(string id)
+		{
+		}
+
 		/// <summary>
 		/// Writes every fixed caption for the language in GGD.GS_GameLanguage: 0 English, 1
 		/// Persian, 2 Kurdish. Any other value matches no case, so every label keeps whatever text

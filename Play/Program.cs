@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+namespace Play
+{
+	/// <summary>
+	/// The host example: Play.exe &lt;Scene&gt; [commands]. Commands come as arguments (separated by ";")
+	/// or one a line on standard input: click &lt;object&gt; &lt;method&gt; [arg], wait &lt;seconds&gt;,
+	/// answer yes|no, show, quit.
+	/// </summary>
+	public static class Program
+	{
+		public static int Main(string[] args)
+		{
+			if (args.Length == 0) { Console.WriteLine("usage: Play.exe <Scene> [commands]; scenes: " + string.Join(", ", Scenes.Names)); return 2; }
+			Start(args[0]);
+			var commands = string.Join(" ", args.Skip(1)).Split(';').Select(c => c.Trim()).Where(c => c.Length > 0).ToList();
+			foreach (var c in commands) if (!Run(c)) return 0;
+			if (commands.Count == 0 || Console.IsInputRedirected)
+			{
+				string line;
+				while ((line = Console.ReadLine()) != null) if (!Run(line.Trim())) return 0;
+			}
+			return 0;
+		}
+
+		/// <summary>Loads the scene and runs its first frames (Awake, Start).</summary>
+		public static void Start(string scene)
+		{
+			Scenes.Install();
+			Host.Load(scene);
+			Host.Run(0.1f);
+		}
+
+		/// <summary>Runs one command; false when the game has quit or the user said quit.</summary>
+		public static bool Run(string command)
+		{
+			var p = command.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+			if (p.Length == 0 || p[0].StartsWith("#")) return true;
+			switch (p[0])
+			{
+				case "click":
+					Click(p[1], p[2], p.Length > 3 ? string.Join(" ", p.Skip(3)) : null);
+					Host.Run(0.1f);
+					break;
+				case "wait": Host.Run(float.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture)); break;
+				case "answer": AndroidJavaObject.AnswerDialog(p[1] == "yes"); Host.Run(0.1f); break;
+				case "show": Show(); break;
+				case "quit": return false;
+				default: Console.WriteLine("unknown command: " + command); break;
+			}
+			return !Host.QuitRequested;
+		}
+
+		/// <summary>A UI button's onClick: calls the public method on the object's script that has it.</summary>
+		public static void Click(string obj, string method, string arg)
+		{
+			var g = GameObject.Find(obj) ?? throw new ArgumentException("no active object " + obj);
+			var script = g.GetComponents<MonoBehaviour>().FirstOrDefault(m => Host.Method(m.GetType(), method) != null)
+				?? throw new ArgumentException(obj + " has no method " + method);
+			Host.Click(script, method, arg);
+		}
+
+		public static void Show()
+		{
+			Console.WriteLine("--- screen: " + Host.SceneName);
+			foreach (var t in Host.Texts()) if (!string.IsNullOrEmpty(t.text)) Console.WriteLine(t.name + ": " + t.text);
+			Console.WriteLine("--- prefs");
+			foreach (var kv in PlayerPrefs.All()) Console.WriteLine(kv.Key + " = " + kv.Value);
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// The player's online state, shared by the online menu's screens.
+/// </summary>
+public static class OnlineGameControl
+{
+    /// <summary>Every achievement by id (the records HonorsManager.SetDicAchivements makes).</summary>
+    public static Dictionary<string, List<string>> AllHonors = new Dictionary<string, List<string>>();
+    /// <summary>The ids of the player's achievements: all that the table holds.</summary>
+    public static IEnumerable<string> idAchive = AllHonors.Keys;
+    /// <summary>The ids left to show after the tiers are pruned (HonorsManager.checklistitem).</summary>
+    public static List<string> idAchivelist = new List<string>();
+}
