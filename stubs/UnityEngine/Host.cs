@@ -198,7 +198,7 @@ namespace UnityEngine
 			}
 			return null;
 		}
-		static void Call(MonoBehaviour b, string name, params object[] args)
+		internal static void Call(MonoBehaviour b, string name, params object[] args)
 		{
 			var m = Method(b.GetType(), name);
 			if (m == null || m.DeclaringType.Assembly == typeof(Host).Assembly) return;
@@ -310,7 +310,7 @@ namespace UnityEngine
 		public static void Reset()
 		{
 			foreach (var g in AllObjects().Where(g => g.transform.parent == null)) DestroyNow(g);
-			objects.Clear(); toStart.Clear(); routines.Clear(); invokes.Clear(); doomed.Clear();
+			objects.Clear(); toStart.Clear(); Input.touches = new Touch[0]; routines.Clear(); invokes.Clear(); doomed.Clear();
 			PendingScene = null; QuitRequested = false; loading = 0; SceneName = "";
 			Time.time = 0; Time.timeScale = 1; Time.frameCount = 0;
 		}

@@ -1,5 +1,5 @@
 // Stand-in for Unity's services: Time, Debug, PlayerPrefs (a file under GAME_DATA), Application,
-// Resources (blank placeholder assets), Screen, Camera, AudioSource, Input and SceneManager.
+// Resources (blank placeholder assets), Screen, Camera, AudioSource and SceneManager.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -152,11 +152,6 @@ namespace UnityEngine
 	public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
 	public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
 
-	public static class Physics2D
-	{
-		public static Vector2 gravity = new Vector2(0, -9.8f);
-		internal static void Step() { }
-	}
 }
 
 namespace UnityEngine.SceneManagement
