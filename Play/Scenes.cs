@@ -1,28 +1,24 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using UnityEngine;
 
 namespace Play
 {
+	/// <summary>Marks a method of Scenes that builds the scene of that name.</summary>
+	[AttributeUsage(AttributeTargets.Method)]
+	public class SceneAttribute : Attribute { public readonly string Name; public SceneAttribute(string name) { Name = name; } }
+
 	/// <summary>
 	/// What each scene holds: the GameObjects, with the names that the code looks up, and the scripts on
 	/// them. Unity's scene files are not part of the project; this table is all of the scene that is written.
+	/// Each scene is a [Scene] method of this class (one file per part of the game).
 	/// </summary>
-	public static class Scenes
+	public static partial class Scenes
 	{
-		static readonly Dictionary<string, Action> table = new Dictionary<string, Action>
-		{
-			// The online menu: its controller (Network) on the main camera, and the achievements screen.
-			["OnlineMenu"] = () =>
-			{
-				Lengths("HonorsManager.GUITEXT", 4);
-				MainCamera(typeof(Network));
-				var honors = Object("Honors", typeof(HonorsManager)).GetComponent<HonorsManager>();
-				// The row prefab: the reward slots, the collect label and the completed label start hidden.
-				var row = Prefab(honors.items).transform;
-				Hide(row.GetChild(1).GetChild(1).GetChild(0), row.GetChild(1).GetChild(1).GetChild(1), row.GetChild(1).GetChild(1).GetChild(2), row.GetChild(1).GetChild(2), row.GetChild(1).GetChild(3));
-			},
-		};
+		static readonly Dictionary<string, MethodInfo> table = typeof(Scenes).GetMethods(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
+			.Where(m => m.IsDefined(typeof(SceneAttribute))).ToDictionary(m => m.GetCustomAttribute<SceneAttribute>().Name);
 
 		public static IEnumerable<string> Names { get { return table.Keys; } }
 
@@ -32,7 +28,7 @@ namespace Play
 		static void Build(string name)
 		{
 			if (!table.TryGetValue(name, out var build)) throw new ArgumentException("no such scene: " + name);
-			build();
+			build.Invoke(null, null);
 		}
 
 		static GameObject Object(string name, params Type[] scripts)
@@ -51,12 +47,13 @@ namespace Play
 		/// <summary>A prefab is kept out of the scene: under an inactive holder, so nothing finds or shows it.</summary>
 		static GameObject Prefab(GameObject g)
 		{
-			var holder = GameObject.Find("Prefabs") ?? new GameObject("Prefabs");
+			var holder = new GameObject("Prefabs");
 			holder.SetActive(false);
 			g.transform.SetParent(holder.transform, false);
 			return g;
 		}
 		static void Hide(params Transform[] ts) { foreach (var t in ts) t.gameObject.SetActive(false); }
+		/// <summary>The length of an engine-object array or list field ("Type.field") that the scene wires.</summary>
 		static void Lengths(string field, int n) { Host.ArrayLengths[field] = n; }
 	}
 }
