@@ -8,7 +8,7 @@ namespace Play
 	/// <summary>
 	/// The host example: Play.exe &lt;Scene&gt; [commands]. Commands come as arguments (separated by ";")
 	/// or one a line on standard input: click &lt;object&gt; &lt;method&gt; [arg], wait &lt;seconds&gt;,
-	/// answer yes|no, show, quit.
+	/// answer yes|no, type &lt;input&gt; &lt;text&gt;, sleep &lt;seconds&gt;, show, quit.
 	/// </summary>
 	public static class Program
 	{
@@ -46,6 +46,8 @@ namespace Play
 					Host.Run(0.1f);
 					break;
 				case "wait": Host.Run(float.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture)); break;
+				case "type": (GameObject.Find(p[1]) ?? throw new ArgumentException("no active object " + p[1])).GetComponent<UnityEngine.UI.InputField>().text = string.Join(" ", p.Skip(2)); break;
+				case "sleep": Sleep(float.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture)); break;
 				case "answer": AndroidJavaObject.AnswerDialog(p[1] == "yes"); Host.Run(0.1f); break;
 				case "show": Show(); break;
 				case "quit": return false;
@@ -61,6 +63,12 @@ namespace Play
 			var script = g.GetComponents<MonoBehaviour>().FirstOrDefault(m => Host.Method(m.GetType(), method) != null)
 				?? throw new ArgumentException(obj + " has no method " + method);
 			Host.Click(script, method, arg);
+		}
+
+		/// <summary>Runs frames in real time (for what a server on this machine sends meanwhile).</summary>
+		public static void Sleep(float seconds)
+		{
+			for (var end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end && !Host.QuitRequested; System.Threading.Thread.Sleep(20)) Host.Frame();
 		}
 
 		public static void Show()

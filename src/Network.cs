@@ -9,6 +9,8 @@ public partial class Network : MonoBehaviour
 		GlobalGameData GGD = new GlobalGameData();
 		public Text[] uitext = new Text[6], GUITEXT = new Text[139], GUITEXTMENU = new Text[71];
 		public GameObject[] uiSearch = new GameObject[8];
+		/// <summary>Set when the chat opens over the banner (ChatManager.OpenCloseChat).</summary>
+		public static bool showads;
 
 		/// <summary>
 		/// The online menu opens: its captions in the player's language, then the achievements'

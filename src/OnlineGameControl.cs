@@ -11,4 +11,7 @@ public static class OnlineGameControl
     public static IEnumerable<string> idAchive = AllHonors.Keys;
     /// <summary>The ids left to show after the tiers are pruned (HonorsManager.checklistitem).</summary>
     public static List<string> idAchivelist = new List<string>();
+    /// <summary>The player's club: its name and logo number (the logo is Resources "0/L/" + clubLogo).</summary>
+    public static string ClubName = "";
+    public static int clubLogo;
 }

@@ -48,6 +48,8 @@ namespace UnityEngine.UI
 		public TextAnchor alignment;
 		public bool supportRichText = true, resizeTextForBestFit;
 		public float lineSpacing = 1;
+		/// <summary>The text's lines as drawn: one per line of the text (no wrapping by width here).</summary>
+		public TextGenerator cachedTextGenerator { get { return new TextGenerator(text); } }
 	}
 	public class Image : MaskableGraphic
 	{
@@ -114,4 +116,19 @@ namespace UnityEngine
 {
 	public class Canvas : Behaviour { public int sortingOrder; public static void ForceUpdateCanvases() { } }
 	public class CanvasGroup : Behaviour { public float alpha = 1; public bool interactable = true, blocksRaycasts = true; }
+}
+
+namespace UnityEngine
+{
+	public struct UILineInfo { public int startCharIdx; public int height; }
+	public class TextGenerator
+	{
+		public readonly IList<UILineInfo> lines = new List<UILineInfo>();
+		public TextGenerator() { }
+		internal TextGenerator(string text)
+		{
+			for (int i = 0; ; i = text.IndexOf('\n', i) + 1) { lines.Add(new UILineInfo { startCharIdx = i }); if (text.IndexOf('\n', i) < 0) break; }
+		}
+		public int lineCount { get { return lines.Count; } }
+	}
 }
