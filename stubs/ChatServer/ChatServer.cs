@@ -38,7 +38,7 @@ namespace ChatServerStandIn
 			this.iv = Encoding.ASCII.GetBytes(iv);
 			server = new WebSocketServer(IPAddress.Loopback, port);
 			server.Log.Output = (d, f) => { };
-			server.AddWebSocketService("/socket.io/", () => new Client(this));
+			server.AddWebSocketService<Client>("/socket.io/", c => c.chat = this);
 			pings = new Timer(_ => { foreach (var s in server.WebSocketServices["/socket.io/"].Sessions.Sessions) Send(s, "2"); });
 		}
 		public int Port { get { return server.Port; } }
@@ -105,8 +105,7 @@ namespace ChatServerStandIn
 
 		class Client : WebSocketBehavior
 		{
-			readonly ChatServer chat;
-			public Client(ChatServer chat) { this.chat = chat; }
+			internal ChatServer chat;
 			protected override void OnOpen() { Send("0" + JsonSerializer.Serialize(new { sid = ID, upgrades = new string[0], pingInterval = 20000, pingTimeout = 20000, maxPayload = 1000000 })); }
 			protected override void OnMessage(MessageEventArgs e) { if (e.IsText) chat.Received(this, e.Data); }
 			protected override void OnClose(CloseEventArgs e) { chat.Closed(this); }
