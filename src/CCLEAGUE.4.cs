@@ -1,3 +1,4 @@
+using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -9,7 +10,7 @@ using System.Collections.Generic;
 /// DragHandelerLeague components under SoltTeam. Badges are sprites loaded from Resources.
 /// CurentState, HomeAAwayState and GGD.GS_GameLanguage decide what is shown.
 /// </summary>
-public class CCLEAGUE : MonoBehaviour {
+public partial class CCLEAGUE : MonoBehaviour {
 	
 	/// <summary>
 	/// Fills the results table for one round with eight fixtures, two from each pool in the order

@@ -8,7 +8,7 @@ public partial class CCOLYMPICS : MonoBehaviour
 	{
 		// Each round state plays three fixed pairings so that over states 0 to 4 every pair of the
 		// six teams meets exactly once; any other state records nothing.
-		switch (this.CurentState)
+		switch (CurentState)
 		{
 		case 0:
 			this.RecordPoolAMatch("0", "0", "5");
@@ -59,14 +59,14 @@ public partial class CCOLYMPICS : MonoBehaviour
 		{
 			this.AwaysetO5 = "";
 		}
-		List<string> list = this.PoolA[matchKey];
+		List<string> list = PoolA[matchKey];
 		// Entries are removed and re-added under the same key after the lists are changed; the
 		// keys must exist or the indexer throws.
-		this.PoolA.Remove(matchKey);
-		List<string> list2 = this.RioTeamsA[homeKey];
-		this.RioTeamsA.Remove(homeKey);
-		List<string> list3 = this.RioTeamsA[awayKey];
-		this.RioTeamsA.Remove(awayKey);
+		PoolA.Remove(matchKey);
+		List<string> list2 = RioTeamsA[homeKey];
+		RioTeamsA.Remove(homeKey);
+		List<string> list3 = RioTeamsA[awayKey];
+		RioTeamsA.Remove(awayKey);
 		list[2] = this.Hset.ToString();
 		list[3] = this.Aset.ToString();
 		list[4] = this.TotalH.ToString();
@@ -163,9 +163,9 @@ public partial class CCOLYMPICS : MonoBehaviour
 		// consistent with entries 5 to 8.
 		list2[2] = CCOLYMPICS.TablePoints(list2).ToString();
 		list3[2] = CCOLYMPICS.TablePoints(list3).ToString();
-		this.PoolA.Add(matchKey, list);
-		this.RioTeamsA.Add(homeKey, list2);
-		this.RioTeamsA.Add(awayKey, list3);
+		PoolA.Add(matchKey, list);
+		RioTeamsA.Add(homeKey, list2);
+		RioTeamsA.Add(awayKey, list3);
 		// Score fields are reset to zeros and dashes so the next match starts clean; the blanking
 		// above relies on this dash.
 		this.Hset = 0;

@@ -1,3 +1,4 @@
+using System.Collections;
 using ArabicSupport;
 using System.Collections.Generic;
 using UnityEngine;
@@ -654,10 +655,6 @@ public partial class CCOLYMPICS : MonoBehaviour
                         };
                         break;
                 }
-                // AutoGame runs after the pair, names and ratings are set and before the match
-                // settings below are written. It is called for every round, group and knockout
-                // alike.
-                AutoGame();
                 // level is set to 4 for every round, so a group match and the final start at the
                 // same level.
                 GlobalGameData.level = 4;
@@ -665,6 +662,10 @@ public partial class CCOLYMPICS : MonoBehaviour
                 // Changing these two values changes the format for every match in the tournament.
                 GGD.GS_SetNumber = 5;
                 GGD.GS_ScoreNumber = 25;
+                // AutoGame runs after the pair, names and ratings are set and after the match
+                // settings, so the other matches are played in the same format. It is called for
+                // every round, group and knockout alike.
+                AutoGame();
                 GGD.GS_IntroductionTeam = true;
                 // GameLoaded is cleared on every start so that it reads false from the moment the
                 // fade begins.

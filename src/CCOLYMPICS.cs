@@ -1,9 +1,239 @@
+using System.Collections;
 using System.Collections.Generic;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine;
 
 
 public partial class CCOLYMPICS : MonoBehaviour {
+	// The scene's objects: team cards (child i-1 of SoltTeam holds team i's card), the next match
+	// panel, the round's results, the pool table, the bracket and the end of the tournament.
+	public GameObject SoltTeam, HomeFlag, AwayFlag, GameoverPanel, Playbutton, TeamShowPanel, Winnercoin, T8, TableBtn, TournomentBtn, backbtn, btngo2tour, GUIFade;
+	public GameObject[] ShowResultTXT = new GameObject[36], TeamTable8 = new GameObject[17], GameoverTeam = new GameObject[3];
+	public Text HomeName, AwayName, PoolTxt;
+	public Text[] GUITEXT = new Text[38], TeamName8 = new Text[16], TeamPoint8 = new Text[16], RioTeamTable = new Text[78];
+	public Image[] RioTeamFlag = new Image[6], RioHomeTeamPosInTable = new Image[6];
+	public Image ShowHomePos;
+	GlobalGameData GGD = new GlobalGameData();
+	coiCreScript coR;
+	AndroidJavaObject jo;
+	storeSetScript SSS = new storeSetScript();
+	int MyTeamID, pool, RioCount, timeplayOlympic;
+	// Win/Win1: the final/bronze prizes may be paid (once, after the player's match).
+	bool Win, Win1;
+	// The result of the match ResultTeam simulates, with each set's points ("-" when not played).
+	int Hset, Aset, TotalH, TotalA;
+	string HomesetO1 = "-", HomesetO2 = "-", HomesetO3 = "-", HomesetO4 = "-", HomesetO5 = "-";
+	string AwaysetO1 = "-", AwaysetO2 = "-", AwaysetO3 = "-", AwaysetO4 = "-", AwaysetO5 = "-";
+	// The running tournament, kept across the match. The player is team "2" of pool B. RioState is
+	// 1 when the player's match has just been recorded by ReadAmar.
+	public static Dictionary<string, List<string>> PoolA, PoolB, RioTeamsA, RioTeamsB, RioDic;
+	public static int CurentState, RioState;
+	public static bool GameOver;
+	public static string HomeState = "";
+
+	void Start()
+	{
+		coR = GameObject.Find("CoiCre").GetComponent<coiCreScript>();
+		AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+		jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
+		if (PoolB == null)
+		{
+			SetDicOlympic();
+		}
+		MyTeamID = int.Parse(RioTeamsB["2"][0]);
+		if (RioState == 1)
+		{
+			RioState = 0;
+			Win = true;
+			Win1 = true;
+			showResult();
+		}
+		// The player is out (13: not through the pool, 14: lost the quarter-final): the rest is played out.
+		if ((CurentState == 13 || CurentState == 14) && RioDic["6"][6] == "")
+		{
+			AutoGame();
+		}
+		ShowHomeAwayFlagName();
+		pool = 1;
+		leagueTable();
+		if (CurentState >= 5)
+		{
+			TournomentBtn.SetActive(true);
+			TableBtn.SetActive(false);
+			TournomentTable();
+		}
+	}
+
+	// Pool fixtures "0".."14": the slots (RioTeamsX keys) of the home and away team, in the order
+	// AutoGamePoolA, AutoGame and ReadAmar play them.
+	const string FixturesA = "05 13 24 21 45 03 25 34 01 02 35 14 04 15 23";
+	const string FixturesB = "04 35 12 25 10 34 42 15 30 45 31 02 14 05 32";
+
+	/// <summary>
+	/// Draws a new tournament: the player's team (GS_IdTeam1) as team "2" of pool B and 11 others
+	/// from the team cards, six to a pool, with the round robin of each pool.
+	/// </summary>
+	void SetDicOlympic()
+	{
+		List<string> teams = DrawTeams(SoltTeam, GGD.GS_IdTeam1, 12);
+		RioTeamsB = new Dictionary<string, List<string>>();
+		RioTeamsA = new Dictionary<string, List<string>>();
+		for (int i = 0; i < 6; i++)
+		{
+			RioTeamsB.Add(i.ToString(), TableRow(teams[(i + 4) % 6], 13));
+			RioTeamsA.Add(i.ToString(), TableRow(teams[6 + i], 13));
+		}
+		PoolA = Fixtures(FixturesA, RioTeamsA);
+		PoolB = Fixtures(FixturesB, RioTeamsB);
+		RioDic = null;
+		CurentState = 0;
+		RioState = 0;
+		HomeState = "";
+		GameOver = false;
+	}
+
+	static Dictionary<string, List<string>> Fixtures(string pairs, Dictionary<string, List<string>> teams)
+	{
+		Dictionary<string, List<string>> pool = new Dictionary<string, List<string>>();
+		string[] p = pairs.Split(' ');
+		for (int i = 0; i < p.Length; i++)
+		{
+			pool.Add(i.ToString(), new List<string> { teams[p[i].Substring(0, 1)][0], teams[p[i].Substring(1, 1)][0], "0", "0", "0", "0", "", "0" });
+		}
+		return pool;
+	}
+
+	/// <summary>A team's row in a table: its id, then n-1 counters at "0".</summary>
+	internal static List<string> TableRow(string id, int n)
+	{
+		List<string> row = new List<string> { id };
+		for (int i = 1; i < n; i++) row.Add("0");
+		return row;
+	}
+
+	/// <summary>The player's team first, then count - 1 other team ids drawn at random from the cards under SoltTeam.</summary>
+	internal static List<string> DrawTeams(GameObject SoltTeam, int myTeam, int count)
+	{
+		List<string> others = new List<string>();
+		for (int i = 1; i <= SoltTeam.transform.childCount; i++)
+		{
+			if (i != myTeam) others.Add(i.ToString());
+		}
+		List<string> teams = new List<string> { myTeam.ToString() };
+		while (teams.Count < count)
+		{
+			int k = Random.Range(0, others.Count);
+			teams.Add(others[k]);
+			others.RemoveAt(k);
+		}
+		return teams;
+	}
+
+	/// <summary>The table's keys, best first: by wins (index w), then points (index p), as leagueTable sorts them.</summary>
+	internal static List<string> Standings(Dictionary<string, List<string>> teams, int w, int p)
+	{
+		List<string> keys = new List<string>(teams.Keys);
+		for (int i = 0; i < keys.Count - 1; i++)
+		{
+			for (int j = 0; j < keys.Count - 1 - i; j++)
+			{
+				List<string> a = teams[keys[j]], b = teams[keys[j + 1]];
+				if (int.Parse(a[w]) < int.Parse(b[w]) || (int.Parse(a[w]) == int.Parse(b[w]) && int.Parse(a[p]) < int.Parse(b[p])))
+				{
+					string c = keys[j];
+					keys[j] = keys[j + 1];
+					keys[j + 1] = c;
+				}
+			}
+		}
+		return keys;
+	}
+
+	/// <summary>
+	/// The quarter-finals from the final pool tables: A1-B4 ("0"), B2-A3 ("1"), A2-B3 ("2"), B1-A4
+	/// ("3"); "4"/"5" semi-finals, "6" final, "7" bronze. The player's place in pool B gives the
+	/// state (B1: 5, B2: 6, B3: 7, B4: 8), or 13 when the player is out.
+	/// </summary>
+	void SetDicTurnoment()
+	{
+		List<string> a = Standings(RioTeamsA, 3, 2), b = Standings(RioTeamsB, 3, 2);
+		string[] pairs = { RioTeamsA[a[0]][0], RioTeamsB[b[3]][0], RioTeamsB[b[1]][0], RioTeamsA[a[2]][0], RioTeamsA[a[1]][0], RioTeamsB[b[2]][0], RioTeamsB[b[0]][0], RioTeamsA[a[3]][0] };
+		RioDic = new Dictionary<string, List<string>>();
+		for (int i = 0; i < 8; i++)
+		{
+			RioDic.Add(i.ToString(), new List<string> { i < 4 ? pairs[2 * i] : "0", i < 4 ? pairs[2 * i + 1] : "0", "0", "0", "0", "0", "", "", "" });
+		}
+		int[] state = { 5, 6, 7, 8, 13, 13 };
+		CurentState = state[b.IndexOf("2")];
+	}
+
+	/// <summary>
+	/// Simulates the match PoolA/PoolB ("A"/"B") or RioDic ("L") [State] as CCLEAGUE.ResultTeam
+	/// does, adding into Hset, Aset, TotalH, TotalA and writing each set's points into
+	/// HomesetO1-5/AwaysetO1-5.
+	/// </summary>
+	void ResultTeam(string P, string State)
+	{
+		List<string> match = P == "A" ? PoolA[State] : P == "B" ? PoolB[State] : RioDic[State];
+		DragHandelerOlympics home = SoltTeam.transform.GetChild(int.Parse(match[0]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>();
+		DragHandelerOlympics away = SoltTeam.transform.GetChild(int.Parse(match[1]) - 1).GetChild(0).GetComponent<DragHandelerOlympics>();
+		int S = (home.D + home.A + home.B + home.S) * 2;
+		int O = (away.D + away.A + away.B + away.S) * 2;
+		if (Random.Range(0, 2) == 1) S += 5; else O += 5;
+		int firstpoint = GGD.GS_ScoreNumber, settimes = GGD.GS_SetNumber;
+		int hPoint = 8, aPoint = 8;
+		string[] hs = { "-", "-", "-", "-", "-" }, aws = { "-", "-", "-", "-", "-" };
+		for (int y = 0; y < settimes; y++)
+		{
+			while (!(hPoint - 1 > aPoint && hPoint >= firstpoint) && !(aPoint - 1 > hPoint && aPoint >= firstpoint))
+			{
+				if (Random.Range(0, S + O) < S) hPoint++; else aPoint++;
+			}
+			if (hPoint > aPoint) Hset++; else Aset++;
+			TotalH += hPoint;
+			TotalA += aPoint;
+			hs[y] = hPoint.ToString();
+			aws[y] = aPoint.ToString();
+			hPoint = 8;
+			aPoint = 8;
+			// The fifth set runs to 15 from 5-5.
+			if (Hset + Aset == 4)
+			{
+				firstpoint = 15;
+				hPoint = 5;
+				aPoint = 5;
+			}
+			if (Hset * 2 > settimes || Aset * 2 > settimes) break;
+		}
+		HomesetO1 = hs[0]; HomesetO2 = hs[1]; HomesetO3 = hs[2]; HomesetO4 = hs[3]; HomesetO5 = hs[4];
+		AwaysetO1 = aws[0]; AwaysetO2 = aws[1]; AwaysetO3 = aws[2]; AwaysetO4 = aws[3]; AwaysetO5 = aws[4];
+	}
+
+	/// <summary>Plays the fade animation; "OUT" then loads the scene.</summary>
+	IEnumerator Fade(string F, string scene)
+	{
+		return Fade(GUIFade, F, scene);
+	}
+
+	internal static IEnumerator Fade(GameObject GUIFade, string F, string scene)
+	{
+		string anim = F == "IN" ? "FadeIN" : "FadeOut";
+		GUIFade.SetActive(true);
+		GUIFade.GetComponent<Animator>().SetBool("Idle", false);
+		GUIFade.GetComponent<Animator>().SetBool(anim, true);
+		yield return new WaitForSeconds(0.5f);
+		GUIFade.GetComponent<Animator>().SetBool("Idle", true);
+		GUIFade.GetComponent<Animator>().SetBool(anim, false);
+		if (F == "IN")
+		{
+			GUIFade.SetActive(false);
+		}
+		else
+		{
+			SceneManager.LoadScene(scene);
+		}
+	}
 
 	/// <summary>
 	/// Fills the six-row group table for the current pool. Teams are sorted by the int at list

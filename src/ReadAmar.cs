@@ -7,6 +7,119 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 public partial class ReadAmar : MonoBehaviour {
+	// Each set's points of the finished match (team 1 = the player, team 2), "" for a set not played.
+	public static string Homeset1 = "", Homeset2 = "", Homeset3 = "", Homeset4 = "", Homeset5 = "";
+	public static string Awayset1 = "", Awayset2 = "", Awayset3 = "", Awayset4 = "", Awayset5 = "";
+	// The scene to go back to.
+	public string Scene = "Menu";
+	GlobalGameData GGD = new GlobalGameData();
+
+	/// <summary>Records the player's finished match into the competition being played, then goes back to its screen.</summary>
+	void Start()
+	{
+		switch (GGD.GS_CureentScene)
+		{
+		case "Cup":
+			CupData();
+			break;
+		case "League":
+			LeagueData();
+			break;
+		case "OlympicRio":
+			OlympicData();
+			break;
+		}
+		SceneManager.LoadScene(Scene);
+	}
+
+	/// <summary>
+	/// The player's cup match CupDic[CurentState]: the first leg is stored; a single match or the
+	/// second leg decides the tie (sets, then points, as CCCUP.AutoGame does), moves winner and loser
+	/// on, and gives the player's next match (10: out after the quarter-final) or ends the cup.
+	/// </summary>
+	private void CupData()
+	{
+		Scene = "Cup";
+		int st = CCCUP.CurentState;
+		string hs = CCCUP.HomeState;
+		bool eight = CCCUP.NumberofTeamCup == 8;
+		// The player is the second team when coming from the lower match of a half (semi-final) or
+		// from the right half (final and 3rd place).
+		bool second = eight ? ((st == 4 || st == 5) ? hs.EndsWith("D") : st >= 6 && hs.StartsWith("R")) : st >= 2 && hs == "R";
+		List<string> m = CCCUP.CupDic[st.ToString()];
+		string h = (second ? ControlScript.TwoSet : ControlScript.OneSet).ToString(), a = (second ? ControlScript.OneSet : ControlScript.TwoSet).ToString();
+		string hp = (second ? ControlScript.TwoPoint : ControlScript.OnePoint).Count.ToString(), ap = (second ? ControlScript.OnePoint : ControlScript.TwoPoint).Count.ToString();
+		if (CCCUP.HomeAAway && CCCUP.HomeAAwayState == 0)
+		{
+			m[2] = h; m[3] = a; m[6] = hp; m[7] = ap;
+			CCCUP.HomeAAwayState = 1;
+			return;
+		}
+		int c = CCCUP.HomeAAway ? 2 : 0;
+		m[2 + c] = h; m[3 + c] = a; m[6 + c] = hp; m[7 + c] = ap;
+		int sets1 = int.Parse(m[2]) + (c > 0 ? int.Parse(m[4]) : 0), sets2 = int.Parse(m[3]) + (c > 0 ? int.Parse(m[5]) : 0);
+		int points1 = int.Parse(m[6]) + (c > 0 ? int.Parse(m[8]) : 0), points2 = int.Parse(m[7]) + (c > 0 ? int.Parse(m[9]) : 0);
+		m[11] = (sets2 > sets1 || (sets2 == sets1 && points2 > points1)) ? m[1] : m[0];
+		string loser = m[11] == m[0] ? m[1] : m[0];
+		bool won = m[11] == m[second ? 1 : 0];
+		CCCUP.HomeAAwayState = 0;
+		if (eight && st < 4)
+		{
+			CCCUP.CupDic[(4 + st / 2).ToString()][st % 2] = m[11];
+			CCCUP.HomeState = new[] { "LU", "LD", "RU", "RD" }[st];
+			CCCUP.CurentState = won ? 4 + st / 2 : 10;
+		}
+		else if ((eight && st < 6) || (!eight && st < 2))
+		{
+			int k = eight ? st - 4 : st;
+			CCCUP.CupDic[eight ? "6" : "2"][k] = m[11];
+			CCCUP.CupDic[eight ? "7" : "3"][k] = loser;
+			if (!eight) CCCUP.HomeState = st == 0 ? "L" : "R";
+			CCCUP.CurentState = (eight ? 6 : 2) + (won ? 0 : 1);
+		}
+		else
+		{
+			CCCUP.GameOver = true;
+		}
+	}
+
+	/// <summary>
+	/// The player's league match: in the pools (states 0-2) the leg's result of PoolA's fixture and
+	/// the table; in the knockout the result, the player's next match (10: out) or the end.
+	/// </summary>
+	private void LeagueData()
+	{
+		Scene = "League";
+		CCLEAGUE.LeagueState = 1;
+		int st = CCLEAGUE.CurentState;
+		if (st < 3)
+		{
+			CCLEAGUE.RecordPoolMatch(CCLEAGUE.PoolA[(2 * st).ToString()], CCLEAGUE.LeagueTeamsA["0"], CCLEAGUE.LeagueTeamsA[(st + 1).ToString()], CCLEAGUE.HomeAAwayState, ControlScript.OneSet, ControlScript.TwoSet, ControlScript.OnePoint.Count, ControlScript.TwoPoint.Count);
+			return;
+		}
+		// States 3/5 and 7/8 under "L": the player is the first team; 4/6 and 7/8 under "R": the second.
+		bool second = st == 4 || st == 6 || (st >= 7 && CCLEAGUE.HomeState == "R");
+		string key = new[] { "0", "3", "4", "5", "6", "7" }[st - 3];
+		if (second)
+			CCLEAGUE.RecordKnockout(key, ControlScript.TwoSet, ControlScript.OneSet, ControlScript.TwoPoint.Count, ControlScript.OnePoint.Count);
+		else
+			CCLEAGUE.RecordKnockout(key, ControlScript.OneSet, ControlScript.TwoSet, ControlScript.OnePoint.Count, ControlScript.TwoPoint.Count);
+		bool won = CCLEAGUE.LeagueDic[key][6] == CCLEAGUE.LeagueDic[key][second ? 1 : 0];
+		if (st < 5)
+		{
+			CCLEAGUE.CurentState = won ? st + 2 : 10;
+		}
+		else if (st < 7)
+		{
+			CCLEAGUE.HomeState = st == 5 ? "L" : "R";
+			CCLEAGUE.CurentState = won ? 7 : 8;
+		}
+		else
+		{
+			CCLEAGUE.GameOver = true;
+		}
+	}
+
 	private void OlympicData()
 	{
 		// Scene is set first so that it holds this value even if a parse or a dictionary lookup
