@@ -48,6 +48,7 @@ namespace Play
 				case "wait": Host.Run(float.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture)); break;
 				case "answer": AndroidJavaObject.AnswerDialog(p[1] == "yes"); Host.Run(0.1f); break;
 				case "show": Show(); break;
+				case "result": Result(int.Parse(p[1]), int.Parse(p[2])); break;
 				case "quit": return false;
 				default: Console.WriteLine("unknown command: " + command); break;
 			}
@@ -61,6 +62,30 @@ namespace Play
 			var script = g.GetComponents<MonoBehaviour>().FirstOrDefault(m => Host.Method(m.GetType(), method) != null)
 				?? throw new ArgumentException(obj + " has no method " + method);
 			Host.Click(script, method, arg);
+		}
+
+		/// <summary>
+		/// Stands in for the player's match (a later piece of work): leaves the result that the match
+		/// leaves (sets, points, each set's points; the loser's sets first) and goes to ReadAmar.
+		/// </summary>
+		public static void Result(int one, int two)
+		{
+			ControlScript.OneSet = one;
+			ControlScript.TwoSet = two;
+			var set = new string[10];
+			for (int i = 0; i < 5; i++)
+			{
+				bool mine = one > two ? i >= two : i < one, played = i < one + two;
+				string win = i == 4 ? "15" : "25", lose = i == 4 ? "10" : "20";
+				set[i] = played ? (mine ? win : lose) : "";
+				set[5 + i] = played ? (mine ? lose : win) : "";
+			}
+			ReadAmar.Homeset1 = set[0]; ReadAmar.Homeset2 = set[1]; ReadAmar.Homeset3 = set[2]; ReadAmar.Homeset4 = set[3]; ReadAmar.Homeset5 = set[4];
+			ReadAmar.Awayset1 = set[5]; ReadAmar.Awayset2 = set[6]; ReadAmar.Awayset3 = set[7]; ReadAmar.Awayset4 = set[8]; ReadAmar.Awayset5 = set[9];
+			ControlScript.OnePoint = set.Take(5).Where(s => s != "").SelectMany(s => Enumerable.Repeat("H", int.Parse(s))).ToList();
+			ControlScript.TwoPoint = set.Skip(5).Where(s => s != "").SelectMany(s => Enumerable.Repeat("A", int.Parse(s))).ToList();
+			UnityEngine.SceneManagement.SceneManager.LoadScene("ReadAmar");
+			Host.Run(0.1f);
 		}
 
 		public static void Show()
