@@ -1280,23 +1280,23 @@ public partial class CCLEAGUE : MonoBehaviour
                 break;
 
         }
-        ShowResultTXT[2].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
-        ShowResultTXT[7].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
-        ShowResultTXT[12].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
-        ShowResultTXT[17].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
-        ShowResultTXT[22].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
-        ShowResultTXT[27].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
-        ShowResultTXT[32].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
-        ShowResultTXT[37].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
+        ShowResultTXT[2].GetComponent<Text>().text = ShowResultTXT[2].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
+        ShowResultTXT[7].GetComponent<Text>().text = ShowResultTXT[7].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
+        ShowResultTXT[12].GetComponent<Text>().text = ShowResultTXT[12].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
+        ShowResultTXT[17].GetComponent<Text>().text = ShowResultTXT[17].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
+        ShowResultTXT[22].GetComponent<Text>().text = ShowResultTXT[22].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
+        ShowResultTXT[27].GetComponent<Text>().text = ShowResultTXT[27].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
+        ShowResultTXT[32].GetComponent<Text>().text = ShowResultTXT[32].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
+        ShowResultTXT[37].GetComponent<Text>().text = ShowResultTXT[37].GetComponent<Text>().text.Replace("0 - 0", "? - ?");
 
 
-        ShowResultTXT[2].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
-        ShowResultTXT[7].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
-        ShowResultTXT[12].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
-        ShowResultTXT[17].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
-        ShowResultTXT[22].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
-        ShowResultTXT[27].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
-        ShowResultTXT[32].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
-        ShowResultTXT[37].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
+        ShowResultTXT[2].GetComponent<Text>().text = ShowResultTXT[2].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
+        ShowResultTXT[7].GetComponent<Text>().text = ShowResultTXT[7].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
+        ShowResultTXT[12].GetComponent<Text>().text = ShowResultTXT[12].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
+        ShowResultTXT[17].GetComponent<Text>().text = ShowResultTXT[17].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
+        ShowResultTXT[22].GetComponent<Text>().text = ShowResultTXT[22].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
+        ShowResultTXT[27].GetComponent<Text>().text = ShowResultTXT[27].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
+        ShowResultTXT[32].GetComponent<Text>().text = ShowResultTXT[32].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
+        ShowResultTXT[37].GetComponent<Text>().text = ShowResultTXT[37].GetComponent<Text>().text.Replace(faConvertnum("0 - 0"), "? - ?");
     }
 }
