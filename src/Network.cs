@@ -25,6 +25,21 @@ public partial class Network : MonoBehaviour
 		{
 		}
 
+		/// <summary>A paid market order of a server-side pack (coino, gem): kept until the server confirms it.</summary>
+		public void buyOKSave(string itemId, string orderId)
+		{
+		}
+
+		/// <summary>Sends a paid market order of a server-side pack to the server.</summary>
+		public void buyOK(string itemId, string orderId)
+		{
+		}
+
+		/// <summary>Ends the wait of a market purchase: 1 bought, 0 cancelled.</summary>
+		public void cancellBuy(int state)
+		{
+		}
+
 		/// <summary>
 		/// Writes every fixed caption for the language in GGD.GS_GameLanguage: 0 English, 1
 		/// Persian, 2 Kurdish. Any other value matches no case, so every label keeps whatever text

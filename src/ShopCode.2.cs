@@ -7,6 +7,68 @@ using UnityEngine.SceneManagement;
 using System.Security.Cryptography;
 using System.IO;
 public partial class ShopCode : MonoBehaviour {
+
+	const string cryptoKey = "AAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAA=";
+	const int keySize = 256;
+	const int ivSize = 16;
+	string key2 = "YOUR_16CHAR_KEY!";
+	string iv_to_pass_to_decryption = "";
+	string shopUrl = "api.game-server.example/shopPVB21.php";
+
+	public Transform BuyItem, TeamItem, BallItem, CourtItem, ExtraItem;
+	public GameObject TabSellPanel, ShopPanel, waitPanel, waitPanelShop;
+	public Text[] GuiText = new Text[13];
+	public Text TeamTxt, BallTxt, CourtTxt, UserTxt, CoinTxt, CreditTxt;
+	public Button Shopbtn;
+	[HideInInspector] public bool showdata;
+
+	public GlobalGameData GGD = new GlobalGameData();
+	public AndroidJavaObject jo;
+	public coiCreScript coR;
+	storeSetScript storeUs = new storeSetScript();
+
+	void Start(){
+		AndroidJNI.AttachCurrentThread();
+		AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+		jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
+		coR = GameObject.Find("CoiCre").GetComponent<coiCreScript>();
+	}
+
+	// Opens the shop once its server answers: the items, the counts of what the player owns, the purse.
+	IEnumerator serverCheck(){
+		WWW check = new WWW("http://" + shopUrl);
+		yield return check;
+		waitPanel.SetActive(false);
+		Shopbtn.interactable = true;
+		if(check.error == null){
+			ShopPanel.SetActive(true);
+			CheakByued();
+			showdata = true;
+		}else{
+			switch (GGD.GS_GameLanguage)
+			{
+			case 0:
+				jo.Call("alert",  new object[]{"CONNECTION ERROR" , "Unable to connect with the server. Check your internet connection and try again." , "OK"});
+				break;
+			case 1:
+				jo.Call("alert",  new object[]{"خطای اتصال" , "خطا در اتصال به سرور. لطفا از اتصال خود به اینترنت مطمئن شوید سپس تلاش نمایید" , "باشه"});
+				break;
+			case 2:
+				jo.Call("alert",  new object[]{"ھﻪڵەی ﭘﻪﯾﻮەﻧﺪی\u200C" , "ھﻪڵەی ﭘﻪﯾﻮەﻧﺪی ﻟﻪﮔﻪل سێرﭬﻪر.تکایه به ئینتەرنێتەوه وەسل ببن و دووبارە هەوڵ بدەن." , "باشه"});
+				break;
+			}
+		}
+	}
+
+	// Leaving the shop: the menu's standard banner is shown again.
+	void showBannerStandard(){
+		GlobalGameData.showStandardbanner = true;
+	}
+
+	// Thousands separators, for example 12500 becomes "12,500".
+	string convert2money(string txt){
+		return string.Format("{0:#,0.#}", float.Parse(txt));
+	}
         
 	
 	void CheakByued(){

@@ -15,6 +15,8 @@ namespace UnityEngine
 		/// <summary>The open yes/no dialog: object, method and value of its callback.</summary>
 		public static (string obj, string method, string yes, string no)? PendingDialog;
 
+		/// <summary>The device is online when the game's server (GAME_SERVER) answers.</summary>
+		static AndroidJavaObject() { Answers["checkInternet"] = a => Http.Online() ? 1 : 0; }
 		public AndroidJavaObject(string className, params object[] args) { this.className = className; }
 		public void Call(string method, params object[] args) { Call<object>(method, args); }
 		public T Call<T>(string method, params object[] args) { return Answer<T>(method, args); }
@@ -32,6 +34,8 @@ namespace UnityEngine
 			else Host.Print("[device] " + method + (shown.Length > 0 ? " " + shown : ""));
 			if (method == "alertBack2" && args.Length >= 8)
 				PendingDialog = (Convert.ToString(args[4]), Convert.ToString(args[5]), Convert.ToString(args[6]), Convert.ToString(args[7]));
+			// The exit dialog's OK: the game's plugin sends "exit" to the object "Alert" (alertScript.getOfAlert).
+			if (method == "alertExit") PendingDialog = ("Alert", "getOfAlert", "exit", null);
 			if (Answers.TryGetValue(method, out var f)) return (T)f(args);
 			return default(T);
 		}

@@ -50,6 +50,15 @@ namespace UnityEngine
 			if (string.IsNullOrEmpty(server)) throw new WebException("Cannot resolve destination host");
 			return "http://" + server + u.PathAndQuery;
 		}
+		/// <summary>True when GAME_SERVER is set and accepts a connection.</summary>
+		internal static bool Online()
+		{
+			var server = Environment.GetEnvironmentVariable("GAME_SERVER");
+			if (string.IsNullOrEmpty(server)) return false;
+			var p = server.Split(':');
+			try { using (var c = new System.Net.Sockets.TcpClient()) return c.ConnectAsync(p[0], p.Length > 1 ? int.Parse(p[1]) : 80).Wait(2000) && c.Connected; }
+			catch (Exception) { return false; }
+		}
 		internal static byte[] Send(string url, byte[] post)
 		{
 			var req = (HttpWebRequest)WebRequest.Create(Local(url));
