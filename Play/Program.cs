@@ -8,7 +8,7 @@ namespace Play
 	/// <summary>
 	/// The host example: Play.exe &lt;Scene&gt; [commands]. Commands come as arguments (separated by ";")
 	/// or one a line on standard input: click &lt;object&gt; &lt;method&gt; [arg], wait &lt;seconds&gt;,
-	/// answer yes|no, show, quit.
+	/// type &lt;input&gt; &lt;text&gt;, answer yes|no, show, quit.
 	/// </summary>
 	public static class Program
 	{
@@ -46,6 +46,7 @@ namespace Play
 					Host.Run(0.1f);
 					break;
 				case "wait": Host.Run(float.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture)); break;
+				case "type": Type(p[1], string.Join(" ", p.Skip(2))); Host.Run(0.1f); break;
 				case "answer": AndroidJavaObject.AnswerDialog(p[1] == "yes"); Host.Run(0.1f); break;
 				case "show": Show(); break;
 				case "quit": return false;
@@ -61,6 +62,12 @@ namespace Play
 			var script = g.GetComponents<MonoBehaviour>().FirstOrDefault(m => Host.Method(m.GetType(), method) != null)
 				?? throw new ArgumentException(obj + " has no method " + method);
 			Host.Click(script, method, arg);
+		}
+
+		/// <summary>The player types into an input field.</summary>
+		public static void Type(string obj, string text)
+		{
+			(GameObject.Find(obj) ?? throw new ArgumentException("no active object " + obj)).GetComponent<UnityEngine.UI.InputField>().text = text;
 		}
 
 		public static void Show()

@@ -73,7 +73,9 @@ namespace UnityEngine.UI
 	}
 	public class InputField : Selectable
 	{
-		public string text = "";
+		string value = "";
+		/// <summary>What the field holds; its Text shows it.</summary>
+		public string text { get { return value; } set { this.value = value ?? ""; if (textComponent != null) textComponent.text = this.value; } }
 		public int characterLimit;
 		public Text textComponent, placeholder;
 		public SubmitEvent onEndEdit = new SubmitEvent();
