@@ -38,25 +38,14 @@ public partial class ShopCode : MonoBehaviour {
 	IEnumerator serverCheck(){
 		WWW check = new WWW("http://" + shopUrl);
 		yield return check;
-		waitPanel.SetActive(false);
-		Shopbtn.interactable = true;
 		if(check.error == null){
+			waitPanel.SetActive(false);
+			Shopbtn.interactable = true;
 			ShopPanel.SetActive(true);
 			CheakByued();
 			showdata = true;
 		}else{
-			switch (GGD.GS_GameLanguage)
-			{
-			case 0:
-				jo.Call("alert",  new object[]{"CONNECTION ERROR" , "Unable to connect with the server. Check your internet connection and try again." , "OK"});
-				break;
-			case 1:
-				jo.Call("alert",  new object[]{"خطای اتصال" , "خطا در اتصال به سرور. لطفا از اتصال خود به اینترنت مطمئن شوید سپس تلاش نمایید" , "باشه"});
-				break;
-			case 2:
-				jo.Call("alert",  new object[]{"ھﻪڵەی ﭘﻪﯾﻮەﻧﺪی\u200C" , "ھﻪڵەی ﭘﻪﯾﻮەﻧﺪی ﻟﻪﮔﻪل سێرﭬﻪر.تکایه به ئینتەرنێتەوه وەسل ببن و دووبارە هەوڵ بدەن." , "باشه"});
-				break;
-			}
+			StartCoroutine("ReloadFun");
 		}
 	}
 
