@@ -57,6 +57,12 @@ public class StoryUserScript : MonoBehaviour
 			{
 				StoreInventory.BuyItem(kala);
 			}
+			catch (VirtualItemNotFoundException)
+			{
+				// Not in the store's catalogue (team_7, team_26-28): nothing is bought.
+				buying = false;
+				shop.waitPanelShop.SetActive(false);
+			}
 			catch (InsufficientFundsException)
 			{
 				buying = false;
