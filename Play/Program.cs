@@ -46,8 +46,8 @@ namespace Play
 					Host.Run(0.1f);
 					break;
 				case "wait": Host.Run(float.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture)); break;
-				case "type": (GameObject.Find(p[1]) ?? throw new ArgumentException("no active object " + p[1])).GetComponent<UnityEngine.UI.InputField>().text = string.Join(" ", p.Skip(2)); break;
 				case "sleep": Sleep(float.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture)); break;
+				case "type": Type(p[1], string.Join(" ", p.Skip(2))); Host.Run(0.1f); break;
 				case "answer": AndroidJavaObject.AnswerDialog(p[1] == "yes"); Host.Run(0.1f); break;
 				case "show": Show(); break;
 				case "result": Result(int.Parse(p[1]), int.Parse(p[2])); break;
@@ -94,6 +94,12 @@ namespace Play
 			ControlScript.TwoPoint = set.Skip(5).Where(s => s != "").SelectMany(s => Enumerable.Repeat("A", int.Parse(s))).ToList();
 			UnityEngine.SceneManagement.SceneManager.LoadScene("ReadAmar");
 			Host.Run(0.1f);
+		}
+
+		/// <summary>The player types into an input field.</summary>
+		public static void Type(string obj, string text)
+		{
+			(GameObject.Find(obj) ?? throw new ArgumentException("no active object " + obj)).GetComponent<UnityEngine.UI.InputField>().text = text;
 		}
 
 		public static void Show()

@@ -12,7 +12,7 @@ namespace Game.Tests
 		{
 			CCCUP.CupDic = null; CCCUP.NumberofTeamCup = 8; CCCUP.HomeAAway = false;
 			CCLEAGUE.PoolA = null; CCOLYMPICS.PoolB = null;
-			PlayerPrefs.SetInt("CreFun", 100);
+			Soomla.Store.StoreInventory.GiveItem("currency_credit", 100);
 		}
 
 		static void Match(string screen, int one, int two)
@@ -52,7 +52,7 @@ namespace Game.Tests
 		[Fact]
 		public void TooLittleCreditShowsTheAlertAndStartsNothing()
 		{
-			PlayerPrefs.SetInt("CreFun", 49);
+			Soomla.Store.StoreInventory.TakeItem("currency_credit", 51);
 			var shown = new List<string>();
 			Host.Output += shown.Add;
 			try
@@ -150,8 +150,8 @@ namespace Game.Tests
 			Assert.True(CCOLYMPICS.GameOver);
 			Assert.Equal("1", CCOLYMPICS.RioDic["6"][6]);
 			Assert.NotEqual("", CCOLYMPICS.RioDic["7"][6]);
-			Assert.Equal(600, PlayerPrefs.GetInt("CoiFun"));
-			Assert.Equal(2100, PlayerPrefs.GetInt("CreFun"));
+			Assert.Equal(600, Soomla.Store.StoreInventory.GetItemBalance("currency_coin"));
+			Assert.Equal(2100, Soomla.Store.StoreInventory.GetItemBalance("currency_credit"));
 			Assert.Equal("+600", Find("Rio2016").GetComponent<CCOLYMPICS>().GUITEXT[37].text);
 		}
 
