@@ -6,7 +6,7 @@ using System.Collections;
 /// horizontal swipe sets the strength. Update then strikes the ball while it is inside a height
 /// window, and launches it toward the other court.
 /// </summary>
-public class ServeScript3 : MonoBehaviour {
+public class ServeScript : MonoBehaviour {
     public GameObject ball, lineGO, passor, sp1, sp2, sp3, gM;
     private GameObject RightHandServe;
     private Vector3 firstPosition = Vector3.zero;
@@ -55,15 +55,15 @@ public class ServeScript3 : MonoBehaviour {
 
         // Hides the server when it drifts off the camera's view outside the serve state. The
         // viewport bounds -0.1 and 1.6 are checked for the left and right layouts respectively.
-        if (ControlScript3.gameStart && !ControlScript3.calcPoint && !ControlScript3.learngame) {
-            if (ControlScript3.player1 == "left") {
-                if (ControlScript3.state != "serve" && (Camera.main.WorldToViewportPoint(this.transform.position) .x <= -0.1f)) {                    
+        if (ControlScript.gameStart && !ControlScript.calcPoint && !ControlScript.learngame) {
+            if (ControlScript.player1 == "left") {
+                if (ControlScript.state != "serve" && (Camera.main.WorldToViewportPoint(this.transform.position) .x <= -0.1f)) {                    
                     gameObject.SetActive(false);
                 } else {
                     gameObject.SetActive(true);
                 }
             } else {
-                if (ControlScript3.state != "serve" || (Camera.main.WorldToViewportPoint(this.transform.position).x >= 1.6f)) {
+                if (ControlScript.state != "serve" || (Camera.main.WorldToViewportPoint(this.transform.position).x >= 1.6f)) {
                     gameObject.SetActive(false);
                 } else {
                     gameObject.SetActive(true);
@@ -170,16 +170,16 @@ public class ServeScript3 : MonoBehaviour {
                 // Audio tier thresholds on the raw swipe power. Random.Range with ints excludes
                 // the upper bound, so soft picks clips 1 to 5 and medium or hard pick 1 to 4.
                 if (power <= 11f) {
-                    BallScript3.nameAudio = "hitsoft" + Random.Range(1, 6);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitsoft" + Random.Range(1, 6);
+                    BallScript.playAudio = true;
                     spins = new float[] { 1.1f, 1.3f, 1.5f, 1.7f, 1.9f, 2.0f };
                 } else if (power <= 13f) {
-                    BallScript3.nameAudio = "hitmedium" + Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitmedium" + Random.Range(1, 5);
+                    BallScript.playAudio = true;
                     spins = new float[] { 1.5f, 1.7f, 1.9f, 2.0f, 2.3f, 2.5f };
                 } else {
-                    BallScript3.nameAudio = "hithard" + Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hithard" + Random.Range(1, 5);
+                    BallScript.playAudio = true;
                     spins = new float[] { 1.9f, 2.0f, 2.3f, 2.5f, 2.8f, 3.0f };
                 }
                 if (ball.transform.position.y >= 13.6f && ball.transform.position.y <= 14f) {
@@ -194,9 +194,9 @@ public class ServeScript3 : MonoBehaviour {
                         yEnd = 4f;
                         power = power + 0.5f;
                     }
-                    // Launch angle toward a point yEnd above PassorScript3.startPosition. Measured
+                    // Launch angle toward a point yEnd above PassorScript.startPosition. Measured
                     // from the ball, not the server.
-                    float teta = Mathf.Atan2(PassorScript3.startPosition.y + yEnd - ball.transform.position.y, PassorScript3.startPosition.x - ball.transform.position.x);
+                    float teta = Mathf.Atan2(PassorScript.startPosition.y + yEnd - ball.transform.position.y, PassorScript.startPosition.x - ball.transform.position.x);
                     float overGravity = ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
                     // Projectile range R = v² sin 2θ / g, taken with the current gravity (0.3 ×
                     // 9.8).
@@ -226,20 +226,20 @@ public class ServeScript3 : MonoBehaviour {
 
                     // Spin sign follows court side, so the ball rotates toward the opponent on
                     // either layout.
-                    if (ControlScript3.player1 == "left") {
+                    if (ControlScript.player1 == "left") {
                         ball.GetComponent<Rigidbody2D>().AddTorque(-1f * spins[Random.Range(0, 6)]);
                     } else {
                         ball.GetComponent<Rigidbody2D>().AddTorque(spins[Random.Range(0, 6)]);
                     }
                     // The velocity direction uses the server's transform, not the ball, while the
                     // angle above used the ball's position.
-                    ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(PassorScript3.startPosition.x, PassorScript3.startPosition.y + yEnd, 0f) - transform.position).normalized * power;
+                    ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(PassorScript.startPosition.x, PassorScript.startPosition.y + yEnd, 0f) - transform.position).normalized * power;
                 } else if (ball.transform.position.y >= 13.60f && ball.transform.position.y < 13.65f) {
                     ball.GetComponent<SpriteRenderer>().material.color = Color.white;
                     ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
                     slowSpeed = false;
                     power = power / 2f;
-                    if (ControlScript3.player1 == "left") {
+                    if (ControlScript.player1 == "left") {
                         ball.GetComponent<Rigidbody2D>().velocity = (transform.position - new Vector3(-18f, 10f, 0f)).normalized * power;
                     } else {
                         ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(-18f, transform.position.y, 0f) - new Vector3(transform.position.x, 8f, 0f)).normalized * power;
@@ -249,16 +249,16 @@ public class ServeScript3 : MonoBehaviour {
             if (serve1 == serveState.moj) {
                 // Floater tiers use 10.5 and 13 as soft and medium limits.
                 if (power <= 10.5f) {
-                    BallScript3.nameAudio = "hitsoft" + Random.Range(1, 6);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitsoft" + Random.Range(1, 6);
+                    BallScript.playAudio = true;
                 } else if (power <= 13f) {
-                    BallScript3.nameAudio = "hitmedium" + Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitmedium" + Random.Range(1, 5);
+                    BallScript.playAudio = true;
                 } else {
-                    BallScript3.nameAudio = "hithard" + Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hithard" + Random.Range(1, 5);
+                    BallScript.playAudio = true;
                 }
-                if (ControlScript3.player1 == "left") {
+                if (ControlScript.player1 == "left") {
                     if (ball.transform.position.y >= 14.15f && ball.transform.position.y <= 14.35f) {
                         float Yend = 0;
                         // Speed map. For example, power 10 gives 3.2 + 2.6 = 5.8, and power 15
@@ -309,7 +309,7 @@ public class ServeScript3 : MonoBehaviour {
 
                         // The target is mirrored to y = −(startPosition.y + Yend), so a more
                         // negative Yend aims higher.
-                        ball.GetComponent<Rigidbody2D>().velocity = (transform.position - new Vector3(-16f, -1f * (PassorScript3.startPosition.y + Yend), 0f)).normalized * power;
+                        ball.GetComponent<Rigidbody2D>().velocity = (transform.position - new Vector3(-16f, -1f * (PassorScript.startPosition.y + Yend), 0f)).normalized * power;
 
                     } else if (ball.transform.position.y >= 14.08f && ball.transform.position.y < 14.15f) {
                         ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
@@ -364,7 +364,7 @@ public class ServeScript3 : MonoBehaviour {
                         slowSpeed = false;
                         ball.GetComponent<Rigidbody2D>().AddTorque(j);
 
-                        ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(16f, transform.position.y, transform.position.z) - new Vector3(transform.position.x, -1f * (PassorScript3.startPosition.y + Yend), 0f)).normalized * power;
+                        ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(16f, transform.position.y, transform.position.z) - new Vector3(transform.position.x, -1f * (PassorScript.startPosition.y + Yend), 0f)).normalized * power;
 
                     } else if (ball.transform.position.y >= 14.08f && ball.transform.position.y < 14.15f) {
                         ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
@@ -378,20 +378,20 @@ public class ServeScript3 : MonoBehaviour {
                 float[] spins;
                 // Jump serve tiers at 10.5 and 13.7, with stronger spins than the other serves.
                 if (power <= 10.5f) {
-                    BallScript3.nameAudio = "hitsoft" + Random.Range(1, 6);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitsoft" + Random.Range(1, 6);
+                    BallScript.playAudio = true;
                     spins = new float[] { 1.5f, 1.7f, 1.9f, 2.0f, 2.3f, 2.5f };
                 } else if (power <= 13.7f) {
-                    BallScript3.nameAudio = "hitmedium" + Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitmedium" + Random.Range(1, 5);
+                    BallScript.playAudio = true;
                     spins = new float[] { 1.9f, 2.0f, 2.3f, 2.5f, 2.8f, 3.0f };
                 } else {
-                    BallScript3.nameAudio = "hithard" + Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hithard" + Random.Range(1, 5);
+                    BallScript.playAudio = true;
                     spins = new float[] { 2.5f, 2.8f, 3.0f, 3.3f, 3.5f, 3.8f };
                 }
 
-                if (ControlScript3.player1 == "left") {
+                if (ControlScript.player1 == "left") {
                     if (ball.transform.position.y >= 14.3f && ball.transform.position.y <= 14.6f) {
 
                         float Yend = 0;
@@ -433,7 +433,7 @@ public class ServeScript3 : MonoBehaviour {
                         slowSpeed = false;
                         ball.GetComponent<Rigidbody2D>().AddTorque((-1f) * spins[Random.Range(0, 6)]);
 
-                        ball.GetComponent<Rigidbody2D>().velocity = (transform.position - new Vector3(-16f, -1f * (PassorScript3.startPosition.y + Yend), 0f)).normalized * power;
+                        ball.GetComponent<Rigidbody2D>().velocity = (transform.position - new Vector3(-16f, -1f * (PassorScript.startPosition.y + Yend), 0f)).normalized * power;
 
                     } else if (ball.transform.position.y >= 14.25f && ball.transform.position.y < 14.3f) {
                         ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
@@ -483,7 +483,7 @@ public class ServeScript3 : MonoBehaviour {
 
                         // The direction is built from fixed points, so only the y of the server's
                         // transform affects aim.
-                        ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(-25, transform.position.y, 0f) - (new Vector3(0f, -1f * (PassorScript3.startPosition.y + Yend), 0))).normalized * power;
+                        ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(-25, transform.position.y, 0f) - (new Vector3(0f, -1f * (PassorScript.startPosition.y + Yend), 0))).normalized * power;
 
                     } else if (ball.transform.position.y >= 14.25f && ball.transform.position.y < 14.3f) {
                         ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
@@ -498,20 +498,20 @@ public class ServeScript3 : MonoBehaviour {
                 float[] spins;
                 // Underhand tiers at 10.5 and 13, with the lightest spin set.
                 if (power <= 10.5f) {
-                    BallScript3.nameAudio = "hitsoft" + Random.Range(1, 6);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitsoft" + Random.Range(1, 6);
+                    BallScript.playAudio = true;
                     spins = new float[] { 0.8f, 1f, 1.1f, 1.3f, 1.5f, 1.7f };
                 } else if (power <= 13f) {
-                    BallScript3.nameAudio = "hitmedium" + Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitmedium" + Random.Range(1, 5);
+                    BallScript.playAudio = true;
                     spins = new float[] { 1.5f, 1.7f, 1.9f, 2f, 2.1f, 2.3f };
                 } else {
-                    BallScript3.nameAudio = "hithard" + Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hithard" + Random.Range(1, 5);
+                    BallScript.playAudio = true;
                     spins = new float[] { 1.9f, 2f, 2.3f, 2.5f, 2.8f, 3f };
                 }
 
-                if (ControlScript3.player1 == "left") {
+                if (ControlScript.player1 == "left") {
                     // Underhand needs only the ball to be at or above 12.85 on the left side. The
                     // right side below has no height test at all.
                     if (ball.transform.position.y >= 12.85f) {
@@ -558,7 +558,7 @@ public class ServeScript3 : MonoBehaviour {
                         slowSpeed = false;
                         ball.GetComponent<Rigidbody2D>().AddTorque((-1f) * spins[Random.Range(0, 6)]);
 
-                        ball.GetComponent<Rigidbody2D>().velocity = (transform.position - new Vector3(-20f, -1f * (PassorScript3.startPosition.y + Yend), 0f)).normalized * power;
+                        ball.GetComponent<Rigidbody2D>().velocity = (transform.position - new Vector3(-20f, -1f * (PassorScript.startPosition.y + Yend), 0f)).normalized * power;
                     }
                 } else {
 
@@ -601,20 +601,20 @@ public class ServeScript3 : MonoBehaviour {
                         ball.GetComponent<SpriteRenderer>().material.color = Color.white;
                         slowSpeed = false;
                         ball.GetComponent<Rigidbody2D>().AddTorque(spins[Random.Range(0, 6)]);
-                        ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(-29.5f, transform.position.y, 0f) - (new Vector3(0f, -1f * (PassorScript3.startPosition.y + Yend), 0))).normalized * power;
+                        ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(-29.5f, transform.position.y, 0f) - (new Vector3(0f, -1f * (PassorScript.startPosition.y + Yend), 0))).normalized * power;
                     
                 }
             }
             // Consumes the strike request. The lines after it run even when no branch launched the
             // ball.
             moveBall = false;
-            // Shows the landing marker held by the camera's ControlScript3.
-            GameObject.Find("Main Camera").GetComponent<ControlScript3>().distinationPos.SetActive(true);
-            ControlScript3.gameStart = true;
-            ControlScript3.lastTouch = "serve";
-            ControlScript3.lastTouchP1 = "serve";
+            // Shows the landing marker held by the camera's ControlScript.
+            GameObject.Find("Main Camera").GetComponent<ControlScript>().distinationPos.SetActive(true);
+            ControlScript.gameStart = true;
+            ControlScript.lastTouch = "serve";
+            ControlScript.lastTouchP1 = "serve";
             // Lets that AI react once to the new serve.
-            ReciveAI2.oneCh = true;
+            ReciveAI.oneCh = true;
         }
     }
     /// <summary>
@@ -639,7 +639,7 @@ public class ServeScript3 : MonoBehaviour {
                 yield return new WaitForSeconds(time);
                 // From here the strength swipe may launch the serve.
                 startattack = true;
-                if (ControlScript3.learngame) {
+                if (ControlScript.learngame) {
                     if (serveType == "moj") {
                         // Per-serve delays put the hint at the wind-up's hit moment.
                         // Time.timeScale is zeroed at the end to freeze the game there.
@@ -833,18 +833,18 @@ public class ServeScript3 : MonoBehaviour {
     /// serve type, and reads the second swipe as strength. Only single-finger input counts.
     /// </summary>
     public void checkServe() {
-        if (oneMessage && ControlScript3.learngame && ControlScript3.selectT==1) {
+        if (oneMessage && ControlScript.learngame && ControlScript.selectT==1) {
             // serveType is handed to the coroutine and then cleared at once. This keeps swipes
             // ignored until the hint appears.
             StartCoroutine(stepCheck(serveType, 0.6f));
             serveType = "";
-            CameraScript3.choiseEx = true;
+            CameraScript.choiseEx = true;
             oneMessage = false;
         }
         if (!startserve && Input.touchCount == 1) {
             // In exercise mode any serve type is allowed. In the tutorial only the one named in
             // serveType is accepted.
-            if ((ControlScript3.exercis) || ((ControlScript3.learngame && serveType != ""))) {
+            if ((ControlScript.exercis) || ((ControlScript.learngame && serveType != ""))) {
                 Touch touch = Input.GetTouch(0);
                 switch (touch.phase) {
                     case TouchPhase.Began:
@@ -864,7 +864,7 @@ public class ServeScript3 : MonoBehaviour {
                         // event.
                         if (Mathf.Abs(fingerStart.x - fingerEnd.x) > Mathf.Abs(fingerStart.y - fingerEnd.y)) {
                             if (fingerEnd.x - fingerStart.x > 0) {
-                                if (ControlScript3.player1 == "left") {
+                                if (ControlScript.player1 == "left") {
                                     // Screen.width / 200 is integer division. On a 1080-wide
                                     // screen it is 5, so a 300-pixel swipe gives round(60) × 0.1 =
                                     // 6.0. Right and left swap when the player is on the right
@@ -874,7 +874,7 @@ public class ServeScript3 : MonoBehaviour {
                                     powerL = Mathf.Round((fingerEnd.x - fingerStart.x) / (Screen.width / 200)) * 0.1f;
                                 }
                             } else {
-                                if (ControlScript3.player1 == "left") {
+                                if (ControlScript.player1 == "left") {
                                     powerL = Mathf.Round((fingerStart.x - fingerEnd.x) / (Screen.width / 200)) * 0.1f;
                                 } else {
                                     powerR = Mathf.Round((fingerStart.x - fingerEnd.x) / (Screen.width / 200)) * 0.1f;
@@ -900,7 +900,7 @@ public class ServeScript3 : MonoBehaviour {
                         // more than 3, back and forward more than 6. The dominance tests decide
                         // ties between directions.
                         if (powerU > 3f && powerU >= powerD && powerU >= powerR && powerU >= powerL) {
-                            if (ControlScript3.exercis || serveType == "moj") {
+                            if (ControlScript.exercis || serveType == "moj") {
                                 serve1 = serveState.moj;
                                 startserve = true;
                                 GetComponent<Animator>().SetBool("Idle_ON", false);
@@ -911,7 +911,7 @@ public class ServeScript3 : MonoBehaviour {
                                 gM.SetActive(false);
                             }
                         } else if (powerL > 6f && powerL >= powerD && powerL >= powerR && powerL >= powerU) {
-                            if (ControlScript3.exercis || serveType == "Hawai") {
+                            if (ControlScript.exercis || serveType == "Hawai") {
                                 serve1 = serveState.Hawai;
                                 startserve = true;
                                 GetComponent<Animator>().SetBool("Idle_ON", false);
@@ -922,7 +922,7 @@ public class ServeScript3 : MonoBehaviour {
                                 gM.SetActive(false);
                             }
                         } else if (powerR > 6f && powerR >= powerD && powerR >= powerL && powerR >= powerU) {
-                            if (ControlScript3.exercis || serveType == "Pareshi") {
+                            if (ControlScript.exercis || serveType == "Pareshi") {
                                 serve1 = serveState.Pareshi;
                                 startserve = true;
                                 // A jump serve first moves the ball under child 0 of its
@@ -941,7 +941,7 @@ public class ServeScript3 : MonoBehaviour {
                                 gM.SetActive(false);
                             }
                         } else if (powerD > 3f) {
-                            if (ControlScript3.exercis || serveType == "simple") {
+                            if (ControlScript.exercis || serveType == "simple") {
                                 serve1 = serveState.simple;
                                 startserve = true;
                                 GetComponent<Animator>().SetBool("Idle_ON", false);
@@ -965,7 +965,7 @@ public class ServeScript3 : MonoBehaviour {
         if (getPower && Input.touchCount == 1) {
             // The strength swipe is accepted in exercise mode, or in the tutorial once step 3 is
             // reached.
-            if (ControlScript3.exercis || step == 3) {
+            if (ControlScript.exercis || step == 3) {
                 foreach (Touch swipe in Input.touches) {
                     switch (swipe.phase) {
                         case TouchPhase.Began:
@@ -979,7 +979,7 @@ public class ServeScript3 : MonoBehaviour {
                             lineGO.GetComponent<LineRenderer>().SetPosition(i, Camera.main.ScreenToWorldPoint(screenPoint));
                             i++;
                             fingerEnd = swipe.position;
-                            if (ControlScript3.player1 == "left") {
+                            if (ControlScript.player1 == "left") {
                                 if (fingerEnd.x - fingerStart.x > 0) {
                                     // Only a swipe toward the opponent raises power, and it uses
                                     // the same 1/200-width scale. A backward move leaves the last
@@ -1057,7 +1057,7 @@ public class ServeScript3 : MonoBehaviour {
     IEnumerator beginServe() {
         // Set before the first yield, so other scripts see that a serve is under way during the
         // toss delay too.
-        ControlScript3.hitServe = true;
+        ControlScript.hitServe = true;
 
         if (serve1 == serveState.simple) {
             // The delays 0.44, 0.58, 0.4 and 0.7 seconds time the release to each serve's
@@ -1066,7 +1066,7 @@ public class ServeScript3 : MonoBehaviour {
             ball.transform.parent = null;
             ball.AddComponent<Rigidbody2D>();
             ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
-            if (ControlScript3.player1 == "left") {
+            if (ControlScript.player1 == "left") {
                 // The toss force depends on the server's own x. Mirrored sides use different
                 // offsets (12.5 and 25 here) so that the ball rises along the arm on either side.
                 ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(transform.position.x - 12.5f, transform.position.y + 25) * 3f);
@@ -1081,7 +1081,7 @@ public class ServeScript3 : MonoBehaviour {
             ball.transform.parent = null;
             ball.AddComponent<Rigidbody2D>();
             ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
-            if (ControlScript3.player1 == "left") {
+            if (ControlScript.player1 == "left") {
                 ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(transform.position.x - 7.5f, transform.position.y + 25) * 2f);
             } else {
                 ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(transform.position.x - 26.5f, transform.position.y + 25) * 2f);
@@ -1093,7 +1093,7 @@ public class ServeScript3 : MonoBehaviour {
             ball.transform.parent = null;
             ball.AddComponent<Rigidbody2D>();
             ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
-            if (ControlScript3.player1 == "left") {
+            if (ControlScript.player1 == "left") {
                 ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(transform.position.x - 6.3f, transform.position.y + 25) * 4.6f);
             } else {
                 ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(transform.position.x - 30.3f, transform.position.y + 25) * 4.6f);
@@ -1105,7 +1105,7 @@ public class ServeScript3 : MonoBehaviour {
             ball.transform.parent = null;
             ball.AddComponent<Rigidbody2D>();
             ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
-            if (ControlScript3.player1 == "left") {
+            if (ControlScript.player1 == "left") {
                 ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(transform.position.x - 3.9f, transform.position.y + 20) * 5f);
             } else {
                 ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(transform.position.x - 34.3f, transform.position.y + 20) * 5f);
@@ -1115,8 +1115,8 @@ public class ServeScript3 : MonoBehaviour {
         }
         // Both flags are set again when the serve is actually struck, in Update. This earlier
         // write marks the rally as live from the moment of the toss.
-        ControlScript3.gameStart = true;
-        ControlScript3.lastTouch = "serve";
-        ControlScript3.lastTouchP1 = "serve";
+        ControlScript.gameStart = true;
+        ControlScript.lastTouch = "serve";
+        ControlScript.lastTouchP1 = "serve";
     }
 }

@@ -5,26 +5,26 @@ using UnityEngine.UI;
 /// Reception trigger zone that lets slot 2 take the ball when the setter is ready, then hands the
 /// ball to the setter.
 /// </summary>
-public class sp2Collider3: MonoBehaviour {
+public class sp2Collider: MonoBehaviour {
     /// <summary>
     /// Blocks a second reception while the ball is still inside this zone; reset on exit.
     /// </summary>
     private bool canHit = true;
 
-    private ReciveScript3 rs;
-    private ControlScript3 csc;
-    private PassorScript3 ps;
+    private ReciveScript rs;
+    private ControlScript csc;
+    private PassorScript ps;
 
     public GameObject Mcamera;
     public GameObject Libero;
     public GameObject Passor;
 
     void Start() {
-        csc = Mcamera.GetComponent<ControlScript3>(); rs = Libero.GetComponent<ReciveScript3>(); ps = Passor.GetComponent<PassorScript3>();
+        csc = Mcamera.GetComponent<ControlScript>(); rs = Libero.GetComponent<ReciveScript>(); ps = Passor.GetComponent<PassorScript>();
     }
     void OnTriggerEnter2D(Collider2D c) {
         // The ball is only taken while the game runs and the setter's recive flag is set.
-        if (c.gameObject.name == "Ball" && canHit == true && ControlScript3.gameStart == true && ps.recive == true) {
+        if (c.gameObject.name == "Ball" && canHit == true && ControlScript.gameStart == true && ps.recive == true) {
             // A reception is claimed only when no other zone has claimed it yet; 2 marks this zone
             // as the owner.
             if(rs.reciveSelected == 0) {
@@ -33,7 +33,7 @@ public class sp2Collider3: MonoBehaviour {
                 // Rotation is locked while the spin is added and unlocked right after, so the ball
                 // keeps its spin.
                 c.gameObject.GetComponent<Rigidbody2D>().fixedAngle = true;
-                if (ControlScript3.player1 == "left") {
+                if (ControlScript.player1 == "left") {
                     c.gameObject.GetComponent<Rigidbody2D>().AddTorque(1);
                 } else {
                     c.gameObject.GetComponent<Rigidbody2D>().AddTorque(-1);
@@ -45,18 +45,18 @@ public class sp2Collider3: MonoBehaviour {
                 // 1 to 3 and hard picks 1 to 4.
                 if (c.gameObject.GetComponent<Rigidbody2D>().velocity.magnitude < 7f) {
 
-                    BallScript3.nameAudio = "blocksoft" + Random.Range(1, 4).ToString();
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "blocksoft" + Random.Range(1, 4).ToString();
+                    BallScript.playAudio = true;
 
                 } else if (c.gameObject.GetComponent<Rigidbody2D>().velocity.magnitude < 10f) {
 
-                    BallScript3.nameAudio = "blockmedium" + Random.Range(1, 4).ToString();
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "blockmedium" + Random.Range(1, 4).ToString();
+                    BallScript.playAudio = true;
 
                 } else {
 
-                    BallScript3.nameAudio = "blockhard" + Random.Range(1, 5).ToString();
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "blockhard" + Random.Range(1, 5).ToString();
+                    BallScript.playAudio = true;
                 }
                 
                
@@ -67,8 +67,8 @@ public class sp2Collider3: MonoBehaviour {
                 ps.passorPass2();
                 // A reception restarts the second-touch count and adds one to the first-touch
                 // count.
-                ControlScript3.TwoHit = 0;
-                ControlScript3.OneHit = ControlScript3.OneHit + 1;
+                ControlScript.TwoHit = 0;
+                ControlScript.OneHit = ControlScript.OneHit + 1;
             }
 
         }
@@ -81,7 +81,7 @@ public class sp2Collider3: MonoBehaviour {
         if (c.gameObject.name == "Ball") {
             if (canHit == false) {
                 canHit = true;
-                ReciveScript3.animPlay = false;
+                ReciveScript.animPlay = false;
             }
         }
     }

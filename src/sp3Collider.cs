@@ -5,11 +5,11 @@ using UnityEngine.UI;
 /// Reception trigger zone for slot 3 that picks a random setter play and passes control to the
 /// setter.
 /// </summary>
-public class sp3Collider3: MonoBehaviour {
+public class sp3Collider: MonoBehaviour {
     private bool canHit = true;
 
-    private ReciveScript3 rs;
-    private ControlScript3 csc;
+    private ReciveScript rs;
+    private ControlScript csc;
     
 
     public GameObject Mcamera;
@@ -17,18 +17,18 @@ public class sp3Collider3: MonoBehaviour {
     
 
     void Start() {
-        csc = Mcamera.GetComponent<ControlScript3>(); rs = Libero.GetComponent<ReciveScript3>();
+        csc = Mcamera.GetComponent<ControlScript>(); rs = Libero.GetComponent<ReciveScript>();
     }
 
     void OnTriggerEnter2D(Collider2D c) {
-        if (c.gameObject.name == "Ball" && canHit == true && ControlScript3.gameStart == true ) {
+        if (c.gameObject.name == "Ball" && canHit == true && ControlScript.gameStart == true ) {
             if (rs.reciveSelected ==0) {
 
                 // 3 marks this zone as the owner of the reception, so other zones skip it.
                 rs.reciveSelected = 3;
                     // Rotation is locked while the spin is added and unlocked right after.
                     c.gameObject.GetComponent<Rigidbody2D>().fixedAngle = true;
-                    if (ControlScript3.player1 == "left") {
+                    if (ControlScript.player1 == "left") {
                         c.gameObject.GetComponent<Rigidbody2D>().AddTorque(1);
                     } else {
                         c.gameObject.GetComponent<Rigidbody2D>().AddTorque(-1);
@@ -39,18 +39,18 @@ public class sp3Collider3: MonoBehaviour {
                     // hard.
                     if (c.gameObject.GetComponent<Rigidbody2D>().velocity.magnitude < 7f) {
 
-                        BallScript3.nameAudio = "blocksoft" + Random.Range(1, 4).ToString();
-                        BallScript3.playAudio = true;
+                        BallScript.nameAudio = "blocksoft" + Random.Range(1, 4).ToString();
+                        BallScript.playAudio = true;
 
                     } else if (c.gameObject.GetComponent<Rigidbody2D>().velocity.magnitude < 10f) {
 
-                        BallScript3.nameAudio = "blockmedium" + Random.Range(1, 4).ToString();
-                        BallScript3.playAudio = true;
+                        BallScript.nameAudio = "blockmedium" + Random.Range(1, 4).ToString();
+                        BallScript.playAudio = true;
 
                     } else {
 
-                        BallScript3.nameAudio = "blockhard" + Random.Range(1, 5).ToString();
-                        BallScript3.playAudio = true;
+                        BallScript.nameAudio = "blockhard" + Random.Range(1, 5).ToString();
+                        BallScript.playAudio = true;
                 }
                   
                     // Blocks re-entry until the ball leaves the zone.
@@ -59,16 +59,16 @@ public class sp3Collider3: MonoBehaviour {
                     // Random.Range(0, 6) returns an index from 0 to 5, so each of the six plays is
                     // equally likely. A new entry here needs the bound raised.
                     var temp = new string[] { "poshtKhDown", "poshtKh", "simpleSp1", "simpleSp2", "fastSp2", "fastSp1" };
-                    PassorScript3.state = temp[Random.Range(0, 6)];
+                    PassorScript.state = temp[Random.Range(0, 6)];
                     // Marks the reception done and no longer the first, then moves the home side
                     // to the setter state.
-                    ReciveScript3.ReciveOk = true;
-                ReciveScript3.firstRecive = false;
-                    ControlScript3.changeStateHome("passor");
+                    ReciveScript.ReciveOk = true;
+                ReciveScript.firstRecive = false;
+                    ControlScript.changeStateHome("passor");
                     // The ball is stopped so the setter takes it from rest.
                     c.gameObject.GetComponent<Rigidbody2D>().velocity = Vector3.zero;
-                    ControlScript3.TwoHit = 0;
-                    ControlScript3.OneHit = ControlScript3.OneHit + 1;
+                    ControlScript.TwoHit = 0;
+                    ControlScript.OneHit = ControlScript.OneHit + 1;
 
             }
 
@@ -80,13 +80,13 @@ public class sp3Collider3: MonoBehaviour {
     /// still received. Any change in the entry handler must also be made here.
     /// </summary>
     void OnTriggerStay2D(Collider2D c) {
-        if (c.gameObject.name == "Ball" && canHit == true && ControlScript3.gameStart == true) {
+        if (c.gameObject.name == "Ball" && canHit == true && ControlScript.gameStart == true) {
             if(rs.reciveSelected == 0) {
 
                  rs.reciveSelected = 3;
 
                     c.gameObject.GetComponent<Rigidbody2D>().fixedAngle = true;
-                    if (ControlScript3.player1 == "left") {
+                    if (ControlScript.player1 == "left") {
                         c.gameObject.GetComponent<Rigidbody2D>().AddTorque(1);
                     } else {
                         c.gameObject.GetComponent<Rigidbody2D>().AddTorque(-1);
@@ -95,18 +95,18 @@ public class sp3Collider3: MonoBehaviour {
 
                     if (c.gameObject.GetComponent<Rigidbody2D>().velocity.magnitude < 7f) {
 
-                        BallScript3.nameAudio = "blocksoft" + Random.Range(1, 4).ToString();
-                        BallScript3.playAudio = true;
+                        BallScript.nameAudio = "blocksoft" + Random.Range(1, 4).ToString();
+                        BallScript.playAudio = true;
 
                     } else if (c.gameObject.GetComponent<Rigidbody2D>().velocity.magnitude < 10f) {
 
-                        BallScript3.nameAudio = "blockmedium" + Random.Range(1, 4).ToString();
-                        BallScript3.playAudio = true;
+                        BallScript.nameAudio = "blockmedium" + Random.Range(1, 4).ToString();
+                        BallScript.playAudio = true;
 
                     } else {
 
-                        BallScript3.nameAudio = "blockhard" + Random.Range(1, 5).ToString();
-                        BallScript3.playAudio = true;
+                        BallScript.nameAudio = "blockhard" + Random.Range(1, 5).ToString();
+                        BallScript.playAudio = true;
                     }
                     
                     // canHit and reciveSelected keep this from firing again on each frame the ball
@@ -115,13 +115,13 @@ public class sp3Collider3: MonoBehaviour {
 
                     var temp = new string[] { "poshtKhDown", "poshtKh", "simpleSp1", "simpleSp2", "fastSp2", "fastSp1" };
                  
-                    PassorScript3.state = temp[Random.Range(0, 6)];
-                    ReciveScript3.ReciveOk = true;
-                    ReciveScript3.firstRecive = false;
-                    ControlScript3.changeStateHome("passor");
+                    PassorScript.state = temp[Random.Range(0, 6)];
+                    ReciveScript.ReciveOk = true;
+                    ReciveScript.firstRecive = false;
+                    ControlScript.changeStateHome("passor");
                     c.gameObject.GetComponent<Rigidbody2D>().velocity = Vector3.zero;
-                    ControlScript3.TwoHit = 0;
-                    ControlScript3.OneHit = ControlScript3.OneHit + 1;
+                    ControlScript.TwoHit = 0;
+                    ControlScript.OneHit = ControlScript.OneHit + 1;
 
             }
 
@@ -134,7 +134,7 @@ public class sp3Collider3: MonoBehaviour {
         if (c.gameObject.name == "Ball") {
             if (canHit == false) {
                 canHit = true;
-                ReciveScript3.animPlay = false;
+                ReciveScript.animPlay = false;
             }
         }
     }

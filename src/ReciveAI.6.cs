@@ -2,19 +2,19 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class ReciveAI2 : MonoBehaviour
+public partial class ReciveAI : MonoBehaviour
 {
     void Update()
     {
-        // The camera's ControlScript3 is looked up once after the game starts; oneSet stops the
+        // The camera's ControlScript is looked up once after the game starts; oneSet stops the
         // lookup from repeating every frame.
-        if (ControlScript3.gameStart && cntScript==null && oneSet) {
-            cntScript=GameObject.Find("Main Camera").GetComponent<ControlScript3>();
+        if (ControlScript.gameStart && cntScript==null && oneSet) {
+            cntScript=GameObject.Find("Main Camera").GetComponent<ControlScript>();
             oneSet=false;
         }
         // The player on the left and on the right run mirrored copies of the same logic. The court
         // coordinates and the walk animation names are swapped between the two branches.
-        if (ControlScript3.player1=="left") {
+        if (ControlScript.player1=="left") {
             // startMove is a one-shot request. It picks a target x once and is cleared at the end
             // of this block.
             if (startMove) {
@@ -33,7 +33,7 @@ public partial class ReciveAI2 : MonoBehaviour
                     }else{
                         disBall="right";
                     }
-                }else if (ControlScript3.state=="passor") {
+                }else if (ControlScript.state=="passor") {
                     float[] data={22.5f,22.8f,23,23.2f,23.1f,23.3f,22.6f};
                     xMove=data[Random.Range(0,7)];
                     if (transform.position.x-xMove>=0) {
@@ -41,7 +41,7 @@ public partial class ReciveAI2 : MonoBehaviour
                     }else{
                         disBall="right";
                     }
-                }else if (DefenceAI2.enableDeffence) {
+                }else if (DefenceAI.enableDeffence) {
                     // The target depends on the away team's "Def" rating. A rating outside 1..5
                     // leaves xMove at its previous value.
                     if (GlobalGameData.proAway["Def"]==2) {
@@ -60,7 +60,7 @@ public partial class ReciveAI2 : MonoBehaviour
                     }else{
                         disBall="right";
                     }
-                }else if (PassorScript3.jakhali) {
+                }else if (PassorScript.jakhali) {
                     float[] data={19f,19.3f,19.5f,22.5f,22.8f,22.6f};
                     xMove=data[Random.Range(0,6)];
                     if (transform.position.x-xMove>=0) {
@@ -85,8 +85,8 @@ public partial class ReciveAI2 : MonoBehaviour
                     // The footstep sound fires only on the first frame of a walk, because Walk_F
                     // is checked before it is set just below.
                     if (!GetComponent<Animator>().GetBool("Walk_F")) {
-                        BallScript3.nameAudio="shoes1";
-                        BallScript3.playAudio=true;
+                        BallScript.nameAudio="shoes1";
+                        BallScript.playAudio=true;
                     }
                     GetComponent<Animator>().SetBool("Idle_ON",false);
                     GetComponent<Animator>().SetBool("Walk_B",false);
@@ -95,8 +95,8 @@ public partial class ReciveAI2 : MonoBehaviour
                 }else if (x<=0 && disBall=="right" && !GetComponent<Animator>().GetBool("Fall") && !fixPos) {
                     transform.position=Vector2.MoveTowards(transform.position,new Vector2(transform.position.x+3,transform.position.y),Time.deltaTime*speedmove);
                     if (!GetComponent<Animator>().GetBool("Walk_B")) {
-                        BallScript3.nameAudio="shoes1";
-                        BallScript3.playAudio=true;
+                        BallScript.nameAudio="shoes1";
+                        BallScript.playAudio=true;
                     }
                     GetComponent<Animator>().SetBool("Idle_ON",false);
                     GetComponent<Animator>().SetBool("Walk_F",false);
@@ -113,7 +113,7 @@ public partial class ReciveAI2 : MonoBehaviour
                 }
                 // A target outside the left half (18.5..28), or a game that has not started,
                 // cancels the move at once. A player who has fallen is left alone.
-                if (xMove>18.5f && xMove<28f && ControlScript3.gameStart) {}
+                if (xMove>18.5f && xMove<28f && ControlScript.gameStart) {}
                 else{
                     if (!GetComponent<Animator>().GetBool("Fall")) {
                         GetComponent<Animator>().SetBool("Idle_ON",true);
@@ -129,21 +129,21 @@ public partial class ReciveAI2 : MonoBehaviour
             
                 // ssd means "look for a receive". Each pass either commits to a slow or fast move
                 // or schedules another try 0.3 s later through checkAgain.
-                if (ControlScript3.gameStart && ssd) {
+                if (ControlScript.gameStart && ssd) {
                     bool moveSet=false;
                     cntScript.calcPositionBall();
                     // No receive is planned while the setter is sending the ball over, or once the
                     // side has used three touches.
-                    if (PassorAI2.state!="sendToRight" && PassorAI2.state!="sendLeft" && ControlScript3.TwoHit<3) {
+                    if (PassorAI.state!="sendToRight" && PassorAI.state!="sendLeft" && ControlScript.TwoHit<3) {
                         // The ball must land inside the receive zone. A landing beyond 24.8 is
                         // still taken when the last touch was a spike or the setter's.
-                        if ((ControlScript3.getBallInRecive().x>=18.6f && ControlScript3.getBallInRecive().x<=25f) || (ControlScript3.getBallInRecive().x>24.8f && (ControlScript3.lastTouch=="spiker4" || ControlScript3.lastTouch=="spiker5" || ControlScript3.lastTouch=="Passor 1"))) {
+                        if ((ControlScript.getBallInRecive().x>=18.6f && ControlScript.getBallInRecive().x<=25f) || (ControlScript.getBallInRecive().x>24.8f && (ControlScript.lastTouch=="spiker4" || ControlScript.lastTouch=="spiker5" || ControlScript.lastTouch=="Passor 1"))) {
                             if (!reciveMove) {
-                                if (ControlScript3.getyToor()>=14.1f || ball.transform.position.x>=18.5f) {
-                                    if (ControlScript3.stateP2!="serve") {
+                                if (ControlScript.getyToor()>=14.1f || ball.transform.position.x>=18.5f) {
+                                    if (ControlScript.stateP2!="serve") {
                                         ssd=false;
-                                        float x=transform.position.x-ControlScript3.getBallInRecive().x;
-                                        xMove=ControlScript3.getBallInRecive().x;
+                                        float x=transform.position.x-ControlScript.getBallInRecive().x;
+                                        xMove=ControlScript.getBallInRecive().x;
 
                                         // recTime is the walking time plus a 0.5 s margin. For
                                         // example, 3 units at speedmove 6 gives 3/6+0.5 = 1 s. If
@@ -152,7 +152,7 @@ public partial class ReciveAI2 : MonoBehaviour
                                         // dive and fast path.
                                         float recTime=Mathf.Abs(x)/speedmove+0.5f;
                                         
-                                        if (ControlScript3.getTimeRecive() >= recTime) {
+                                        if (ControlScript.getTimeRecive() >= recTime) {
                                             GetComponent<Animator>().SetBool("Dive_F",false);
                                             fastCheck=false;
                                             StartCoroutine(stepSt("slowMove",0.01f));
@@ -202,13 +202,13 @@ public partial class ReciveAI2 : MonoBehaviour
                 if (fastCheck) {
                     bool recived=false;
                     cntScript.calcPositionBall();
-                    if (ball.GetComponent<Rigidbody2D>().velocity.x>=0 || ControlScript3.getxEarthPosBall()>18.6f) {
+                    if (ball.GetComponent<Rigidbody2D>().velocity.x>=0 || ControlScript.getxEarthPosBall()>18.6f) {
                         if (ball.transform.position.x>18.6f) {
                             // The receive goes ahead when the ball is deep, when no defence touch
                             // has happened, or when all three front players' colliders are
                             // triggers and defence is off. Because && binds tighter than ||,
                             // !deffenceOn only guards the collider clause.
-                            if (ball.transform.position.x>19.5f || DefenceAI2.countDeffence==0 || (passor.transform.GetChild(0).GetChild(3).GetChild(1).GetComponent<BoxCollider2D>().isTrigger && sp1.transform.GetChild(0).GetChild(3).GetChild(1).GetComponent<BoxCollider2D>().isTrigger && sp2.transform.GetChild(0).GetChild(3).GetChild(1).GetComponent<BoxCollider2D>().isTrigger) && !DefenceAI2.deffenceOn) {
+                            if (ball.transform.position.x>19.5f || DefenceAI.countDeffence==0 || (passor.transform.GetChild(0).GetChild(3).GetChild(1).GetComponent<BoxCollider2D>().isTrigger && sp1.transform.GetChild(0).GetChild(3).GetChild(1).GetComponent<BoxCollider2D>().isTrigger && sp2.transform.GetChild(0).GetChild(3).GetChild(1).GetComponent<BoxCollider2D>().isTrigger) && !DefenceAI.deffenceOn) {
                                 reciveS=2;
                                 // typeRecive may set state to "Dive_F". In that case the dive
                                 // movement flag is used instead of the fastMove coroutine.
@@ -235,7 +235,7 @@ public partial class ReciveAI2 : MonoBehaviour
                     }
                     // The ball is not yet receivable after a spike or a setter touch, so the
                     // player falls back to the ssd search and the target is recomputed.
-                    if (!recived && (ControlScript3.lastTouch=="spiker4" || ControlScript3.lastTouch=="spiker5" || ControlScript3.lastTouch=="Passor 1")) {
+                    if (!recived && (ControlScript.lastTouch=="spiker4" || ControlScript.lastTouch=="spiker5" || ControlScript.lastTouch=="Passor 1")) {
                         ssd=true;
                         fastCheck=false;
                     }
@@ -249,7 +249,7 @@ public partial class ReciveAI2 : MonoBehaviour
             }else{
             if (startMove) {
                 reciveMove=true;
-                if (ControlScript3.state=="passor") {
+                if (ControlScript.state=="passor") {
                     // This is the right-side mirror of the left table. It has seven entries,
                     // matching Random.Range(0,7).
                     float[] data={14.3f,14f,13.8f,13.6f,13.7f,13.5f,14.2f};
@@ -259,7 +259,7 @@ public partial class ReciveAI2 : MonoBehaviour
                     }else{
                         disBall="right";
                     }
-                }else if (DefenceAI2.enableDeffence) {
+                }else if (DefenceAI.enableDeffence) {
                     if (GlobalGameData.proAway["Def"]==2) {
                         xMove=12.8f;
                     }else if (GlobalGameData.proAway["Def"]==3) {
@@ -276,7 +276,7 @@ public partial class ReciveAI2 : MonoBehaviour
                     }else{
                         disBall="right";
                     }
-                }else if (PassorScript3.jakhali) {
+                }else if (PassorScript.jakhali) {
                     float[] data={17.8f,17.5f,17.3f,16.3f,16f,16.2f};
                     xMove=data[Random.Range(0,6)];
                     if (transform.position.x-xMove>=0) {
@@ -297,8 +297,8 @@ public partial class ReciveAI2 : MonoBehaviour
                     // On this side moving toward smaller x plays Walk_B, the reverse of the left
                     // branch, because the player faces the other way.
                     if (!GetComponent<Animator>().GetBool("Walk_B")) {
-                        BallScript3.nameAudio="shoes1";
-                        BallScript3.playAudio=true;
+                        BallScript.nameAudio="shoes1";
+                        BallScript.playAudio=true;
                     }
                     GetComponent<Animator>().SetBool("Idle_ON",false);
                     GetComponent<Animator>().SetBool("Walk_B",true);
@@ -307,8 +307,8 @@ public partial class ReciveAI2 : MonoBehaviour
                 }else if (x<=0 && disBall=="right" && !GetComponent<Animator>().GetBool("Fall") && !fixPos) {
                     transform.position=Vector2.MoveTowards(transform.position,new Vector2(transform.position.x+3,transform.position.y),Time.deltaTime*speedmove);
                     if (!GetComponent<Animator>().GetBool("Walk_F")) {
-                        BallScript3.nameAudio="shoes1";
-                        BallScript3.playAudio=true;
+                        BallScript.nameAudio="shoes1";
+                        BallScript.playAudio=true;
                     }
                     GetComponent<Animator>().SetBool("Idle_ON",false);
                     GetComponent<Animator>().SetBool("Walk_F",true);
@@ -324,7 +324,7 @@ public partial class ReciveAI2 : MonoBehaviour
                     ssd=false;
                 }
                 // The valid target range for the right half is 9..18.3.
-                if (xMove>9f && xMove<18.3f && ControlScript3.gameStart) {}
+                if (xMove>9f && xMove<18.3f && ControlScript.gameStart) {}
                 else{
                     if (!GetComponent<Animator>().GetBool("Fall")) {
                         GetComponent<Animator>().SetBool("Idle_ON",true);
@@ -335,24 +335,24 @@ public partial class ReciveAI2 : MonoBehaviour
                     }
                 }
             }
-            if (ControlScript3.gameStart && ssd) {
+            if (ControlScript.gameStart && ssd) {
                 bool moveSet=false;
                 cntScript.calcPositionBall();
-                if (PassorAI2.state!="sendToRight" && PassorAI2.state!="sendLeft" && ControlScript3.TwoHit<3) {
+                if (PassorAI.state!="sendToRight" && PassorAI.state!="sendLeft" && ControlScript.TwoHit<3) {
                     // The right side tests the landing x from getxEarthPosBall, while the target
                     // still comes from getBallInRecive. Landings below 11.8 count only after a
                     // spike or a setter touch.
-                    if ((ControlScript3.getxEarthPosBall()<=18.2f && ControlScript3.getxEarthPosBall()>=11.8f) || (ControlScript3.getxEarthPosBall()<11.8f && (ControlScript3.lastTouch=="spiker4" || ControlScript3.lastTouch=="spiker5" || ControlScript3.lastTouch=="Passor 1"))) {
+                    if ((ControlScript.getxEarthPosBall()<=18.2f && ControlScript.getxEarthPosBall()>=11.8f) || (ControlScript.getxEarthPosBall()<11.8f && (ControlScript.lastTouch=="spiker4" || ControlScript.lastTouch=="spiker5" || ControlScript.lastTouch=="Passor 1"))) {
                         if (!reciveMove) {
-                            if (ControlScript3.getyToor()>=14.1f || ball.transform.position.x<=18.2f) {
-                                if (ControlScript3.stateP2!="serve") {
+                            if (ControlScript.getyToor()>=14.1f || ball.transform.position.x<=18.2f) {
+                                if (ControlScript.stateP2!="serve") {
                                     ssd=false;
-                                    float x=transform.position.x-ControlScript3.getBallInRecive().x;
-                                    xMove=ControlScript3.getBallInRecive().x;
+                                    float x=transform.position.x-ControlScript.getBallInRecive().x;
+                                    xMove=ControlScript.getBallInRecive().x;
 
                                     float recTime=Mathf.Abs(x)/speedmove+0.5f;
                                     
-                                    if (ControlScript3.getTimeRecive() >= recTime) {
+                                    if (ControlScript.getTimeRecive() >= recTime) {
                                         
                                         state="Receive";
                                         GetComponent<Animator>().SetBool("Dive_F",false);
@@ -403,9 +403,9 @@ public partial class ReciveAI2 : MonoBehaviour
                 if (fastCheck) {
                     bool recived=false;
                     cntScript.calcPositionBall();
-                    if (ball.GetComponent<Rigidbody2D>().velocity.x<=0 || ControlScript3.getxEarthPosBall()<18.2f) {
+                    if (ball.GetComponent<Rigidbody2D>().velocity.x<=0 || ControlScript.getxEarthPosBall()<18.2f) {
                         if (ball.transform.position.x<18.2f) {
-                            if (ball.transform.position.x<17.2f || DefenceAI2.countDeffence==0 || (passor.transform.GetChild(0).GetChild(3).GetChild(1).GetComponent<BoxCollider2D>().isTrigger && sp1.transform.GetChild(0).GetChild(3).GetChild(1).GetComponent<BoxCollider2D>().isTrigger && sp2.transform.GetChild(0).GetChild(3).GetChild(1).GetComponent<BoxCollider2D>().isTrigger) && !DefenceAI2.deffenceOn) {
+                            if (ball.transform.position.x<17.2f || DefenceAI.countDeffence==0 || (passor.transform.GetChild(0).GetChild(3).GetChild(1).GetComponent<BoxCollider2D>().isTrigger && sp1.transform.GetChild(0).GetChild(3).GetChild(1).GetComponent<BoxCollider2D>().isTrigger && sp2.transform.GetChild(0).GetChild(3).GetChild(1).GetComponent<BoxCollider2D>().isTrigger) && !DefenceAI.deffenceOn) {
                                 reciveS=2;
                                 typeRecive();
                                     if (state != "Dive_F") {
@@ -428,7 +428,7 @@ public partial class ReciveAI2 : MonoBehaviour
                         }
 
                     }
-                    if (!recived && (ControlScript3.lastTouch=="spiker4" || ControlScript3.lastTouch=="spiker5" || ControlScript3.lastTouch=="Passor 1")) {
+                    if (!recived && (ControlScript.lastTouch=="spiker4" || ControlScript.lastTouch=="spiker5" || ControlScript.lastTouch=="Passor 1")) {
                         ssd=true;
                         fastCheck=false;
                     }
@@ -441,7 +441,7 @@ public partial class ReciveAI2 : MonoBehaviour
         // once per receive.
         if (ReciveOk) {
             ReciveOk=false;
-            DefenceScript3.allowDeffence=true;
+            DefenceScript.allowDeffence=true;
 
 
 
@@ -451,9 +451,9 @@ public partial class ReciveAI2 : MonoBehaviour
                 // In exercise mode, except for selectT 1 and 4, the Libero's attack flag is turned
                 // off. rs is resolved lazily here, and the later calls on rs depend on this
                 // lookup.
-                if (!ControlScript3.learngame && ControlScript3.exercis && ControlScript3.selectT!=1  && ControlScript3.selectT!=4) {
+                if (!ControlScript.learngame && ControlScript.exercis && ControlScript.selectT!=1  && ControlScript.selectT!=4) {
                     if (rs==null) {
-                        rs=GameObject.Find("Libero").GetComponent<ReciveScript3>();
+                        rs=GameObject.Find("Libero").GetComponent<ReciveScript>();
                     }
 
 
@@ -463,8 +463,8 @@ public partial class ReciveAI2 : MonoBehaviour
 
                 
                 oneCh=false;
-                if (ControlScript3.learngame) {
-                    PassorAI2.state="simpleSp1";
+                if (ControlScript.learngame) {
+                    PassorAI.state="simpleSp1";
                 }else{
                     typeAttack();
                 }
@@ -473,7 +473,7 @@ public partial class ReciveAI2 : MonoBehaviour
                 // sendChoise(4). The normal pass is then skipped, and the flag is reset for the
                 // next receive.
                 if (!nPass) {
-                    if (ControlScript3.lastTouchP1=="serve" && PassorAI2.state!="sendToRight" && PassorAI2.state!="sendLeft") {
+                    if (ControlScript.lastTouchP1=="serve" && PassorAI.state!="sendToRight" && PassorAI.state!="sendLeft") {
                         rs.restoreFace();
                     }
                     passRun(ball);
@@ -495,185 +495,6 @@ public partial class ReciveAI2 : MonoBehaviour
         }
     }
     /// <summary>
-    /// s picks the touch: 1 and 2 send the ball to set points near the net for an attack, and 4
-    /// sends it straight back over. Each case zeroes the ball's velocity first, so the new launch
-    /// replaces the old motion.
-    /// </summary>
-    void sendChoise(int s) {
-        if (s==1) {
-            GetComponent<PlayerClass>().defCount=1;
-            ControlScript3.lastTouchP2="recive";
-            ball.GetComponent<Rigidbody2D>().velocity=Vector2.zero;
-            // The rotation is frozen while torque is added, then released. The spin direction
-            // depends on which side this team plays.
-            ball.GetComponent<Rigidbody2D>().fixedAngle=true;
-            float x=0f;
-            float y=0f;
-            if (ControlScript3.player1=="left") {
-                ball.GetComponent<Rigidbody2D>().AddTorque(1f);
-
-                x=18.187f-ball.transform.position.x;
-            }else{
-                ball.GetComponent<Rigidbody2D>().AddTorque(-1f);
-                x=18.607f-ball.transform.position.x;
-            }
-            ball.GetComponent<Rigidbody2D>().fixedAngle=false;
-            
-            y=14.1f-ball.transform.position.y;
-
-            float gravity=ball.GetComponent<Rigidbody2D>().gravityScale*9.8f;
-            float f=50f;
-            // The launch speed comes from the target offset (x, y), the effective gravity
-            // (gravityScale*9.8) and the tuning constant f. A larger f gives a faster,
-            // flatter-to-steeper arc through the atan below. Abs keeps both square roots defined.
-            float power=Mathf.Sqrt(Mathf.Abs((2*gravity*y+Mathf.Sqrt(Mathf.Abs(-2*gravity*y*(-2*gravity*y))-4*(-1*gravity*gravity*x*x-f)))/2));
-
-
-
-            // f is the constant 50 here, so this branch always runs for s==1 and s==2.
-            if (f>0) {
-                float z=Mathf.Sqrt(f);
-
-                float tetta=Mathf.Atan((((power)*(power))+z)/(gravity*x));
-
-                
-                ControlScript3.changeStateHome("attack");
-                // The sign of x flips both components together, so the ball is launched toward the
-                // target on either side of the court.
-                ball.GetComponent<Rigidbody2D>().velocity=new Vector2((x>0 ? 1:-1)*power*Mathf.Cos(tetta), (x>0 ? 1:-1)*power*Mathf.Sin(tetta));
-                
-                // tt is the flight time: horizontal distance divided by horizontal speed.
-                // spikeCheck uses it to time the attacker.
-                float tt=Mathf.Abs(x/(ball.GetComponent<Rigidbody2D>().velocity.magnitude*Mathf.Cos(tetta)));
-                rs.spikeCheck(tt,1);
-            }
-
-
-        }else if (s==2) {
-            GetComponent<PlayerClass>().defCount=1;
-            ControlScript3.lastTouchP2="recive";
-            ball.GetComponent<Rigidbody2D>().velocity=Vector2.zero;
-            ball.GetComponent<Rigidbody2D>().fixedAngle=true;
-            float x=0f;
-            float y=0f;
-            if (ControlScript3.player1=="left") {
-                ball.GetComponent<Rigidbody2D>().AddTorque(1f);
-
-                x=17.85f-ball.transform.position.x;
-            }else{
-                ball.GetComponent<Rigidbody2D>().AddTorque(-1f);
-                x=18.95f-ball.transform.position.x;
-            }
-            ball.GetComponent<Rigidbody2D>().fixedAngle=false;
-            
-            y=14.5f-ball.transform.position.y;
-
-            float gravity=ball.GetComponent<Rigidbody2D>().gravityScale*9.8f;
-            float f=50f;
-            float power=Mathf.Sqrt(Mathf.Abs((2*gravity*y+Mathf.Sqrt(Mathf.Abs(-2*gravity*y*(-2*gravity*y))-4*(-1*gravity*gravity*x*x-f)))/2));
-
-
-
-            if (f>0) {
-                float z=Mathf.Sqrt(f);
-
-                float tetta=Mathf.Atan((((power)*(power))+z)/(gravity*x));
-
-                
-
-                ball.GetComponent<Rigidbody2D>().velocity=new Vector2((x>0 ? 1:-1)*power*Mathf.Cos(tetta), (x>0 ? 1:-1)*power*Mathf.Sin(tetta));
-                
-                float tt=Mathf.Abs(x/(ball.GetComponent<Rigidbody2D>().velocity.magnitude*Mathf.Cos(tetta)));
-                ControlScript3.changeStateHome("attack");
-                rs.spikeCheck(tt,2);
-            }
-
-
-        }else if (s==4) {
-            if (ControlScript3.lastTouchP1=="serve") {
-                rs.restoreFace();
-            }
-
-            
-            GetComponent<PlayerClass>().defCount=1;
-            ControlScript3.lastTouchP2="recive";
-            PassorAI2.state="sendToHome";
-            GetComponent<PlayerClass>().defCount=1;
-            ball.GetComponent<Rigidbody2D>().velocity=Vector2.zero;
-            ball.GetComponent<Rigidbody2D>().fixedAngle=true;
-            float x=0f;
-            float y=0f;
-            if (ControlScript3.player1=="left") {
-                ball.GetComponent<Rigidbody2D>().AddTorque(1f);
-                if (Random.Range(1,3)==1) {
-                    x=18.05f-ball.transform.position.x;
-                    
-                }else{
-                    x=18.01f-ball.transform.position.x;
-                }
-
-                
-            }else{
-                ball.GetComponent<Rigidbody2D>().AddTorque(-1f);
-
-                if (Random.Range(1,3)==1) {
-                    x=18.5f-ball.transform.position.x;
-                    
-                }else{
-                    x=18.55f-ball.transform.position.x;
-                }
-
-                
-            }
-            ball.GetComponent<Rigidbody2D>().fixedAngle=false;
-
-
-            float gravity=ball.GetComponent<Rigidbody2D>().gravityScale*9.8f;
-
-            y=14f-ball.transform.position.y;
-            
-            // The return shot gets weaker with higher POW. For example, POW 7 gives f = 1+3*33.33
-            // ≈ 101, and POW 10 gives f = 1.
-            float f=1+(10-GetComponent<PlayerClass>().POW)*(100/3f);
-            
-            // Close to the net f has a floor that falls with distance. At x 18.5 it is 100, at x
-            // 20.5 it is 100-2*15 = 70, and at 22.5 it is 40.
-            if (ball.transform.position.x<=22.5f) {
-                if (f<100-(ball.transform.position.x-18.5f)*60f/4f) {
-                    f=100-(ball.transform.position.x-18.5f)*60f/4f;
-                }
-            }
-
-
-            float power=Mathf.Sqrt(Mathf.Abs((2*gravity*y+Mathf.Sqrt(Mathf.Abs(-2*gravity*y*(-2*gravity*y))-4*(-1*gravity*gravity*x*x-f)))/2));
-
-
-
-            if (f>0) {
-                float z=Mathf.Sqrt(f);
-
-                float tetta=Mathf.Atan((((power)*(power))+z)/(gravity*x));
-
-                
-                ball.GetComponent<Rigidbody2D>().velocity=new Vector2((x>0 ? 1:-1)*power*Mathf.Cos(tetta), (x>0 ? 1:-1)*power*Mathf.Sin(tetta));
-
-
-
-                float tt=Mathf.Abs(x/(ball.GetComponent<Rigidbody2D>().velocity.magnitude*Mathf.Cos(tetta)));
-                ReciveScript3.firstRecive=true;
-                ControlScript3.changeStateHome("recive");
-                // The setter's animations are scheduled relative to the flight time: passorDDD 1.1
-                // s before arrival and idle 0.4 s after.
-                StartCoroutine(AnimPlay("passorDDD",tt-1.1f));
-                StartCoroutine(AnimPlay("passorIdle",tt+0.4f));
-
-
-            }
-
-        }
-
-    }
-    /// <summary>
     /// This method chooses the setter's play for this team, or an immediate return of the ball
     /// (sendChoise(4) with nPass set).
     /// </summary>
@@ -690,12 +511,12 @@ public partial class ReciveAI2 : MonoBehaviour
                 pr=((10-GetComponent<PlayerClass>().POW)*10)-5;
 
                 if (Random.Range(1,101)<=100-pr) {
-                    PassorAI2.state="sendToHome";
+                    PassorAI.state="sendToHome";
                 }else{
                     if (Random.Range(1,101)>50) {
-                        PassorAI2.state="sendToRight";
+                        PassorAI.state="sendToRight";
                     }else{
-                        PassorAI2.state="sendLeft";
+                        PassorAI.state="sendLeft";
                     }
                 }
                 return;
@@ -713,17 +534,17 @@ public partial class ReciveAI2 : MonoBehaviour
                 sendChoise(4);
                 return;
             }else if (pr<=20) {
-                PassorAI2.state="simpleSp1";
+                PassorAI.state="simpleSp1";
             }else if (pr<=40) {
-                PassorAI2.state="fastSp1";
+                PassorAI.state="fastSp1";
             }else if (pr<=55) {
-                PassorAI2.state="simpleSp2";
+                PassorAI.state="simpleSp2";
             }else if (pr<=75) {
-                PassorAI2.state="fastSp2";
+                PassorAI.state="fastSp2";
             }else if (pr<=82) {
-                PassorAI2.state="poshtKhDown";
+                PassorAI.state="poshtKhDown";
             }else{
-                PassorAI2.state="poshtKh";
+                PassorAI.state="poshtKh";
             }
             // A higher rating also raises the percent chance, d, of setting the jakhali flag.
             StartCoroutine(checkJakhali(10));
@@ -734,17 +555,17 @@ public partial class ReciveAI2 : MonoBehaviour
                 sendChoise(4);
                 return;
             }else if (pr<=37) {
-                PassorAI2.state="simpleSp1";
+                PassorAI.state="simpleSp1";
             }else if (pr<=52) {
-                PassorAI2.state="fastSp1";
+                PassorAI.state="fastSp1";
             }else if (pr<=67) {
-                PassorAI2.state="simpleSp2";
+                PassorAI.state="simpleSp2";
             }else if (pr<=82) {
-                PassorAI2.state="fastSp2";
+                PassorAI.state="fastSp2";
             }else if (pr<=87) {
-                PassorAI2.state="poshtKhDown";
+                PassorAI.state="poshtKhDown";
             }else{
-                PassorAI2.state="poshtKh";
+                PassorAI.state="poshtKh";
             }
             StartCoroutine(checkJakhali(8));
 
@@ -755,17 +576,17 @@ public partial class ReciveAI2 : MonoBehaviour
                 sendChoise(4);
                 return;
             }else if (pr<=44) {
-                PassorAI2.state="simpleSp1";
+                PassorAI.state="simpleSp1";
             }else if (pr<=54) {
-                PassorAI2.state="fastSp1";
+                PassorAI.state="fastSp1";
             }else if (pr<=74) {
-                PassorAI2.state="simpleSp2";
+                PassorAI.state="simpleSp2";
             }else if (pr<=84) {
-                PassorAI2.state="fastSp2";
+                PassorAI.state="fastSp2";
             }else if (pr<=89) {
-                PassorAI2.state="poshtKhDown";
+                PassorAI.state="poshtKhDown";
             }else{
-                PassorAI2.state="poshtKh";
+                PassorAI.state="poshtKh";
             }
             StartCoroutine(checkJakhali(6));
 
@@ -776,17 +597,17 @@ public partial class ReciveAI2 : MonoBehaviour
                 sendChoise(4);
                 return;
             }else if (pr<=66) {
-                PassorAI2.state="simpleSp1";
+                PassorAI.state="simpleSp1";
             }else if (pr<=71) {
-                PassorAI2.state="fastSp1";
+                PassorAI.state="fastSp1";
             }else if (pr<=86) {
-                PassorAI2.state="simpleSp2";
+                PassorAI.state="simpleSp2";
             }else if (pr<=91) {
-                PassorAI2.state="fastSp2";
+                PassorAI.state="fastSp2";
             }else if (pr<=93) {
-                PassorAI2.state="poshtKhDown";
+                PassorAI.state="poshtKhDown";
             }else{
-                PassorAI2.state="poshtKh";
+                PassorAI.state="poshtKh";
             }
             StartCoroutine(checkJakhali(4));
 
@@ -799,19 +620,19 @@ public partial class ReciveAI2 : MonoBehaviour
                 sendChoise(4);
                 return;
             }else if (pr<=83) {
-                PassorAI2.state="simpleSp1";
+                PassorAI.state="simpleSp1";
             }else if (pr<=88) {
-                PassorAI2.state="fastSp1";
+                PassorAI.state="fastSp1";
             }else if (pr<=98) {
-                PassorAI2.state="simpleSp2";
+                PassorAI.state="simpleSp2";
             }
             StartCoroutine(checkJakhali(2));
 
         }
         // In the learning game with selectT 3 the play is always simpleSp1, whatever was drawn
         // above.
-        if (ControlScript3.learngame && ControlScript3.selectT==3) {
-            PassorAI2.state="simpleSp1";
+        if (ControlScript.learngame && ControlScript.selectT==3) {
+            PassorAI.state="simpleSp1";
         }
 
     }
@@ -820,8 +641,8 @@ public partial class ReciveAI2 : MonoBehaviour
         // the learning game with selectT 3.
         yield return new WaitForSeconds(0.01f);
         if (Random.Range(1,101)<=d) {
-            if (!ControlScript3.learngame || ControlScript3.selectT!=3) {
-                PassorAI2.jakhali=true;    
+            if (!ControlScript.learngame || ControlScript.selectT!=3) {
+                PassorAI.jakhali=true;    
             }
             
         }

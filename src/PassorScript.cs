@@ -8,10 +8,10 @@ using UnityEngine.UI;
 /// <summary>
 /// Drives the setter on the player's side: keeps it beside the ball each frame, sets the ball to a
 /// spiker or dodges it back over, and turns one-finger swipes into spike power. Much of its state
-/// is static and is shared with ControlScript3, BallScript3, ReciveAI2 and DefenceAI2, so changing
+/// is static and is shared with ControlScript, BallScript, ReciveAI and DefenceAI, so changing
 /// a static here changes what those scripts see.
 /// </summary>
-public class PassorScript3 : MonoBehaviour
+public class PassorScript : MonoBehaviour
 {
 	/// <summary>
 	/// Caches the two receiver components and picks the launch origin for the side the player is
@@ -20,19 +20,19 @@ public class PassorScript3 : MonoBehaviour
 	/// </summary>
 	private void Start()
 	{
-		this.rs = this.Libero.GetComponent<ReciveScript3>();
-		this.rs1 = this.Libero1.GetComponent<ReciveAI2>();
+		this.rs = this.Libero.GetComponent<ReciveScript>();
+		this.rs1 = this.Libero1.GetComponent<ReciveAI>();
 		this.step = 0;
-		if (ControlScript3.player1 == "left")
+		if (ControlScript.player1 == "left")
 		{
 			// On the left side the origin is 17.8, which is where Update parks the setter when it
 			// turns to face its own spikers.
-			PassorScript3.startPosition = new Vector3(17.8f, 12.9f, 0f);
+			PassorScript.startPosition = new Vector3(17.8f, 12.9f, 0f);
 			return;
 		}
 		// On the right side the origin is 19, which matches the spot Update parks the setter when
 		// it faces its own court on that side.
-		PassorScript3.startPosition = new Vector3(19f, 12.9f, 0f);
+		PassorScript.startPosition = new Vector3(19f, 12.9f, 0f);
 	}
 
 	/// <summary>
@@ -44,8 +44,8 @@ public class PassorScript3 : MonoBehaviour
 		// Random.Range with integer bounds excludes the upper bound, so the power is 2, 3, 4 or 5.
 		float num = (float)UnityEngine.Random.Range(2, 6);
 		// The integer overload yields 1 to 4, so the clip name runs from "hithard1" to "hithard4".
-		BallScript3.nameAudio = "hithard" + UnityEngine.Random.Range(1, 5).ToString();
-		BallScript3.playAudio = true;
+		BallScript.nameAudio = "hithard" + UnityEngine.Random.Range(1, 5).ToString();
+		BallScript.playAudio = true;
 		this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 		float num2 = 0f;
 		// Base speed grows with power. For example, power 5 gives 12 + 5*8/20 = 14.
@@ -55,7 +55,7 @@ public class PassorScript3 : MonoBehaviour
 		float num3 = 1f - num;
 		// This angle runs from the ball to the launch origin. It is used only to turn a speed into
 		// a range and back again, so its sign cancels out.
-		float num4 = Mathf.Atan2(PassorScript3.startPosition.y - this.ball.transform.position.y, PassorScript3.startPosition.x - this.ball.transform.position.x);
+		float num4 = Mathf.Atan2(PassorScript.startPosition.y - this.ball.transform.position.y, PassorScript.startPosition.x - this.ball.transform.position.x);
 		float num5 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
 		// Range for this speed at gravity 0.3 comes from R = v²·sin2θ/g. This is worked out before
 		// the gravity change so that the heavier gravity can keep the same range.
@@ -67,23 +67,23 @@ public class PassorScript3 : MonoBehaviour
 		// Speed is solved back from the saved range under the new gravity, v = sqrt(R·g/sin2θ).
 		// The range stays the same while the flight time gets shorter.
 		num2 = Mathf.Sqrt(Mathf.Abs(num6 * num5 / (2f * Mathf.Sin(num4) * Mathf.Cos(num4))));
-		if (ControlScript3.player1 == "left")
+		if (ControlScript.player1 == "left")
 		{
 			// The velocity points from the aim point, which sits 22 units up, toward the origin,
 			// so the ball travels downward and forward.
-			this.ball.GetComponent<Rigidbody2D>().velocity = (PassorScript3.startPosition - new Vector3(num3, 22f, 0f)).normalized * num2;
+			this.ball.GetComponent<Rigidbody2D>().velocity = (PassorScript.startPosition - new Vector3(num3, 22f, 0f)).normalized * num2;
 		}
 		else
 		{
 			// Mirror case for the right side: the x offsets are swapped so the ball still heads
 			// down into the opposite court.
-			this.ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(num3, PassorScript3.startPosition.y, 0f) - new Vector3(PassorScript3.startPosition.x, 22f, 0f)).normalized * num2;
+			this.ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(num3, PassorScript.startPosition.y, 0f) - new Vector3(PassorScript.startPosition.x, 22f, 0f)).normalized * num2;
 		}
 		this.enable = false;
 		base.GetComponent<PlayerClass>().spikeCount = 1;
 		DefenceAI.enableDeffence = false;
-		ReciveAI2.ssd = true;
-		ControlScript3.lastTouchP1 = "Passor";
+		ReciveAI.ssd = true;
+		ControlScript.lastTouchP1 = "Passor";
 	}
 
 	/// <summary>
@@ -95,9 +95,9 @@ public class PassorScript3 : MonoBehaviour
 	{
 		// No snapping happens while the setter is receiving or covering a bad reception. Those
 		// modes move it by other means.
-		if (ControlScript3.player1 == "left" && ControlScript3.gameStart && !this.recive && !this.attackBadRecive)
+		if (ControlScript.player1 == "left" && ControlScript.gameStart && !this.recive && !this.attackBadRecive)
 		{
-			if (ControlScript3.state == "passor" && !DefenceScript3.passorJump)
+			if (ControlScript.state == "passor" && !DefenceScript.passorJump)
 			{
 				// A negative x scale flips the sprite so it faces the other way. Every branch
 				// below sets the scale and the position together to keep the two matched.
@@ -109,9 +109,9 @@ public class PassorScript3 : MonoBehaviour
 				// The check on lastTouchP2 uses || between three different values, so it is true
 				// for any string. In effect, only the ball's position, OneHit, the velocity and
 				// the "deffence" state decide this branch.
-				if ((this.ball.transform.position.x < base.transform.position.x || (ControlScript3.OneHit == 0 && this.ball.transform.position.x < 18.4f && this.ball.GetComponent<Rigidbody2D>().velocity.x < 0f && (ControlScript3.lastTouchP2 != "spiker4D" || ControlScript3.lastTouchP2 != "spiker5D" || ControlScript3.lastTouchP2 != "Passor 1D"))) && ControlScript3.state == "deffence")
+				if ((this.ball.transform.position.x < base.transform.position.x || (ControlScript.OneHit == 0 && this.ball.transform.position.x < 18.4f && this.ball.GetComponent<Rigidbody2D>().velocity.x < 0f && (ControlScript.lastTouchP2 != "spiker4D" || ControlScript.lastTouchP2 != "spiker5D" || ControlScript.lastTouchP2 != "Passor 1D"))) && ControlScript.state == "deffence")
 				{
-					if (!DefenceScript3.passorJump)
+					if (!DefenceScript.passorJump)
 					{
 						base.transform.localScale = new Vector3(-1f, 1f, 1f);
 						base.transform.position = new Vector3(18.1f, 12.9f, 0f);
@@ -124,37 +124,37 @@ public class PassorScript3 : MonoBehaviour
 					}
 					// Ball behind the setter during defence hands control over to the receive
 					// phase.
-					ControlScript3.changeStateHome("recive");
+					ControlScript.changeStateHome("recive");
 				}
-				else if (this.ball.transform.position.x < base.transform.position.x && ControlScript3.stateP2 == "serve")
+				else if (this.ball.transform.position.x < base.transform.position.x && ControlScript.stateP2 == "serve")
 				{
 					base.transform.localScale = new Vector3(-1f, 1f, 1f);
 					base.transform.position = new Vector3(18.1f, 12.9f, 0f);
 				}
-				else if ((ControlScript3.state != "deffence" || base.transform.position.x != 17.8f || base.transform.localScale.x != 1f) && this.ball.transform.position.x - base.transform.position.x >= 0.4f && !DefenceScript3.passorJump && ControlScript3.state != "serve" && ControlScript3.stateP2 != "serve" && (!ReciveScript3.firstRecive || this.ball.GetComponent<Rigidbody2D>().velocity.x > 0f))
+				else if ((ControlScript.state != "deffence" || base.transform.position.x != 17.8f || base.transform.localScale.x != 1f) && this.ball.transform.position.x - base.transform.position.x >= 0.4f && !DefenceScript.passorJump && ControlScript.state != "serve" && ControlScript.stateP2 != "serve" && (!ReciveScript.firstRecive || this.ball.GetComponent<Rigidbody2D>().velocity.x > 0f))
 				{
 					base.transform.localScale = new Vector3(1f, 1f, 1f);
 					base.transform.position = new Vector3(17.8f, 12.9f, 0f);
 				}
-				else if (this.ball.transform.position.x >= 18.5f && ControlScript3.state == "serve")
+				else if (this.ball.transform.position.x >= 18.5f && ControlScript.state == "serve")
 				{
 					base.transform.localScale = new Vector3(1f, 1f, 1f);
 					base.transform.position = new Vector3(17.8f, 12.9f, 0f);
 				}
 			}
 		}
-		else if (ControlScript3.gameStart && !this.recive && !this.attackBadRecive)
+		else if (ControlScript.gameStart && !this.recive && !this.attackBadRecive)
 		{
-			if (ControlScript3.state == "passor" && !DefenceScript3.passorJump)
+			if (ControlScript.state == "passor" && !DefenceScript.passorJump)
 			{
 				base.transform.localScale = new Vector3(1f, 1f, 1f);
 				base.transform.position = new Vector3(18.7f, 12.9f, 0f);
 			}
 			else
 			{
-				if ((this.ball.transform.position.x > base.transform.position.x || (ControlScript3.OneHit == 0 && this.ball.transform.position.x > 18.4f && this.ball.GetComponent<Rigidbody2D>().velocity.x > 0f && (ControlScript3.lastTouchP2 != "spiker4D" || ControlScript3.lastTouchP2 != "spiker5D" || ControlScript3.lastTouchP2 != "Passor 1D"))) && ControlScript3.state == "deffence")
+				if ((this.ball.transform.position.x > base.transform.position.x || (ControlScript.OneHit == 0 && this.ball.transform.position.x > 18.4f && this.ball.GetComponent<Rigidbody2D>().velocity.x > 0f && (ControlScript.lastTouchP2 != "spiker4D" || ControlScript.lastTouchP2 != "spiker5D" || ControlScript.lastTouchP2 != "Passor 1D"))) && ControlScript.state == "deffence")
 				{
-					if (!DefenceScript3.passorJump)
+					if (!DefenceScript.passorJump)
 					{
 						base.transform.localScale = new Vector3(1f, 1f, 1f);
 						base.transform.position = new Vector3(18.7f, 12.9f, 0f);
@@ -163,86 +163,86 @@ public class PassorScript3 : MonoBehaviour
 					{
 						base.StartCoroutine(this.startAttack("rotatePassor", 1.75f));
 					}
-					ControlScript3.changeStateHome("recive");
+					ControlScript.changeStateHome("recive");
 				}
-				else if (this.ball.transform.position.x > base.transform.position.x && ControlScript3.stateP2 == "serve")
+				else if (this.ball.transform.position.x > base.transform.position.x && ControlScript.stateP2 == "serve")
 				{
 					base.transform.localScale = new Vector3(1f, 1f, 1f);
 					base.transform.position = new Vector3(18.7f, 12.9f, 0f);
 				}
-				else if ((ControlScript3.state != "deffence" || base.transform.position.x != 19f || base.transform.localScale.x != -1f) && base.transform.position.x - this.ball.transform.position.x >= 0.4f && !DefenceScript3.passorJump && ControlScript3.state != "serve" && ControlScript3.stateP2 != "serve" && (!ReciveScript3.firstRecive || this.ball.GetComponent<Rigidbody2D>().velocity.x < 0f))
+				else if ((ControlScript.state != "deffence" || base.transform.position.x != 19f || base.transform.localScale.x != -1f) && base.transform.position.x - this.ball.transform.position.x >= 0.4f && !DefenceScript.passorJump && ControlScript.state != "serve" && ControlScript.stateP2 != "serve" && (!ReciveScript.firstRecive || this.ball.GetComponent<Rigidbody2D>().velocity.x < 0f))
 				{
 					base.transform.localScale = new Vector3(-1f, 1f, 1f);
 					base.transform.position = new Vector3(19f, 12.9f, 0f);
-					ControlScript3.changeStateHome("deffence");
+					ControlScript.changeStateHome("deffence");
 				}
-				else if (this.ball.transform.position.x <= 18.3f && ControlScript3.state == "serve")
+				else if (this.ball.transform.position.x <= 18.3f && ControlScript.state == "serve")
 				{
 					base.transform.localScale = new Vector3(-1f, 1f, 1f);
 					base.transform.position = new Vector3(19f, 12.9f, 0f);
-					ControlScript3.changeStateHome("deffence");
+					ControlScript.changeStateHome("deffence");
 				}
 			}
 		}
 		// attack is raised by the hitA coroutine after a swipe ends, and alowAt is raised when the
 		// swipe is accepted. Both must hold for exactly one shot, and each shot path clears
 		// attack.
-		if (PassorScript3.attack && this.alowAt)
+		if (PassorScript.attack && this.alowAt)
 		{
 			// oneLowSpeed and the white colour end the slow-motion phase that sets the ball green.
-			BallScript3.oneLowSpeed = true;
+			BallScript.oneLowSpeed = true;
 			this.ball.GetComponent<SpriteRenderer>().material.color = Color.white;
 			// Spikers with POW under 9 cannot hit a back or cross swipe. Its power is moved into
 			// the forward power, so the spike goes straight. Power is never moved for the back-row
 			// states "poshtKh" and "poshtKhDown".
-			if (PassorScript3.powerD > PassorScript3.powerF && PassorScript3.state != "poshtKh" && PassorScript3.state != "poshtKhDown" && ((PassorScript3.state == "simpleSp1" && this.sp1.GetComponent<PlayerClass>().POW < 9f) || (PassorScript3.state == "fastSp1" && this.sp1.GetComponent<PlayerClass>().POW < 9f) || (PassorScript3.state == "simpleSp2" && this.sp2.GetComponent<PlayerClass>().POW < 9f) || (PassorScript3.state == "fastSp2" && this.sp2.GetComponent<PlayerClass>().POW < 9f)))
+			if (PassorScript.powerD > PassorScript.powerF && PassorScript.state != "poshtKh" && PassorScript.state != "poshtKhDown" && ((PassorScript.state == "simpleSp1" && this.sp1.GetComponent<PlayerClass>().POW < 9f) || (PassorScript.state == "fastSp1" && this.sp1.GetComponent<PlayerClass>().POW < 9f) || (PassorScript.state == "simpleSp2" && this.sp2.GetComponent<PlayerClass>().POW < 9f) || (PassorScript.state == "fastSp2" && this.sp2.GetComponent<PlayerClass>().POW < 9f)))
 			{
-				PassorScript3.powerF = PassorScript3.powerD;
-				PassorScript3.powerD = 0f;
+				PassorScript.powerF = PassorScript.powerD;
+				PassorScript.powerD = 0f;
 			}
 			float num2;
 			// A forward swipe wins only if it is stronger than the down power and more than five
 			// times the upward power. The factor keeps a mostly vertical swipe from counting as a
 			// spike.
-			if (PassorScript3.powerF > PassorScript3.powerD && PassorScript3.powerF > PassorScript3.powerU * 5f)
+			if (PassorScript.powerF > PassorScript.powerD && PassorScript.powerF > PassorScript.powerU * 5f)
 			{
 				// 12 is the point between the medium and hard hit sounds, checked on the rounded
 				// swipe power.
-				if (PassorScript3.powerF <= 12f)
+				if (PassorScript.powerF <= 12f)
 				{
 					string text = "hitmedium";
 					int num = UnityEngine.Random.Range(1, 5);
-					BallScript3.nameAudio = text + num.ToString();
-					BallScript3.playAudio = true;
+					BallScript.nameAudio = text + num.ToString();
+					BallScript.playAudio = true;
 				}
 				else
 				{
 					string text2 = "hithard";
 					int num = UnityEngine.Random.Range(1, 5);
-					BallScript3.nameAudio = text2 + num.ToString();
-					BallScript3.playAudio = true;
+					BallScript.nameAudio = text2 + num.ToString();
+					BallScript.playAudio = true;
 				}
-				if (PassorScript3.state != "poshtKh" && PassorScript3.state != "poshtKhDown")
+				if (PassorScript.state != "poshtKh" && PassorScript.state != "poshtKhDown")
 				{
 					this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 					float d = 0f;
 					// Same speed rule as passorSpike. For example, powerF 10 gives 12 + 4 = 16.
-					num2 = 12f + PassorScript3.powerF * 8f / 20f;
+					num2 = 12f + PassorScript.powerF * 8f / 20f;
 					// Up to 15, the aim point moves back by the power (powerF 10 gives d = -9).
 					// Above 15 it jumps to -(power + 2) (powerF 20 gives -22), so strong swipes
 					// land deep.
-					if (PassorScript3.powerF <= 15f)
+					if (PassorScript.powerF <= 15f)
 					{
-						d = 1f - PassorScript3.powerF;
+						d = 1f - PassorScript.powerF;
 					}
 					else
 					{
-						d = -1f * (PassorScript3.powerF + 2f);
+						d = -1f * (PassorScript.powerF + 2f);
 					}
-					float num3 = Mathf.Atan2(PassorScript3.startPosition.y - this.ball.transform.position.y, PassorScript3.startPosition.x - this.ball.transform.position.x);
+					float num3 = Mathf.Atan2(PassorScript.startPosition.y - this.ball.transform.position.y, PassorScript.startPosition.x - this.ball.transform.position.x);
 					float num4 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
 					float num5 = Mathf.Abs(num2 * num2 * 2f * Mathf.Sin(num3) * Mathf.Cos(num3) / num4);
-					if (PassorScript3.state == "simpleSp1" || PassorScript3.state == "fastSp1")
+					if (PassorScript.state == "simpleSp1" || PassorScript.state == "fastSp1")
 					{
 						// Gravity follows the chosen spiker's POW. POW 10 gives 0.3 + 4*0.3/4 =
 						// 0.6, POW 6 keeps it at 0.3, and POW below 6 makes it lighter.
@@ -256,26 +256,26 @@ public class PassorScript3 : MonoBehaviour
 					// Keeps the range from the 0.3-gravity speed while using the spiker's gravity,
 					// so a stronger spiker sends the ball to the same spot, only faster.
 					num2 = Mathf.Sqrt(Mathf.Abs(num5 * num4 / (2f * Mathf.Sin(num3) * Mathf.Cos(num3))));
-					if (ControlScript3.player1 == "left")
+					if (ControlScript.player1 == "left")
 					{
-						this.ball.GetComponent<Rigidbody2D>().velocity = (PassorScript3.startPosition - new Vector3(d, 22f, 0f)).normalized * num2;
+						this.ball.GetComponent<Rigidbody2D>().velocity = (PassorScript.startPosition - new Vector3(d, 22f, 0f)).normalized * num2;
 					}
 					else
 					{
-						this.ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(d, PassorScript3.startPosition.y, 0f) - new Vector3(PassorScript3.startPosition.x, 22f, 0f)).normalized * num2;
+						this.ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(d, PassorScript.startPosition.y, 0f) - new Vector3(PassorScript.startPosition.x, 22f, 0f)).normalized * num2;
 					}
 				}
 				else
 				{
 					// Back-row spikes start from a lower base of 7 and take gravity from sp3, or
 					// from sp4 for "poshtKhDown".
-					num2 = 7f + PassorScript3.powerF * 8f / 20f;
-					if (ControlScript3.player1 == "left")
+					num2 = 7f + PassorScript.powerF * 8f / 20f;
+					if (ControlScript.player1 == "left")
 					{
-						float num6 = Mathf.Atan2(PassorScript3.startPosition.y - this.ball.transform.position.y, PassorScript3.startPosition.x - this.ball.transform.position.x);
+						float num6 = Mathf.Atan2(PassorScript.startPosition.y - this.ball.transform.position.y, PassorScript.startPosition.x - this.ball.transform.position.x);
 						float num7 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
 						float num8 = Mathf.Abs(num2 * num2 * 2f * Mathf.Sin(num6) * Mathf.Cos(num6) / num7);
-						if (PassorScript3.state != "poshtKhDown")
+						if (PassorScript.state != "poshtKhDown")
 						{
 							this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f + (this.sp3.GetComponent<PlayerClass>().POW - 6f) * 0.3f / 4f;
 						}
@@ -285,17 +285,17 @@ public class PassorScript3 : MonoBehaviour
 						}
 						num7 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
 						num2 = Mathf.Sqrt(Mathf.Abs(num8 * num7 / (2f * Mathf.Sin(num6) * Mathf.Cos(num6))));
-						this.ball.GetComponent<Rigidbody2D>().velocity = (PassorScript3.startPosition - new Vector3(-10f, 17f, 0f)).normalized * num2;
+						this.ball.GetComponent<Rigidbody2D>().velocity = (PassorScript.startPosition - new Vector3(-10f, 17f, 0f)).normalized * num2;
 					}
 					else
 					{
 						// On the right side, the angle is measured toward x = -10 instead of
 						// toward the origin. This changes sin2θ in the range and cancels again
 						// when the speed is solved back.
-						float num9 = Mathf.Atan2(PassorScript3.startPosition.y - this.ball.transform.position.y, -10f - this.ball.transform.position.x);
+						float num9 = Mathf.Atan2(PassorScript.startPosition.y - this.ball.transform.position.y, -10f - this.ball.transform.position.x);
 						float num10 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
 						float num11 = Mathf.Abs(num2 * num2 * 2f * Mathf.Sin(num9) * Mathf.Cos(num9) / num10);
-						if (PassorScript3.state != "poshtKhDown")
+						if (PassorScript.state != "poshtKhDown")
 						{
 							this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f + (this.sp3.GetComponent<PlayerClass>().POW - 6f) * 0.3f / 4f;
 						}
@@ -307,44 +307,44 @@ public class PassorScript3 : MonoBehaviour
 						num2 = Mathf.Sqrt(Mathf.Abs(num11 * num10 / (2f * Mathf.Sin(num9) * Mathf.Cos(num9))));
 						// The right-side back-row aim uses height 13.7 instead of 17, so this path
 						// is flatter than the left-side one.
-						this.ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(10f, PassorScript3.startPosition.y, 0f) - new Vector3(PassorScript3.startPosition.x, 13.7f, 0f)).normalized * num2;
+						this.ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(10f, PassorScript.startPosition.y, 0f) - new Vector3(PassorScript.startPosition.x, 13.7f, 0f)).normalized * num2;
 					}
 				}
-				PassorScript3.attack = false;
+				PassorScript.attack = false;
 				this.ball.GetComponent<SpriteRenderer>().material.color = Color.white;
 				this.slowSpeed = false;
 			}
-			else if (PassorScript3.powerD > PassorScript3.powerU * 5f && PassorScript3.state != "poshtKh" && PassorScript3.state != "poshtKhDown")
+			else if (PassorScript.powerD > PassorScript.powerU * 5f && PassorScript.state != "poshtKh" && PassorScript.state != "poshtKhDown")
 			{
-				if (PassorScript3.powerD <= 12f)
+				if (PassorScript.powerD <= 12f)
 				{
 					string text3 = "hitmedium";
 					int num = UnityEngine.Random.Range(1, 5);
-					BallScript3.nameAudio = text3 + num.ToString();
-					BallScript3.playAudio = true;
+					BallScript.nameAudio = text3 + num.ToString();
+					BallScript.playAudio = true;
 				}
 				else
 				{
 					string text4 = "hithard";
 					int num = UnityEngine.Random.Range(1, 5);
-					BallScript3.nameAudio = text4 + num.ToString();
-					BallScript3.playAudio = true;
+					BallScript.nameAudio = text4 + num.ToString();
+					BallScript.playAudio = true;
 				}
 				float d = 0f;
 				// Power is halved before use. For example, powerD 16 becomes 8, which gives d = 11
 				// and a base speed of 13.
-				PassorScript3.powerD /= 2f;
-				d = 3f + PassorScript3.powerD;
-				float num12 = 5f + PassorScript3.powerD;
+				PassorScript.powerD /= 2f;
+				d = 3f + PassorScript.powerD;
+				float num12 = 5f + PassorScript.powerD;
 				// Capping the aim at x 14 keeps strong cross shots short of the far end.
 				if (d > 14f)
 				{
 					d = 14f;
 				}
-				float num13 = Mathf.Atan2(PassorScript3.startPosition.y - this.ball.transform.position.y, PassorScript3.startPosition.x - this.ball.transform.position.x);
+				float num13 = Mathf.Atan2(PassorScript.startPosition.y - this.ball.transform.position.y, PassorScript.startPosition.x - this.ball.transform.position.x);
 				float num14 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
 				float num15 = Mathf.Abs(num12 * num12 * 2f * Mathf.Sin(num13) * Mathf.Cos(num13) / num14);
-				if (PassorScript3.state == "simpleSp1" || PassorScript3.state == "fastSp1")
+				if (PassorScript.state == "simpleSp1" || PassorScript.state == "fastSp1")
 				{
 					this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f + (this.sp1.GetComponent<PlayerClass>().POW - 6f) * 0.3f / 4f;
 				}
@@ -354,23 +354,23 @@ public class PassorScript3 : MonoBehaviour
 				}
 				num14 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
 				num12 = Mathf.Sqrt(Mathf.Abs(num15 * num14 / (2f * Mathf.Sin(num13) * Mathf.Cos(num13))));
-				if (ControlScript3.player1 == "left")
+				if (ControlScript.player1 == "left")
 				{
-					this.ball.GetComponent<Rigidbody2D>().velocity = (PassorScript3.startPosition - new Vector3(d, 22f, 0f)).normalized * num12;
+					this.ball.GetComponent<Rigidbody2D>().velocity = (PassorScript.startPosition - new Vector3(d, 22f, 0f)).normalized * num12;
 				}
 				else
 				{
-					this.ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(d, PassorScript3.startPosition.y, PassorScript3.startPosition.z) - new Vector3(PassorScript3.startPosition.x, 22f, 0f)).normalized * num12;
+					this.ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(d, PassorScript.startPosition.y, PassorScript.startPosition.z) - new Vector3(PassorScript.startPosition.x, 22f, 0f)).normalized * num12;
 				}
-				PassorScript3.attack = false;
+				PassorScript.attack = false;
 				this.ball.GetComponent<SpriteRenderer>().material.color = Color.white;
 				this.slowSpeed = false;
 			}
-			else if (PassorScript3.powerU > 0f)
+			else if (PassorScript.powerU > 0f)
 			{
 				if (this.rs1 != null)
 				{
-					// ReciveAI2 might not be assigned. The null check lets the tip go ahead
+					// ReciveAI might not be assigned. The null check lets the tip go ahead
 					// without an AI receiver.
 					this.rs1.jakhali = true;
 				}
@@ -378,23 +378,23 @@ public class PassorScript3 : MonoBehaviour
 				// fails a random roll, which gives a higher, looping ball.
 				float num16 = 7f;
 				float num17 = 0f;
-				if (PassorScript3.state != "poshtKh" && PassorScript3.state != "poshtKhDown")
+				if (PassorScript.state != "poshtKh" && PassorScript.state != "poshtKhDown")
 				{
-					if ((PassorScript3.state == "simpleSp1" && this.sp1.GetComponent<PlayerClass>().POW < 9f) || (PassorScript3.state == "fastSp1" && this.sp1.GetComponent<PlayerClass>().POW < 9f) || (PassorScript3.state == "simpleSp2" && this.sp2.GetComponent<PlayerClass>().POW < 9f) || (PassorScript3.state == "fastSp2" && this.sp2.GetComponent<PlayerClass>().POW < 9f))
+					if ((PassorScript.state == "simpleSp1" && this.sp1.GetComponent<PlayerClass>().POW < 9f) || (PassorScript.state == "fastSp1" && this.sp1.GetComponent<PlayerClass>().POW < 9f) || (PassorScript.state == "simpleSp2" && this.sp2.GetComponent<PlayerClass>().POW < 9f) || (PassorScript.state == "fastSp2" && this.sp2.GetComponent<PlayerClass>().POW < 9f))
 					{
 						// Weak spikers, with POW under 9, get a fixed +2.4 push. For example,
 						// powerU 0.5 gives 2.9.
-						num17 = 2.4f + PassorScript3.powerU;
+						num17 = 2.4f + PassorScript.powerU;
 					}
-					else if (PassorScript3.powerU >= 0.7f)
+					else if (PassorScript.powerU >= 0.7f)
 					{
 						// A strong swipe, 0.7 or more, gives 1.4 + 1.5·powerU. For example, 1.0
 						// gives 2.9.
-						num17 = 1.4f + PassorScript3.powerU + PassorScript3.powerU / 2f;
+						num17 = 1.4f + PassorScript.powerU + PassorScript.powerU / 2f;
 					}
-					else if (PassorScript3.state == "simpleSp1" || PassorScript3.state == "fastSp1")
+					else if (PassorScript.state == "simpleSp1" || PassorScript.state == "fastSp1")
 					{
-						num17 = 1.4f + PassorScript3.powerU + PassorScript3.powerU / 2f;
+						num17 = 1.4f + PassorScript.powerU + PassorScript.powerU / 2f;
 						// Chance that a soft tip loops high. POW 9 gives (1)*100/2 + 10 = 60, and
 						// POW 10 gives 10. Range(1,101) is 1 to 100, so "< 60" is 59 chances out
 						// of 100.
@@ -404,9 +404,9 @@ public class PassorScript3 : MonoBehaviour
 							num16 = 24f;
 						}
 					}
-					else if (PassorScript3.state == "simpleSp2" || PassorScript3.state == "fastSp2")
+					else if (PassorScript.state == "simpleSp2" || PassorScript.state == "fastSp2")
 					{
-						num17 = 1.4f + PassorScript3.powerU + PassorScript3.powerU / 2f;
+						num17 = 1.4f + PassorScript.powerU + PassorScript.powerU / 2f;
 						int num19 = (int)((10f - this.sp2.GetComponent<PlayerClass>().POW) * 100f / 2f + 10f);
 						if (UnityEngine.Random.Range(1, 101) < num19)
 						{
@@ -419,34 +419,34 @@ public class PassorScript3 : MonoBehaviour
 					{
 						string text5 = "hitsoft";
 						int num = UnityEngine.Random.Range(1, 6);
-						BallScript3.nameAudio = text5 + num.ToString();
-						BallScript3.playAudio = true;
+						BallScript.nameAudio = text5 + num.ToString();
+						BallScript.playAudio = true;
 					}
 					else
 					{
 						string text6 = "hitmedium";
 						int num = UnityEngine.Random.Range(1, 5);
-						BallScript3.nameAudio = text6 + num.ToString();
-						BallScript3.playAudio = true;
+						BallScript.nameAudio = text6 + num.ToString();
+						BallScript.playAudio = true;
 					}
 				}
 				else
 				{
 					// Back-row tips have no skill roll. They only scale half of the swipe.
-					num17 = 3.4f + PassorScript3.powerU / 2f;
+					num17 = 3.4f + PassorScript.powerU / 2f;
 					string text7 = "hitmedium";
 					int num = UnityEngine.Random.Range(1, 5);
-					BallScript3.nameAudio = text7 + num.ToString();
-					BallScript3.playAudio = true;
+					BallScript.nameAudio = text7 + num.ToString();
+					BallScript.playAudio = true;
 				}
-				if (ControlScript3.player1 == "left")
+				if (ControlScript.player1 == "left")
 				{
-					float num20 = Mathf.Atan2(PassorScript3.startPosition.y - this.ball.transform.position.y, PassorScript3.startPosition.x - this.ball.transform.position.x);
+					float num20 = Mathf.Atan2(PassorScript.startPosition.y - this.ball.transform.position.y, PassorScript.startPosition.x - this.ball.transform.position.x);
 					float num21 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
 					float num22 = Mathf.Abs(num17 * num17 * 2f * Mathf.Sin(num20) * Mathf.Cos(num20) / num21);
-					if (PassorScript3.state == "poshtKh" || PassorScript3.state == "poshtKhDown")
+					if (PassorScript.state == "poshtKh" || PassorScript.state == "poshtKhDown")
 					{
-						if (PassorScript3.state != "poshtKhDown")
+						if (PassorScript.state != "poshtKhDown")
 						{
 							this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f + (this.sp3.GetComponent<PlayerClass>().POW - 6f) * 0.3f / 4f;
 						}
@@ -455,7 +455,7 @@ public class PassorScript3 : MonoBehaviour
 							this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f + (this.sp4.GetComponent<PlayerClass>().POW - 6f) * 0.3f / 4f;
 						}
 					}
-					else if (PassorScript3.state == "simpleSp1" || PassorScript3.state == "fastSp1")
+					else if (PassorScript.state == "simpleSp1" || PassorScript.state == "fastSp1")
 					{
 						this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f + (this.sp1.GetComponent<PlayerClass>().POW - 6f) * 0.3f / 4f;
 					}
@@ -465,18 +465,18 @@ public class PassorScript3 : MonoBehaviour
 					}
 					num21 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
 					num17 = Mathf.Sqrt(Mathf.Abs(num22 * num21 / (2f * Mathf.Sin(num20) * Mathf.Cos(num20))));
-					this.ball.GetComponent<Rigidbody2D>().velocity = (PassorScript3.startPosition - new Vector3(1f, num16, 0f)).normalized * num17;
+					this.ball.GetComponent<Rigidbody2D>().velocity = (PassorScript.startPosition - new Vector3(1f, num16, 0f)).normalized * num17;
 				}
 				else
 				{
 					// Right-side tips aim at x = 1 when working out the angle. The left side uses
 					// the line to the origin.
-					float num23 = Mathf.Atan2(PassorScript3.startPosition.y - this.ball.transform.position.y, 1f - this.ball.transform.position.x);
+					float num23 = Mathf.Atan2(PassorScript.startPosition.y - this.ball.transform.position.y, 1f - this.ball.transform.position.x);
 					float num24 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
 					float num25 = Mathf.Abs(num17 * num17 * 2f * Mathf.Sin(num23) * Mathf.Cos(num23) / num24);
-					if (PassorScript3.state == "poshtKh" || PassorScript3.state == "poshtKhDown")
+					if (PassorScript.state == "poshtKh" || PassorScript.state == "poshtKhDown")
 					{
-						if (PassorScript3.state != "poshtKhDown")
+						if (PassorScript.state != "poshtKhDown")
 						{
 							this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f + (this.sp3.GetComponent<PlayerClass>().POW - 6f) * 0.3f / 4f;
 						}
@@ -485,7 +485,7 @@ public class PassorScript3 : MonoBehaviour
 							this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f + (this.sp4.GetComponent<PlayerClass>().POW - 6f) * 0.3f / 4f;
 						}
 					}
-					else if (PassorScript3.state == "simpleSp1" || PassorScript3.state == "fastSp1")
+					else if (PassorScript.state == "simpleSp1" || PassorScript.state == "fastSp1")
 					{
 						this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f + (this.sp1.GetComponent<PlayerClass>().POW - 6f) * 0.3f / 4f;
 					}
@@ -495,24 +495,24 @@ public class PassorScript3 : MonoBehaviour
 					}
 					num24 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
 					num17 = Mathf.Sqrt(Mathf.Abs(num25 * num24 / (2f * Mathf.Sin(num23) * Mathf.Cos(num23))));
-					this.ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(1f, PassorScript3.startPosition.y, PassorScript3.startPosition.z) - new Vector3(PassorScript3.startPosition.x, num16, 0f)).normalized * num17;
+					this.ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(1f, PassorScript.startPosition.y, PassorScript.startPosition.z) - new Vector3(PassorScript.startPosition.x, num16, 0f)).normalized * num17;
 				}
-				PassorScript3.attack = false;
+				PassorScript.attack = false;
 				this.ball.GetComponent<SpriteRenderer>().material.color = Color.white;
 				this.slowSpeed = false;
 			}
 			// Runs after any branch above, even when none fired. It stops further defence and
 			// allows a new drag 2 s later, unless the rally has used its third touch.
 			this.enable = false;
-			DefenceAI2.enableDeffence = false;
-			ReciveAI2.ssd = true;
+			DefenceAI.enableDeffence = false;
+			ReciveAI.ssd = true;
 			base.StartCoroutine(this.startAttack("nextAttackDrag", 2f));
 		}
 		// The slow-motion window and the swipe input only run while this player's attack or pass
 		// phase is active.
-		if (PassorScript3.ActicAttack || PassorScript3.ActicPassor)
+		if (PassorScript.ActicAttack || PassorScript.ActicPassor)
 		{
-			if (this.slowSpeed && PassorScript3.ActicAttack)
+			if (this.slowSpeed && PassorScript.ActicAttack)
 			{
 				// Once the set ball starts to fall, gravity drops from 0.3 to 0.05 so it drifts
 				// slowly. It is the exact 0.05 value that marks this phase to the checks below.
@@ -522,14 +522,14 @@ public class PassorScript3 : MonoBehaviour
 				}
 				// 14.29 is the lowest point for front-row spikers. If the ball is still green
 				// there, with no swipe yet, the spiker whiffs and the slow motion ends.
-				if (this.ball.transform.position.y <= 14.29f && this.ball.GetComponent<Rigidbody2D>().gravityScale == 0.05f && PassorScript3.state != "poshtKh")
+				if (this.ball.transform.position.y <= 14.29f && this.ball.GetComponent<Rigidbody2D>().gravityScale == 0.05f && PassorScript.state != "poshtKh")
 				{
 					// Green (0, 0.6, 0) is the "hit now" signal set further down. It is compared
 					// exactly, so the two colour values must stay identical.
 					if (this.ball.GetComponent<SpriteRenderer>().material.color == new Color(0f, 0.6f, 0f))
 					{
 						this.enable = false;
-						if ((PassorScript3.state == "fastSp2" || PassorScript3.state == "simpleSp2") && this.sp2.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Simple_S2"))
+						if ((PassorScript.state == "fastSp2" || PassorScript.state == "simpleSp2") && this.sp2.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Simple_S2"))
 						{
 							this.sp2.GetComponent<Animator>().SetBool("Simple_S2", false);
 							this.sp2.GetComponent<Animator>().SetBool("Idle_ON", false);
@@ -537,7 +537,7 @@ public class PassorScript3 : MonoBehaviour
 							this.sp2.GetComponent<Animator>().SetBool("Simple_S2_NOTHit", true);
 							this.gM.SetActive(false);
 						}
-						else if ((PassorScript3.state == "fastSp1" || PassorScript3.state == "simpleSp1") && this.sp1.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Simple_S"))
+						else if ((PassorScript.state == "fastSp1" || PassorScript.state == "simpleSp1") && this.sp1.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Simple_S"))
 						{
 							this.sp1.GetComponent<Animator>().SetBool("Simple", false);
 							this.sp1.GetComponent<Animator>().SetBool("Idle-ON", false);
@@ -550,9 +550,9 @@ public class PassorScript3 : MonoBehaviour
 						this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 						this.allowDrag = false;
 					}
-					DefenceAI2.enableDeffence = false;
+					DefenceAI.enableDeffence = false;
 				}
-				else if (this.ball.transform.position.y <= 14.6f && this.ball.GetComponent<Rigidbody2D>().gravityScale == 0.05f && (PassorScript3.state == "poshtKh" || PassorScript3.state == "poshtKhDown"))
+				else if (this.ball.transform.position.y <= 14.6f && this.ball.GetComponent<Rigidbody2D>().gravityScale == 0.05f && (PassorScript.state == "poshtKh" || PassorScript.state == "poshtKhDown"))
 				{
 					if (this.ball.GetComponent<SpriteRenderer>().material.color == new Color(0f, 0.6f, 0f))
 					{
@@ -567,20 +567,20 @@ public class PassorScript3 : MonoBehaviour
 						this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 						this.allowDrag = false;
 					}
-					DefenceAI2.enableDeffence = false;
+					DefenceAI.enableDeffence = false;
 				}
-				else if ((this.ball.transform.position.y <= 14.6f && PassorScript3.state != "poshtKh" && PassorScript3.state != "poshtKhDown" && this.ball.GetComponent<Rigidbody2D>().gravityScale == 0.05f) || (PassorScript3.state == "fastSp1" && this.ball.transform.position.y >= 14.29f && this.ball.GetComponent<Rigidbody2D>().gravityScale == 0.3f))
+				else if ((this.ball.transform.position.y <= 14.6f && PassorScript.state != "poshtKh" && PassorScript.state != "poshtKhDown" && this.ball.GetComponent<Rigidbody2D>().gravityScale == 0.05f) || (PassorScript.state == "fastSp1" && this.ball.transform.position.y >= 14.29f && this.ball.GetComponent<Rigidbody2D>().gravityScale == 0.3f))
 				{
 					this.ball.GetComponent<SpriteRenderer>().material.color = new Color(0f, 0.6f, 0f);
 				}
-				else if (this.ball.transform.position.y <= 14.85f && (PassorScript3.state == "poshtKh" || PassorScript3.state == "poshtKhDown") && this.ball.GetComponent<Rigidbody2D>().gravityScale == 0.05f)
+				else if (this.ball.transform.position.y <= 14.85f && (PassorScript.state == "poshtKh" || PassorScript.state == "poshtKhDown") && this.ball.GetComponent<Rigidbody2D>().gravityScale == 0.05f)
 				{
 					this.ball.GetComponent<SpriteRenderer>().material.color = new Color(0f, 0.6f, 0f);
 				}
 			}
 			// Swipes only count when exactly one finger is down. Outside exercise mode, the
 			// tutorial step must also be 2, the value that stopforDrag sets.
-			if (Input.touchCount == 1 && (this.step == 2 || ControlScript3.exercis))
+			if (Input.touchCount == 1 && (this.step == 2 || ControlScript.exercis))
 			{
 				foreach (Touch touch in Input.touches)
 				{
@@ -613,27 +613,27 @@ public class PassorScript3 : MonoBehaviour
 							// forward, and on the right it is cross.
 							if (this.fingerEnd.x - this.fingerStart.x > 0f)
 							{
-								if (ControlScript3.player1 == "left")
+								if (ControlScript.player1 == "left")
 								{
 									// Distance is measured in units of Screen.width/200 pixels,
 									// using integer division, then scaled by 0.1. On a 1080-wide
 									// screen that is 5 px per unit, so a 200 px swipe gives
 									// round(40.1)*0.1 = 4. Screens under 200 px wide would divide
 									// by zero.
-									PassorScript3.powerF = Mathf.Round((this.fingerEnd.x - this.fingerStart.x) / (float)(Screen.width / 200) + 0.1f) * 0.1f;
+									PassorScript.powerF = Mathf.Round((this.fingerEnd.x - this.fingerStart.x) / (float)(Screen.width / 200) + 0.1f) * 0.1f;
 								}
 								else
 								{
-									PassorScript3.powerD = Mathf.Round((this.fingerEnd.x - this.fingerStart.x) / (float)(Screen.width / 200) + 0.1f) * 0.1f;
+									PassorScript.powerD = Mathf.Round((this.fingerEnd.x - this.fingerStart.x) / (float)(Screen.width / 200) + 0.1f) * 0.1f;
 								}
 							}
-							else if (ControlScript3.player1 == "left")
+							else if (ControlScript.player1 == "left")
 							{
-								PassorScript3.powerD = Mathf.Round((this.fingerStart.x - this.fingerEnd.x) / (float)(Screen.width / 200) + 0.1f) * 0.1f;
+								PassorScript.powerD = Mathf.Round((this.fingerStart.x - this.fingerEnd.x) / (float)(Screen.width / 200) + 0.1f) * 0.1f;
 							}
 							else
 							{
-								PassorScript3.powerF = Mathf.Round((this.fingerStart.x - this.fingerEnd.x) / (float)(Screen.width / 200) + 0.1f) * 0.1f;
+								PassorScript.powerF = Mathf.Round((this.fingerStart.x - this.fingerEnd.x) / (float)(Screen.width / 200) + 0.1f) * 0.1f;
 							}
 						}
 						else if (this.fingerEnd.y - this.fingerStart.y > 0f)
@@ -641,21 +641,21 @@ public class PassorScript3 : MonoBehaviour
 							// fingerEnd is updated only after this, so the power comes from the
 							// previous frame's point. Each move event measures from the start, and
 							// the value is overwritten each time rather than added up.
-							PassorScript3.powerU = Mathf.Round((this.fingerEnd.y - this.fingerStart.y) / (float)(Screen.height / 200)) * 0.01f;
+							PassorScript.powerU = Mathf.Round((this.fingerEnd.y - this.fingerStart.y) / (float)(Screen.height / 200)) * 0.01f;
 						}
 						else
 						{
 							// A downward swipe also produces upward power, so a vertical swipe of
 							// either direction gives a tip.
-							PassorScript3.powerU = Mathf.Round((this.fingerStart.y - this.fingerEnd.y) / (float)(Screen.height / 200)) * 0.01f;
+							PassorScript.powerU = Mathf.Round((this.fingerStart.y - this.fingerEnd.y) / (float)(Screen.height / 200)) * 0.01f;
 						}
 						this.fingerEnd = touch.position;
 					}
-					if (touch.phase == TouchPhase.Ended && PassorScript3.ActicAttack)
+					if (touch.phase == TouchPhase.Ended && PassorScript.ActicAttack)
 					{
 						// The tutorial froze time in stopforDrag. The first release puts the game
 						// speed back.
-						if (ControlScript3.learngame)
+						if (ControlScript.learngame)
 						{
 							Time.timeScale = this.GGD.GS_GameSpeed;
 							this.step = 0;
@@ -666,12 +666,12 @@ public class PassorScript3 : MonoBehaviour
 						this.i = 0;
 						// A release only counts after the "allow" delay following the set, and
 						// only once per set, because allowattack is cleared below.
-						if (PassorScript3.allowattack)
+						if (PassorScript.allowattack)
 						{
-							if (PassorScript3.powerD > 0f || PassorScript3.powerF > 0f || PassorScript3.powerU > 0f)
+							if (PassorScript.powerD > 0f || PassorScript.powerF > 0f || PassorScript.powerU > 0f)
 							{
 								this.alowAt = true;
-								if (ControlScript3.learngame && ControlScript3.selectT == 2)
+								if (ControlScript.learngame && ControlScript.selectT == 2)
 								{
 									this.gM.SetActive(false);
 									// In the spike tutorial, the shot fires through hitA after 0.2
@@ -680,26 +680,26 @@ public class PassorScript3 : MonoBehaviour
 									base.StartCoroutine(this.startAttack("hitA", 0.2f));
 								}
 								this.enable = true;
-								if (PassorScript3.state == "fastSp2" || PassorScript3.state == "simpleSp2")
+								if (PassorScript.state == "fastSp2" || PassorScript.state == "simpleSp2")
 								{
 									this.sp2.GetComponent<Animator>().SetBool("Simple_S2", false);
 									this.sp2.GetComponent<Animator>().SetBool("Idle_ON", false);
 									this.sp2.GetComponent<Animator>().SetBool("Simple_S2_Hit", true);
 								}
-								else if (PassorScript3.state == "fastSp1" || PassorScript3.state == "simpleSp1")
+								else if (PassorScript.state == "fastSp1" || PassorScript.state == "simpleSp1")
 								{
 									this.sp1.GetComponent<Animator>().SetBool("Simple", false);
 									this.sp1.GetComponent<Animator>().SetBool("Idle-ON", false);
 									this.sp1.GetComponent<Animator>().SetBool("Hit", true);
 								}
-								else if (PassorScript3.state == "poshtKh" || PassorScript3.state == "poshtKhDown")
+								else if (PassorScript.state == "poshtKh" || PassorScript.state == "poshtKhDown")
 								{
 									this.sp3.GetComponent<Animator>().SetBool("Simple_S3_Hit", true);
 									this.sp3.GetComponent<Animator>().SetBool("Simple_S3_NOTHit", false);
 									this.sp3.GetComponent<Animator>().SetBool("Simple_S3", false);
 									this.sp3.GetComponent<Animator>().SetBool("Idle_ON", false);
 								}
-								PassorScript3.allowattack = false;
+								PassorScript.allowattack = false;
 								this.allowDrag = false;
 							}
 						}
@@ -707,7 +707,7 @@ public class PassorScript3 : MonoBehaviour
 				}
 			}
 		}
-		if (PassorScript3.ActicPassor)
+		if (PassorScript.ActicPassor)
 		{
 			this.checkPassor();
 		}
@@ -719,23 +719,23 @@ public class PassorScript3 : MonoBehaviour
 	/// </summary>
 	private IEnumerator stopforDrag()
 	{
-		if (PassorScript3.state == "fastSp1")
+		if (PassorScript.state == "fastSp1")
 		{
 			yield return new WaitForSeconds(0.4f);
 		}
-		else if (PassorScript3.state == "fastSp2")
+		else if (PassorScript.state == "fastSp2")
 		{
 			yield return new WaitForSeconds(1.1f);
 		}
-		else if (PassorScript3.state == "simpleSp1" || PassorScript3.state == "simpleSp2")
+		else if (PassorScript.state == "simpleSp1" || PassorScript.state == "simpleSp2")
 		{
 			yield return new WaitForSeconds(1.8f);
 		}
-		else if (PassorScript3.state == "poshtKhDown")
+		else if (PassorScript.state == "poshtKhDown")
 		{
 			yield return new WaitForSeconds(2.02f);
 		}
-		else if (PassorScript3.state == "poshtKh")
+		else if (PassorScript.state == "poshtKh")
 		{
 			yield return new WaitForSeconds(2.08f);
 		}
@@ -771,12 +771,12 @@ public class PassorScript3 : MonoBehaviour
 		this.gM.transform.GetChild(2).GetComponent<Animator>().SetBool("RightUp", true);
 		// Time is frozen below, so the back-row ball is placed at a fixed point with a fixed
 		// velocity. This makes the resumed frame the same every time.
-		if (PassorScript3.state == "poshtKhDown")
+		if (PassorScript.state == "poshtKhDown")
 		{
 			this.ball.transform.position = new Vector3(15.4801f, 15.1529f, 0f);
 			this.ball.GetComponent<Rigidbody2D>().velocity = new Vector2(-1.23f, -1.28f);
 		}
-		else if (PassorScript3.state == "poshtKh")
+		else if (PassorScript.state == "poshtKh")
 		{
 			this.ball.transform.position = new Vector3(15.5813f, 15.2214f, 0f);
 			this.ball.GetComponent<Rigidbody2D>().velocity = new Vector2(-1.14033f, -1.3997f);
@@ -797,45 +797,45 @@ public class PassorScript3 : MonoBehaviour
 	{
 		this.allowDrag = true;
 		this.rs.reciveRun1 = false;
-		ReciveScript3.activeRecive = false;
+		ReciveScript.activeRecive = false;
 		this.rs.activeAttack = false;
-		ControlScript3.TwoHit = 0;
+		ControlScript.TwoHit = 0;
 		// OneHit is first set to 3, then to 2 inside each branch before this method returns.
-		ControlScript3.OneHit = 3;
-		PassorScript3.powerD = 0f;
-		PassorScript3.powerF = 0f;
-		PassorScript3.powerU = 0f;
-		PassorScript3.attack = false;
-		PassorScript3.allowattack = false;
+		ControlScript.OneHit = 3;
+		PassorScript.powerD = 0f;
+		PassorScript.powerF = 0f;
+		PassorScript.powerU = 0f;
+		PassorScript.attack = false;
+		PassorScript.allowattack = false;
 		this.sp3.GetComponent<Animator>().SetBool("Simple_S3_Hit", false);
 		this.sp3.GetComponent<Animator>().SetBool("Simple_S3", false);
 		this.sp3.GetComponent<Animator>().SetBool("Simple_S3_NOTHit", false);
 		this.sp3.GetComponent<Animator>().SetBool("Idle_ON", true);
 		int num21;
-		if (ControlScript3.player1 == "left")
+		if (ControlScript.player1 == "left")
 		{
 			string text;
 			// Range(1,3) gives 1 or 2, so the low "poshtKhDown" set and the high "poshtKh" set
 			// each have a 50% chance.
 			if (UnityEngine.Random.Range(1, 3) == 1)
 			{
-				PassorScript3.state = "poshtKhDown";
-				BallScript3.toorHit = false;
-				ControlScript3.lastTouchP2 = "";
-				PassorScript3.hit = true;
+				PassorScript.state = "poshtKhDown";
+				BallScript.toorHit = false;
+				ControlScript.lastTouchP2 = "";
+				PassorScript.hit = true;
 				// Power is cleared again only when no finger is down and no dodge is pending, so a
 				// swipe already in progress is not cut off.
-				if (Input.touchCount == 0 && !PassorScript3.jakhali)
+				if (Input.touchCount == 0 && !PassorScript.jakhali)
 				{
-					PassorScript3.powerD = 0f;
-					PassorScript3.powerF = 0f;
-					PassorScript3.powerU = 0f;
+					PassorScript.powerD = 0f;
+					PassorScript.powerF = 0f;
+					PassorScript.powerU = 0f;
 				}
-				ControlScript3.changeStateHome("attack");
-				ControlScript3.lastTouchP1 = "spiker32";
+				ControlScript.changeStateHome("attack");
+				ControlScript.lastTouchP1 = "spiker32";
 				this.ball.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
-				ControlScript3.OneHit = 2;
-				ReciveAI2.oneCh = true;
+				ControlScript.OneHit = 2;
+				ReciveAI.oneCh = true;
 				this.alowAt = false;
 				this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 				float num = 0f;
@@ -850,8 +850,8 @@ public class PassorScript3 : MonoBehaviour
 				base.StartCoroutine(this.startAttack("defAI", 1.5f));
 				// The target is 2.6 behind and 2.2 above the launch origin, where sp3 meets the
 				// ball.
-				num = PassorScript3.startPosition.x - 2.6f - this.ball.transform.position.x;
-				num2 = PassorScript3.startPosition.y + 2.2f - this.ball.transform.position.y;
+				num = PassorScript.startPosition.x - 2.6f - this.ball.transform.position.x;
+				num2 = PassorScript.startPosition.y + 2.2f - this.ball.transform.position.y;
 				num3 = 5f;
 				float num4 = this.ball.GetComponent<Rigidbody2D>().gravityScale * 9.8f;
 				// Discriminant of the projectile angle equation, v⁴ - 2v²gy - g²x². A value of 0
@@ -877,25 +877,25 @@ public class PassorScript3 : MonoBehaviour
 				this.enable = true;
 				text = "hitsoft";
 				num21 = UnityEngine.Random.Range(1, 6);
-				BallScript3.nameAudio = text + num21.ToString();
-				BallScript3.playAudio = true;
+				BallScript.nameAudio = text + num21.ToString();
+				BallScript.playAudio = true;
 				return;
 			}
-			PassorScript3.state = "poshtKh";
-			BallScript3.toorHit = false;
-			ControlScript3.lastTouchP2 = "";
-			PassorScript3.hit = true;
-			if (Input.touchCount == 0 && !PassorScript3.jakhali)
+			PassorScript.state = "poshtKh";
+			BallScript.toorHit = false;
+			ControlScript.lastTouchP2 = "";
+			PassorScript.hit = true;
+			if (Input.touchCount == 0 && !PassorScript.jakhali)
 			{
-				PassorScript3.powerD = 0f;
-				PassorScript3.powerF = 0f;
-				PassorScript3.powerU = 0f;
+				PassorScript.powerD = 0f;
+				PassorScript.powerF = 0f;
+				PassorScript.powerU = 0f;
 			}
-			ControlScript3.changeStateHome("attack");
-			ControlScript3.lastTouchP1 = "spiker3";
+			ControlScript.changeStateHome("attack");
+			ControlScript.lastTouchP1 = "spiker3";
 			this.ball.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
-			ControlScript3.OneHit = 2;
-			ReciveAI2.oneCh = true;
+			ControlScript.OneHit = 2;
+			ReciveAI.oneCh = true;
 			this.alowAt = false;
 			this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 			float num8 = 0f;
@@ -905,8 +905,8 @@ public class PassorScript3 : MonoBehaviour
 			base.StartCoroutine(this.startAttack("simpleSp3", 1.8f));
 			base.StartCoroutine(this.startAttack("sp3Idle", 5f));
 			base.StartCoroutine(this.startAttack("defAI", 1.5f));
-			num8 = PassorScript3.startPosition.x - 2.6f - this.ball.transform.position.x;
-			num9 = PassorScript3.startPosition.y + 2.2f - this.ball.transform.position.y;
+			num8 = PassorScript.startPosition.x - 2.6f - this.ball.transform.position.x;
+			num9 = PassorScript.startPosition.y + 2.2f - this.ball.transform.position.y;
 			num10 = 5f;
 			float num22 = this.ball.GetComponent<Rigidbody2D>().gravityScale * 9.8f;
 			float num23 = Mathf.Pow(num10, 4f) - 2f * num10 * num10 * num22 * num9 - num22 * num22 * num8 * num8;
@@ -925,28 +925,28 @@ public class PassorScript3 : MonoBehaviour
 			this.enable = true;
 			text = "hitsoft";
 			num21 = UnityEngine.Random.Range(1, 6);
-			BallScript3.nameAudio = text + num21.ToString();
-			BallScript3.playAudio = true;
+			BallScript.nameAudio = text + num21.ToString();
+			BallScript.playAudio = true;
 			return;
 		}
 		string text2;
 		if (UnityEngine.Random.Range(1, 3) == 1)
 		{
-			PassorScript3.state = "poshtKhDown";
-			BallScript3.toorHit = false;
-			ControlScript3.lastTouchP2 = "";
-			PassorScript3.hit = true;
-			if (Input.touchCount == 0 && !PassorScript3.jakhali)
+			PassorScript.state = "poshtKhDown";
+			BallScript.toorHit = false;
+			ControlScript.lastTouchP2 = "";
+			PassorScript.hit = true;
+			if (Input.touchCount == 0 && !PassorScript.jakhali)
 			{
-				PassorScript3.powerD = 0f;
-				PassorScript3.powerF = 0f;
-				PassorScript3.powerU = 0f;
+				PassorScript.powerD = 0f;
+				PassorScript.powerF = 0f;
+				PassorScript.powerU = 0f;
 			}
-			ControlScript3.changeStateHome("attack");
-			ControlScript3.lastTouchP1 = "spiker32";
+			ControlScript.changeStateHome("attack");
+			ControlScript.lastTouchP1 = "spiker32";
 			this.ball.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
-			ControlScript3.OneHit = 2;
-			ReciveAI2.oneCh = true;
+			ControlScript.OneHit = 2;
+			ReciveAI.oneCh = true;
 			this.alowAt = false;
 			this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 			float num11 = 0f;
@@ -958,8 +958,8 @@ public class PassorScript3 : MonoBehaviour
 			base.StartCoroutine(this.startAttack("defAI", 1.5f));
 			// On the right side the target is mirrored: 2.55 ahead of the origin in x, which is
 			// not exactly the -2.6 used on the left.
-			num11 = PassorScript3.startPosition.x + 2.55f - this.ball.transform.position.x;
-			num12 = PassorScript3.startPosition.y + 2.2f - this.ball.transform.position.y;
+			num11 = PassorScript.startPosition.x + 2.55f - this.ball.transform.position.x;
+			num12 = PassorScript.startPosition.y + 2.2f - this.ball.transform.position.y;
 			num13 = 5f;
 			float num4 = this.ball.GetComponent<Rigidbody2D>().gravityScale * 9.8f;
 			float num5 = Mathf.Pow(num13, 4f) - 2f * num13 * num13 * num4 * num12 - num4 * num4 * num11 * num11;
@@ -978,25 +978,25 @@ public class PassorScript3 : MonoBehaviour
 			this.enable = true;
 			text2 = "hitsoft";
 			num21 = UnityEngine.Random.Range(1, 6);
-			BallScript3.nameAudio = text2 + num21.ToString();
-			BallScript3.playAudio = true;
+			BallScript.nameAudio = text2 + num21.ToString();
+			BallScript.playAudio = true;
 			return;
 		}
-		PassorScript3.state = "poshtKh";
-		BallScript3.toorHit = false;
-		ControlScript3.lastTouchP2 = "";
-		PassorScript3.hit = true;
-		if (Input.touchCount == 0 && !PassorScript3.jakhali)
+		PassorScript.state = "poshtKh";
+		BallScript.toorHit = false;
+		ControlScript.lastTouchP2 = "";
+		PassorScript.hit = true;
+		if (Input.touchCount == 0 && !PassorScript.jakhali)
 		{
-			PassorScript3.powerD = 0f;
-			PassorScript3.powerF = 0f;
-			PassorScript3.powerU = 0f;
+			PassorScript.powerD = 0f;
+			PassorScript.powerF = 0f;
+			PassorScript.powerU = 0f;
 		}
-		ControlScript3.changeStateHome("attack");
-		ControlScript3.lastTouchP1 = "spiker3";
+		ControlScript.changeStateHome("attack");
+		ControlScript.lastTouchP1 = "spiker3";
 		this.ball.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
-		ControlScript3.OneHit = 2;
-		ReciveAI2.oneCh = true;
+		ControlScript.OneHit = 2;
+		ReciveAI.oneCh = true;
 		this.alowAt = false;
 		this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 		float num14 = 0f;
@@ -1006,8 +1006,8 @@ public class PassorScript3 : MonoBehaviour
 		base.StartCoroutine(this.startAttack("simpleSp3", 1.8f));
 		base.StartCoroutine(this.startAttack("sp3Idle", 5f));
 		base.StartCoroutine(this.startAttack("defAI", 1.5f));
-		num14 = PassorScript3.startPosition.x + 2.55f - this.ball.transform.position.x;
-		num15 = PassorScript3.startPosition.y + 2.2f - this.ball.transform.position.y;
+		num14 = PassorScript.startPosition.x + 2.55f - this.ball.transform.position.x;
+		num15 = PassorScript.startPosition.y + 2.2f - this.ball.transform.position.y;
 		num16 = 5f;
 		float num17 = this.ball.GetComponent<Rigidbody2D>().gravityScale * 9.8f;
 		float num18 = Mathf.Pow(num16, 4f) - 2f * num16 * num16 * num17 * num15 - num17 * num17 * num14 * num14;
@@ -1026,8 +1026,8 @@ public class PassorScript3 : MonoBehaviour
 		this.enable = true;
 		text2 = "hitsoft";
 		num21 = UnityEngine.Random.Range(1, 6);
-		BallScript3.nameAudio = text2 + num21.ToString();
-		BallScript3.playAudio = true;
+		BallScript.nameAudio = text2 + num21.ToString();
+		BallScript.playAudio = true;
 	}
 
 	/// <summary>
@@ -1038,40 +1038,40 @@ public class PassorScript3 : MonoBehaviour
 	{
 		this.allowDrag = true;
 		this.rs.reciveRun1 = false;
-		ReciveScript3.activeRecive = false;
+		ReciveScript.activeRecive = false;
 		this.rs.activeAttack = false;
-		ControlScript3.TwoHit = 0;
-		ControlScript3.OneHit = 3;
-		PassorScript3.powerD = 0f;
-		PassorScript3.powerF = 0f;
-		PassorScript3.powerU = 0f;
-		PassorScript3.attack = false;
-		PassorScript3.allowattack = false;
+		ControlScript.TwoHit = 0;
+		ControlScript.OneHit = 3;
+		PassorScript.powerD = 0f;
+		PassorScript.powerF = 0f;
+		PassorScript.powerU = 0f;
+		PassorScript.attack = false;
+		PassorScript.allowattack = false;
 		this.sp3.GetComponent<Animator>().SetBool("Simple_S3_Hit", false);
 		this.sp3.GetComponent<Animator>().SetBool("Simple_S3", false);
 		this.sp3.GetComponent<Animator>().SetBool("Simple_S3_NOTHit", false);
 		this.sp3.GetComponent<Animator>().SetBool("Idle_ON", true);
 		int num21;
-		if (ControlScript3.player1 == "left")
+		if (ControlScript.player1 == "left")
 		{
 			string text;
 			if (UnityEngine.Random.Range(1, 3) == 1)
 			{
-				PassorScript3.state = "poshtKhDown";
-				BallScript3.toorHit = false;
-				ControlScript3.lastTouchP2 = "";
-				PassorScript3.hit = true;
-				if (Input.touchCount == 0 && !PassorScript3.jakhali)
+				PassorScript.state = "poshtKhDown";
+				BallScript.toorHit = false;
+				ControlScript.lastTouchP2 = "";
+				PassorScript.hit = true;
+				if (Input.touchCount == 0 && !PassorScript.jakhali)
 				{
-					PassorScript3.powerD = 0f;
-					PassorScript3.powerF = 0f;
-					PassorScript3.powerU = 0f;
+					PassorScript.powerD = 0f;
+					PassorScript.powerF = 0f;
+					PassorScript.powerU = 0f;
 				}
-				ControlScript3.changeStateHome("attack");
-				ControlScript3.lastTouchP1 = "spiker32";
+				ControlScript.changeStateHome("attack");
+				ControlScript.lastTouchP1 = "spiker32";
 				this.ball.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
-				ControlScript3.OneHit = 2;
-				ReciveAI2.oneCh = true;
+				ControlScript.OneHit = 2;
+				ReciveAI.oneCh = true;
 				this.alowAt = false;
 				this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 				float num = 0f;
@@ -1081,8 +1081,8 @@ public class PassorScript3 : MonoBehaviour
 				base.StartCoroutine(this.startAttack("simpleSp3", 1.8f));
 				base.StartCoroutine(this.startAttack("sp3Idle", 5f));
 				base.StartCoroutine(this.startAttack("defAI", 1.5f));
-				num = PassorScript3.startPosition.x - 2.25f - this.ball.transform.position.x;
-				num2 = PassorScript3.startPosition.y + 2.2f - this.ball.transform.position.y;
+				num = PassorScript.startPosition.x - 2.25f - this.ball.transform.position.x;
+				num2 = PassorScript.startPosition.y + 2.2f - this.ball.transform.position.y;
 				num3 = 5f;
 				float num4 = this.ball.GetComponent<Rigidbody2D>().gravityScale * 9.8f;
 				float num5 = Mathf.Pow(num3, 4f) - 2f * num3 * num3 * num4 * num2 - num4 * num4 * num * num;
@@ -1101,25 +1101,25 @@ public class PassorScript3 : MonoBehaviour
 				this.enable = true;
 				text = "hitsoft";
 				num21 = UnityEngine.Random.Range(1, 6);
-				BallScript3.nameAudio = text + num21.ToString();
-				BallScript3.playAudio = true;
+				BallScript.nameAudio = text + num21.ToString();
+				BallScript.playAudio = true;
 				return;
 			}
-			PassorScript3.state = "poshtKh";
-			BallScript3.toorHit = false;
-			ControlScript3.lastTouchP2 = "";
-			PassorScript3.hit = true;
-			if (Input.touchCount == 0 && !PassorScript3.jakhali)
+			PassorScript.state = "poshtKh";
+			BallScript.toorHit = false;
+			ControlScript.lastTouchP2 = "";
+			PassorScript.hit = true;
+			if (Input.touchCount == 0 && !PassorScript.jakhali)
 			{
-				PassorScript3.powerD = 0f;
-				PassorScript3.powerF = 0f;
-				PassorScript3.powerU = 0f;
+				PassorScript.powerD = 0f;
+				PassorScript.powerF = 0f;
+				PassorScript.powerU = 0f;
 			}
-			ControlScript3.changeStateHome("attack");
-			ControlScript3.lastTouchP1 = "spiker3";
+			ControlScript.changeStateHome("attack");
+			ControlScript.lastTouchP1 = "spiker3";
 			this.ball.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
-			ControlScript3.OneHit = 2;
-			ReciveAI2.oneCh = true;
+			ControlScript.OneHit = 2;
+			ReciveAI.oneCh = true;
 			this.alowAt = false;
 			this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 			float num8 = 0f;
@@ -1129,8 +1129,8 @@ public class PassorScript3 : MonoBehaviour
 			base.StartCoroutine(this.startAttack("simpleSp3", 1.8f));
 			base.StartCoroutine(this.startAttack("sp3Idle", 5f));
 			base.StartCoroutine(this.startAttack("defAI", 1.5f));
-			num8 = PassorScript3.startPosition.x - 2.22f - this.ball.transform.position.x;
-			num9 = PassorScript3.startPosition.y + 1.9f - this.ball.transform.position.y;
+			num8 = PassorScript.startPosition.x - 2.22f - this.ball.transform.position.x;
+			num9 = PassorScript.startPosition.y + 1.9f - this.ball.transform.position.y;
 			num10 = 5f;
 			float num22 = this.ball.GetComponent<Rigidbody2D>().gravityScale * 9.8f;
 			float num23 = Mathf.Pow(num10, 4f) - 2f * num10 * num10 * num22 * num9 - num22 * num22 * num8 * num8;
@@ -1149,28 +1149,28 @@ public class PassorScript3 : MonoBehaviour
 			this.enable = true;
 			text = "hitsoft";
 			num21 = UnityEngine.Random.Range(1, 6);
-			BallScript3.nameAudio = text + num21.ToString();
-			BallScript3.playAudio = true;
+			BallScript.nameAudio = text + num21.ToString();
+			BallScript.playAudio = true;
 			return;
 		}
 		string text2;
 		if (UnityEngine.Random.Range(1, 3) == 1)
 		{
-			PassorScript3.state = "poshtKhDown";
-			BallScript3.toorHit = false;
-			ControlScript3.lastTouchP2 = "";
-			PassorScript3.hit = true;
-			if (Input.touchCount == 0 && !PassorScript3.jakhali)
+			PassorScript.state = "poshtKhDown";
+			BallScript.toorHit = false;
+			ControlScript.lastTouchP2 = "";
+			PassorScript.hit = true;
+			if (Input.touchCount == 0 && !PassorScript.jakhali)
 			{
-				PassorScript3.powerD = 0f;
-				PassorScript3.powerF = 0f;
-				PassorScript3.powerU = 0f;
+				PassorScript.powerD = 0f;
+				PassorScript.powerF = 0f;
+				PassorScript.powerU = 0f;
 			}
-			ControlScript3.changeStateHome("attack");
-			ControlScript3.lastTouchP1 = "spiker32";
+			ControlScript.changeStateHome("attack");
+			ControlScript.lastTouchP1 = "spiker32";
 			this.ball.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
-			ControlScript3.OneHit = 2;
-			ReciveAI2.oneCh = true;
+			ControlScript.OneHit = 2;
+			ReciveAI.oneCh = true;
 			this.alowAt = false;
 			this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 			float num11 = 0f;
@@ -1180,8 +1180,8 @@ public class PassorScript3 : MonoBehaviour
 			base.StartCoroutine(this.startAttack("simpleSp3", 1.8f));
 			base.StartCoroutine(this.startAttack("sp3Idle", 5f));
 			base.StartCoroutine(this.startAttack("defAI", 1.5f));
-			num11 = PassorScript3.startPosition.x + 2.25f - this.ball.transform.position.x;
-			num12 = PassorScript3.startPosition.y + 2.2f - this.ball.transform.position.y;
+			num11 = PassorScript.startPosition.x + 2.25f - this.ball.transform.position.x;
+			num12 = PassorScript.startPosition.y + 2.2f - this.ball.transform.position.y;
 			num13 = 5f;
 			float num4 = this.ball.GetComponent<Rigidbody2D>().gravityScale * 9.8f;
 			float num5 = Mathf.Pow(num13, 4f) - 2f * num13 * num13 * num4 * num12 - num4 * num4 * num11 * num11;
@@ -1200,25 +1200,25 @@ public class PassorScript3 : MonoBehaviour
 			this.enable = true;
 			text2 = "hitsoft";
 			num21 = UnityEngine.Random.Range(1, 6);
-			BallScript3.nameAudio = text2 + num21.ToString();
-			BallScript3.playAudio = true;
+			BallScript.nameAudio = text2 + num21.ToString();
+			BallScript.playAudio = true;
 			return;
 		}
-		PassorScript3.state = "poshtKh";
-		BallScript3.toorHit = false;
-		ControlScript3.lastTouchP2 = "";
-		PassorScript3.hit = true;
-		if (Input.touchCount == 0 && !PassorScript3.jakhali)
+		PassorScript.state = "poshtKh";
+		BallScript.toorHit = false;
+		ControlScript.lastTouchP2 = "";
+		PassorScript.hit = true;
+		if (Input.touchCount == 0 && !PassorScript.jakhali)
 		{
-			PassorScript3.powerD = 0f;
-			PassorScript3.powerF = 0f;
-			PassorScript3.powerU = 0f;
+			PassorScript.powerD = 0f;
+			PassorScript.powerF = 0f;
+			PassorScript.powerU = 0f;
 		}
-		ControlScript3.changeStateHome("attack");
-		ControlScript3.lastTouchP1 = "spiker3";
+		ControlScript.changeStateHome("attack");
+		ControlScript.lastTouchP1 = "spiker3";
 		this.ball.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
-		ControlScript3.OneHit = 2;
-		ReciveAI2.oneCh = true;
+		ControlScript.OneHit = 2;
+		ReciveAI.oneCh = true;
 		this.alowAt = false;
 		this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 		float num14 = 0f;
@@ -1228,8 +1228,8 @@ public class PassorScript3 : MonoBehaviour
 		base.StartCoroutine(this.startAttack("simpleSp3", 1.8f));
 		base.StartCoroutine(this.startAttack("sp3Idle", 5f));
 		base.StartCoroutine(this.startAttack("defAI", 1.5f));
-		num14 = PassorScript3.startPosition.x + 2.22f - this.ball.transform.position.x;
-		num15 = PassorScript3.startPosition.y + 1.9f - this.ball.transform.position.y;
+		num14 = PassorScript.startPosition.x + 2.22f - this.ball.transform.position.x;
+		num15 = PassorScript.startPosition.y + 1.9f - this.ball.transform.position.y;
 		num16 = 5f;
 		float num17 = this.ball.GetComponent<Rigidbody2D>().gravityScale * 9.8f;
 		float num18 = Mathf.Pow(num16, 4f) - 2f * num16 * num16 * num17 * num15 - num17 * num17 * num14 * num14;
@@ -1248,8 +1248,8 @@ public class PassorScript3 : MonoBehaviour
 		this.enable = true;
 		text2 = "hitsoft";
 		num21 = UnityEngine.Random.Range(1, 6);
-		BallScript3.nameAudio = text2 + num21.ToString();
-		BallScript3.playAudio = true;
+		BallScript.nameAudio = text2 + num21.ToString();
+		BallScript.playAudio = true;
 	}
 
 	/// <summary>
@@ -1263,12 +1263,12 @@ public class PassorScript3 : MonoBehaviour
 		{
 			// Skipping only happens from the setter's Idle animation, for slow sets, and only in
 			// exercise mode or tutorial sub-step 9.
-			if ((PassorScript3.state == "simpleSp1" || PassorScript3.state == "simpleSp2" || PassorScript3.state == "poshtKh") && this.allowSkip && !PassorScript3.jakhali && base.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Idle") && (ControlScript3.exercis || (ControlScript3.learngame && ControlScript3.learnSubStep == 9)))
+			if ((PassorScript.state == "simpleSp1" || PassorScript.state == "simpleSp2" || PassorScript.state == "poshtKh") && this.allowSkip && !PassorScript.jakhali && base.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Idle") && (ControlScript.exercis || (ControlScript.learngame && ControlScript.learnSubStep == 9)))
 			{
-				ControlScript3.lastTouchP1 = "recive";
-				PassorScript3.skip = true;
-				PassorScript3.jakhali = true;
-				ReciveAI2.startMove = true;
+				ControlScript.lastTouchP1 = "recive";
+				PassorScript.skip = true;
+				PassorScript.jakhali = true;
+				ReciveAI.startMove = true;
 				this.gM.SetActive(false);
 				Time.timeScale = this.GGD.GS_GameSpeed;
 			}
@@ -1280,7 +1280,7 @@ public class PassorScript3 : MonoBehaviour
 				this.fingerStart = Input.GetTouch(0).position;
 				this.fingerEnd = Input.GetTouch(0).position;
 				// Each new touch clears the dodge power, because the move handler adds to it.
-				PassorScript3.powerU = 0f;
+				PassorScript.powerU = 0f;
 				this.i = 0;
 			}
 			if (Input.GetTouch(0).phase == TouchPhase.Moved)
@@ -1294,7 +1294,7 @@ public class PassorScript3 : MonoBehaviour
 				{
 					// Unlike in Update, this adds up on every move event, so a slow, long swipe
 					// builds much more power than a quick one of the same length.
-					PassorScript3.powerU += Mathf.Round((this.fingerEnd.y - this.fingerStart.y) / (float)(Screen.height / 200)) * 0.1f;
+					PassorScript.powerU += Mathf.Round((this.fingerEnd.y - this.fingerStart.y) / (float)(Screen.height / 200)) * 0.1f;
 				}
 			}
 			if (Input.GetTouch(0).phase == TouchPhase.Ended)
@@ -1305,10 +1305,10 @@ public class PassorScript3 : MonoBehaviour
 				this.fingerEnd = Vector2.zero;
 				// The dodge needs power above 2 and the Idle animation, in exercise mode or
 				// tutorial sub-steps 7 and 8. The flags it sets are used when the ball arrives.
-				if (PassorScript3.powerU > 2f && base.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Idle") && (ControlScript3.exercis || (ControlScript3.learngame && (ControlScript3.learnSubStep == 7 || ControlScript3.learnSubStep == 8))))
+				if (PassorScript.powerU > 2f && base.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Idle") && (ControlScript.exercis || (ControlScript.learngame && (ControlScript.learnSubStep == 7 || ControlScript.learnSubStep == 8))))
 				{
-					PassorScript3.jakhali = true;
-					ReciveAI2.startMove = true;
+					PassorScript.jakhali = true;
+					ReciveAI.startMove = true;
 					this.gM.SetActive(false);
 					Time.timeScale = this.GGD.GS_GameSpeed;
 				}
@@ -1316,25 +1316,25 @@ public class PassorScript3 : MonoBehaviour
 		}
 		// ballInLocation is raised from outside when the ball reaches the setter. It is cleared at
 		// the end so the touch is handled once.
-		if (PassorScript3.ballInLocation)
+		if (PassorScript.ballInLocation)
 		{
 			this.lineGO.GetComponent<LineRenderer>().SetVertexCount(0);
 			this.i = 0;
-			BallScript3.toorHit = false;
-			ControlScript3.lastTouchP2 = "";
-			PassorScript3.hit = true;
-			if (Input.touchCount == 0 && !PassorScript3.jakhali)
+			BallScript.toorHit = false;
+			ControlScript.lastTouchP2 = "";
+			PassorScript.hit = true;
+			if (Input.touchCount == 0 && !PassorScript.jakhali)
 			{
-				PassorScript3.powerD = 0f;
-				PassorScript3.powerF = 0f;
-				PassorScript3.powerU = 0f;
+				PassorScript.powerD = 0f;
+				PassorScript.powerF = 0f;
+				PassorScript.powerU = 0f;
 			}
-			ControlScript3.changeStateHome("attack");
+			ControlScript.changeStateHome("attack");
 			this.ball.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
-			if (PassorScript3.jakhali)
+			if (PassorScript.jakhali)
 			{
 				this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
-				if (ColliderPosPassor3.pos == "pos1")
+				if (ColliderPosPassor.pos == "pos1")
 				{
 					// Dodge height offset is 20 - (10 - POW), so POW 10 gives 20. num2 = POW*10 -
 					// 10 (POW 10 gives 90), and a roll of num2 or more, about 11% at POW 10,
@@ -1345,7 +1345,7 @@ public class PassorScript3 : MonoBehaviour
 					{
 						num = (float)UnityEngine.Random.Range(1, 5);
 					}
-					if (PassorScript3.state == "fastSp1" || PassorScript3.state == "poshtKhDown")
+					if (PassorScript.state == "fastSp1" || PassorScript.state == "poshtKhDown")
 					{
 						this.sp1.GetComponent<Animator>().SetBool("Simple", false);
 						this.sp1.GetComponent<Animator>().SetBool("Idle-ON", false);
@@ -1354,121 +1354,121 @@ public class PassorScript3 : MonoBehaviour
 					}
 					// The added-up swipe power is squeezed into 2 to 6: 2 + power*4/200, capped at
 					// 6.
-					PassorScript3.powerU = 2f + PassorScript3.powerU * 4f / 200f;
-					if (PassorScript3.powerU > 6f)
+					PassorScript.powerU = 2f + PassorScript.powerU * 4f / 200f;
+					if (PassorScript.powerU > 6f)
 					{
-						PassorScript3.powerU = 6f;
+						PassorScript.powerU = 6f;
 					}
-					if (ControlScript3.player1 == "left")
+					if (ControlScript.player1 == "left")
 					{
-						float num3 = Mathf.Atan2(PassorScript3.startPosition.y + 20f - this.ball.transform.position.y, PassorScript3.startPosition.x + 0.9f - this.ball.transform.position.x);
+						float num3 = Mathf.Atan2(PassorScript.startPosition.y + 20f - this.ball.transform.position.y, PassorScript.startPosition.x + 0.9f - this.ball.transform.position.x);
 						float num4 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
-						float num5 = Mathf.Abs(PassorScript3.powerU * PassorScript3.powerU * 2f * Mathf.Sin(num3) * Mathf.Cos(num3) / num4);
+						float num5 = Mathf.Abs(PassorScript.powerU * PassorScript.powerU * 2f * Mathf.Sin(num3) * Mathf.Cos(num3) / num4);
 						this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f + (base.GetComponent<PlayerClass>().POW - 6f) * 0.3f / 4f;
 						num4 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
-						PassorScript3.powerU = Mathf.Sqrt(Mathf.Abs(num5 * num4 / (2f * Mathf.Sin(num3) * Mathf.Cos(num3))));
+						PassorScript.powerU = Mathf.Sqrt(Mathf.Abs(num5 * num4 / (2f * Mathf.Sin(num3) * Mathf.Cos(num3))));
 						// AddForce with a position-like vector times the power gives a one-off
 						// push. Its size depends on the ball's mass and the fixed step as well as
 						// these numbers.
-						this.ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(PassorScript3.startPosition.x + 0.9f, PassorScript3.startPosition.y + num) * PassorScript3.powerU);
+						this.ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(PassorScript.startPosition.x + 0.9f, PassorScript.startPosition.y + num) * PassorScript.powerU);
 					}
 					else
 					{
 						// On the right side the height offset is 3 higher and the force points
 						// toward x = -15.
 						num += 3f;
-						float num6 = Mathf.Atan2(PassorScript3.startPosition.y + 25f - this.ball.transform.position.y, -15f - this.ball.transform.position.x);
+						float num6 = Mathf.Atan2(PassorScript.startPosition.y + 25f - this.ball.transform.position.y, -15f - this.ball.transform.position.x);
 						float num7 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
-						float num8 = Mathf.Abs(PassorScript3.powerU * PassorScript3.powerU * 2f * Mathf.Sin(num6) * Mathf.Cos(num6) / num7);
+						float num8 = Mathf.Abs(PassorScript.powerU * PassorScript.powerU * 2f * Mathf.Sin(num6) * Mathf.Cos(num6) / num7);
 						this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f + (base.GetComponent<PlayerClass>().POW - 6f) * 0.3f / 4f;
 						num7 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
-						PassorScript3.powerU = Mathf.Sqrt(Mathf.Abs(num8 * num7 / (2f * Mathf.Sin(num6) * Mathf.Cos(num6))));
-						this.ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(-15f, PassorScript3.startPosition.y + num) * PassorScript3.powerU);
+						PassorScript.powerU = Mathf.Sqrt(Mathf.Abs(num8 * num7 / (2f * Mathf.Sin(num6) * Mathf.Cos(num6))));
+						this.ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(-15f, PassorScript.startPosition.y + num) * PassorScript.powerU);
 					}
 				}
-				else if (ColliderPosPassor3.pos == "pos2")
+				else if (ColliderPosPassor.pos == "pos2")
 				{
 					// pos2 adds a fixed 100 and caps at 300, because this force is purely
 					// horizontal.
-					PassorScript3.powerU += 100f;
-					if (PassorScript3.powerU > 300f)
+					PassorScript.powerU += 100f;
+					if (PassorScript.powerU > 300f)
 					{
-						PassorScript3.powerU = 300f;
+						PassorScript.powerU = 300f;
 					}
-					if (ControlScript3.player1 == "left")
+					if (ControlScript.player1 == "left")
 					{
-						float num9 = Mathf.Atan2(-1f * this.ball.transform.position.y, PassorScript3.startPosition.x + 0.9f - this.ball.transform.position.x);
+						float num9 = Mathf.Atan2(-1f * this.ball.transform.position.y, PassorScript.startPosition.x + 0.9f - this.ball.transform.position.x);
 						float num10 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
-						float num11 = Mathf.Abs(PassorScript3.powerU * PassorScript3.powerU * 2f * Mathf.Sin(num9) * Mathf.Cos(num9) / num10);
+						float num11 = Mathf.Abs(PassorScript.powerU * PassorScript.powerU * 2f * Mathf.Sin(num9) * Mathf.Cos(num9) / num10);
 						this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f + (base.GetComponent<PlayerClass>().POW - 6f) * 0.3f / 4f;
 						num10 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
-						PassorScript3.powerU = Mathf.Sqrt(Mathf.Abs(num11 * num10 / (2f * Mathf.Sin(num9) * Mathf.Cos(num9))));
-						this.ball.GetComponent<Rigidbody2D>().AddForce(Vector2.right * PassorScript3.powerU);
+						PassorScript.powerU = Mathf.Sqrt(Mathf.Abs(num11 * num10 / (2f * Mathf.Sin(num9) * Mathf.Cos(num9))));
+						this.ball.GetComponent<Rigidbody2D>().AddForce(Vector2.right * PassorScript.powerU);
 					}
 					else
 					{
-						float num12 = Mathf.Atan2(-1f * this.ball.transform.position.y, -1f * (PassorScript3.startPosition.x + 0.9f) - this.ball.transform.position.x);
+						float num12 = Mathf.Atan2(-1f * this.ball.transform.position.y, -1f * (PassorScript.startPosition.x + 0.9f) - this.ball.transform.position.x);
 						float num13 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
-						float num14 = Mathf.Abs(PassorScript3.powerU * PassorScript3.powerU * 2f * Mathf.Sin(num12) * Mathf.Cos(num12) / num13);
+						float num14 = Mathf.Abs(PassorScript.powerU * PassorScript.powerU * 2f * Mathf.Sin(num12) * Mathf.Cos(num12) / num13);
 						this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f + (base.GetComponent<PlayerClass>().POW - 6f) * 0.3f / 4f;
 						num13 = this.ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
-						PassorScript3.powerU = Mathf.Sqrt(Mathf.Abs(num14 * num13 / (2f * Mathf.Sin(num12) * Mathf.Cos(num12))));
-						this.ball.GetComponent<Rigidbody2D>().AddForce(-Vector2.right * PassorScript3.powerU);
+						PassorScript.powerU = Mathf.Sqrt(Mathf.Abs(num14 * num13 / (2f * Mathf.Sin(num12) * Mathf.Cos(num12))));
+						this.ball.GetComponent<Rigidbody2D>().AddForce(-Vector2.right * PassorScript.powerU);
 					}
 				}
 				// "jakhali" stops Update's spike branches, since it matches none of the spiker
 				// states. Clearing the static flag stops the next pass from dodging.
-				PassorScript3.state = "jakhali";
-				PassorScript3.jakhali = false;
-				ReciveAI2.ssd = true;
-				ControlScript3.lastTouchP1 = "Passor";
-				ControlScript3.OneHit++;
-				BallScript3.nameAudio = "hitsoftjakhali1";
-				BallScript3.playAudio = true;
+				PassorScript.state = "jakhali";
+				PassorScript.jakhali = false;
+				ReciveAI.ssd = true;
+				ControlScript.lastTouchP1 = "Passor";
+				ControlScript.OneHit++;
+				BallScript.nameAudio = "hitsoftjakhali1";
+				BallScript.playAudio = true;
 			}
 			else
 			{
 				this.alowAt = false;
-				ReciveAI2.oneCh = true;
-				if (ControlScript3.learngame && ControlScript3.selectT == 2)
+				ReciveAI.oneCh = true;
+				if (ControlScript.learngame && ControlScript.selectT == 2)
 				{
 					// The spike tutorial stops to show the swipe hint once the set is on its way.
 					base.StartCoroutine(this.stopforDrag());
 				}
-				ControlScript3.OneHit++;
+				ControlScript.OneHit++;
 				this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 				float num15 = 0f;
 				float num16 = 0f;
 				float num17 = 0f;
 				// Delay before swipes count, per set type. Quick sets open almost at once (0.15 s
 				// and 0.49 s) so the spiker can hit them.
-				if (PassorScript3.state == "poshtKh")
+				if (PassorScript.state == "poshtKh")
 				{
 					base.StartCoroutine(this.startAttack("allow", 1.6f));
 				}
-				else if (PassorScript3.state == "poshtKhDown")
+				else if (PassorScript.state == "poshtKhDown")
 				{
 					base.StartCoroutine(this.startAttack("allow", 1.6f));
 				}
-				else if (PassorScript3.state == "simpleSp1")
+				else if (PassorScript.state == "simpleSp1")
 				{
 					base.StartCoroutine(this.startAttack("allow", 1.5f));
 				}
-				else if (PassorScript3.state == "fastSp1")
+				else if (PassorScript.state == "fastSp1")
 				{
 					base.StartCoroutine(this.startAttack("allow", 0.15f));
 				}
-				else if (PassorScript3.state == "simpleSp2")
+				else if (PassorScript.state == "simpleSp2")
 				{
 					base.StartCoroutine(this.startAttack("allow", 1.45f));
 				}
-				else if (PassorScript3.state == "fastSp2")
+				else if (PassorScript.state == "fastSp2")
 				{
 					base.StartCoroutine(this.startAttack("allow", 0.49f));
 				}
-				if (ControlScript3.player1 == "left")
+				if (ControlScript.player1 == "left")
 				{
-					if (PassorScript3.state == "fastSp1" || PassorScript3.state == "fastSp2" || PassorScript3.state == "poshtKhDown")
+					if (PassorScript.state == "fastSp1" || PassorScript.state == "fastSp2" || PassorScript.state == "poshtKhDown")
 					{
 						// The ball is placed exactly at the setter's hands, low for quick or low
 						// sets and high for normal ones, so the solved arc starts from a known
@@ -1482,35 +1482,35 @@ public class PassorScript3 : MonoBehaviour
 					// By default the target is 0.13 ahead and 1.63 above the origin, with the
 					// search starting at speed 2.8. Each state below changes the target and the
 					// starting speed.
-					num15 = PassorScript3.startPosition.x + 0.13f - this.ball.transform.position.x;
-					num16 = PassorScript3.startPosition.y + 1.63f - this.ball.transform.position.y;
+					num15 = PassorScript.startPosition.x + 0.13f - this.ball.transform.position.x;
+					num16 = PassorScript.startPosition.y + 1.63f - this.ball.transform.position.y;
 					num17 = 2.8f;
-					if (PassorScript3.state == "fastSp1")
+					if (PassorScript.state == "fastSp1")
 					{
-						num15 = PassorScript3.startPosition.x - 0.08f - this.ball.transform.position.x;
+						num15 = PassorScript.startPosition.x - 0.08f - this.ball.transform.position.x;
 						num17 = 2.25f;
 					}
-					else if (PassorScript3.state == "fastSp2")
+					else if (PassorScript.state == "fastSp2")
 					{
-						num15 = PassorScript3.startPosition.x + 0.06f - this.ball.transform.position.x;
+						num15 = PassorScript.startPosition.x + 0.06f - this.ball.transform.position.x;
 						num17 = 2.6f;
 					}
-					else if (PassorScript3.state == "poshtKh")
+					else if (PassorScript.state == "poshtKh")
 					{
-						num15 = PassorScript3.startPosition.x - 2.22f - this.ball.transform.position.x;
-						num16 = PassorScript3.startPosition.y + 1.9f - this.ball.transform.position.y;
+						num15 = PassorScript.startPosition.x - 2.22f - this.ball.transform.position.x;
+						num16 = PassorScript.startPosition.y + 1.9f - this.ball.transform.position.y;
 						num17 = 3.5f;
 					}
-					else if (PassorScript3.state == "poshtKhDown")
+					else if (PassorScript.state == "poshtKhDown")
 					{
-						num15 = PassorScript3.startPosition.x - 2.25f - this.ball.transform.position.x;
-						num16 = PassorScript3.startPosition.y + 2.2f - this.ball.transform.position.y;
+						num15 = PassorScript.startPosition.x - 2.25f - this.ball.transform.position.x;
+						num16 = PassorScript.startPosition.y + 2.2f - this.ball.transform.position.y;
 						num17 = 3.8f;
 					}
 				}
 				else
 				{
-					if (PassorScript3.state == "fastSp1" || PassorScript3.state == "fastSp2" || PassorScript3.state == "poshtKhDown")
+					if (PassorScript.state == "fastSp1" || PassorScript.state == "fastSp2" || PassorScript.state == "poshtKhDown")
 					{
 						this.ball.transform.position = new Vector3(18.876f, 13.737f, 0f);
 					}
@@ -1518,53 +1518,53 @@ public class PassorScript3 : MonoBehaviour
 					{
 						this.ball.transform.position = new Vector3(18.811f, 14.358f, 0f);
 					}
-					num15 = PassorScript3.startPosition.x - this.ball.transform.position.x;
-					num16 = PassorScript3.startPosition.y + 1.63f - this.ball.transform.position.y;
+					num15 = PassorScript.startPosition.x - this.ball.transform.position.x;
+					num16 = PassorScript.startPosition.y + 1.63f - this.ball.transform.position.y;
 					num17 = 2.8f;
-					if (PassorScript3.state == "fastSp1")
+					if (PassorScript.state == "fastSp1")
 					{
-						num15 = PassorScript3.startPosition.x + 0.06f - this.ball.transform.position.x;
+						num15 = PassorScript.startPosition.x + 0.06f - this.ball.transform.position.x;
 						num17 = 2.25f;
 					}
-					else if (PassorScript3.state == "fastSp2")
+					else if (PassorScript.state == "fastSp2")
 					{
-						num15 = PassorScript3.startPosition.x - 0.06f - this.ball.transform.position.x;
+						num15 = PassorScript.startPosition.x - 0.06f - this.ball.transform.position.x;
 						num17 = 2.6f;
 					}
-					else if (PassorScript3.state == "poshtKh")
+					else if (PassorScript.state == "poshtKh")
 					{
-						num15 = PassorScript3.startPosition.x + 2.22f - this.ball.transform.position.x;
-						num16 = PassorScript3.startPosition.y + 1.9f - this.ball.transform.position.y;
+						num15 = PassorScript.startPosition.x + 2.22f - this.ball.transform.position.x;
+						num16 = PassorScript.startPosition.y + 1.9f - this.ball.transform.position.y;
 						num17 = 3.5f;
 					}
-					else if (PassorScript3.state == "poshtKhDown")
+					else if (PassorScript.state == "poshtKhDown")
 					{
-						num15 = PassorScript3.startPosition.x + 2.25f - this.ball.transform.position.x;
-						num16 = PassorScript3.startPosition.y + 2.2f - this.ball.transform.position.y;
+						num15 = PassorScript.startPosition.x + 2.25f - this.ball.transform.position.x;
+						num16 = PassorScript.startPosition.y + 2.2f - this.ball.transform.position.y;
 						num17 = 3.8f;
 					}
 				}
 				// OneHit goes up a second time here, so one set counts as two touches. Readers in
 				// other scripts depend on this count.
-				if (PassorScript3.state == "fastSp2" || PassorScript3.state == "simpleSp2")
+				if (PassorScript.state == "fastSp2" || PassorScript.state == "simpleSp2")
 				{
-					ControlScript3.lastTouchP1 = "spiker2";
-					ControlScript3.OneHit++;
+					ControlScript.lastTouchP1 = "spiker2";
+					ControlScript.OneHit++;
 				}
-				else if (PassorScript3.state == "fastSp1" || PassorScript3.state == "simpleSp1")
+				else if (PassorScript.state == "fastSp1" || PassorScript.state == "simpleSp1")
 				{
-					ControlScript3.lastTouchP1 = "spiker1";
-					ControlScript3.OneHit++;
+					ControlScript.lastTouchP1 = "spiker1";
+					ControlScript.OneHit++;
 				}
-				else if (PassorScript3.state == "poshtKh")
+				else if (PassorScript.state == "poshtKh")
 				{
-					ControlScript3.lastTouchP1 = "spiker3";
-					ControlScript3.OneHit++;
+					ControlScript.lastTouchP1 = "spiker3";
+					ControlScript.OneHit++;
 				}
-				else if (PassorScript3.state == "poshtKhDown")
+				else if (PassorScript.state == "poshtKhDown")
 				{
-					ControlScript3.lastTouchP1 = "spiker32";
-					ControlScript3.OneHit++;
+					ControlScript.lastTouchP1 = "spiker32";
+					ControlScript.OneHit++;
 				}
 				float num18 = this.ball.GetComponent<Rigidbody2D>().gravityScale * 9.8f;
 				float num19 = Mathf.Pow(num17, 4f) - 2f * num17 * num17 * num18 * num16 - num18 * num18 * num15 * num15;
@@ -1585,12 +1585,12 @@ public class PassorScript3 : MonoBehaviour
 				this.enable = true;
 				// Defence is enabled at once here. The back-row sets in passorPass delay it by 1.5
 				// s through defAI.
-				DefenceAI2.enableDeffence = true;
-				DefenceAI2.allowDeffence = true;
-				BallScript3.nameAudio = "hitsoft" + UnityEngine.Random.Range(1, 6).ToString();
-				BallScript3.playAudio = true;
+				DefenceAI.enableDeffence = true;
+				DefenceAI.allowDeffence = true;
+				BallScript.nameAudio = "hitsoft" + UnityEngine.Random.Range(1, 6).ToString();
+				BallScript.playAudio = true;
 			}
-			PassorScript3.ballInLocation = false;
+			PassorScript.ballInLocation = false;
 		}
 	}
 
@@ -1600,10 +1600,10 @@ public class PassorScript3 : MonoBehaviour
 	/// </summary>
 	private IEnumerator startAttack(string s, float time)
 	{
-		if (s == "allow" && ControlScript3.gameStart)
+		if (s == "allow" && ControlScript.gameStart)
 		{
 			yield return new WaitForSeconds(time);
-			PassorScript3.allowattack = true;
+			PassorScript.allowattack = true;
 		}
 		else if (s == "speedSp2")
 		{
@@ -1613,7 +1613,7 @@ public class PassorScript3 : MonoBehaviour
 		else if (s == "rotatePassor")
 		{
 			yield return new WaitForSeconds(time);
-			if (ControlScript3.player1 == "left")
+			if (ControlScript.player1 == "left")
 			{
 				base.transform.localScale = new Vector3(-1f, 1f, 1f);
 				base.transform.position = new Vector3(18.1f, 12.9f, 0f);
@@ -1629,7 +1629,7 @@ public class PassorScript3 : MonoBehaviour
 			yield return new WaitForSeconds(time);
 			// A new drag is allowed only while the rally's touch count is not 3. passorPass and
 			// passorPass2 set it to 3 before changing it.
-			if (ControlScript3.OneHit != 3)
+			if (ControlScript.OneHit != 3)
 			{
 				this.allowDrag = true;
 			}
@@ -1637,16 +1637,16 @@ public class PassorScript3 : MonoBehaviour
 		else if (s == "hitA")
 		{
 			yield return new WaitForSeconds(time);
-			PassorScript3.attack = true;
+			PassorScript.attack = true;
 			this.ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
 		}
 		else if (s == "simpleSp3")
 		{
 			yield return new WaitForSeconds(time);
 			this.rs.reciveSelected = 0;
-			if (ControlScript3.gameStart)
+			if (ControlScript.gameStart)
 			{
-				if (PassorScript3.state == "poshtKhDown")
+				if (PassorScript.state == "poshtKhDown")
 				{
 					// A back-row spike costs the spiker stamina (percent) by level: 1, 2 or 3 for
 					// levels 0 to 2. The low set charges sp4 but draws sp4's face on sp3.
@@ -1692,7 +1692,7 @@ public class PassorScript3 : MonoBehaviour
 				this.sp3.GetComponent<PlayerClass>().animPlay = true;
 				// If a front-row spiker was running up when the back-row set was chosen, it is
 				// moved to its missed-hit state, then back to idle 0.3 s later.
-				if (this.sp2.GetComponent<Animator>().GetBool("Simple_S2") && (PassorScript3.state == "poshtKh" || PassorScript3.state == "poshtKhDown"))
+				if (this.sp2.GetComponent<Animator>().GetBool("Simple_S2") && (PassorScript.state == "poshtKh" || PassorScript.state == "poshtKhDown"))
 				{
 					this.sp2.GetComponent<Animator>().SetBool("Simple_S2_Hit", false);
 					this.sp2.GetComponent<Animator>().SetBool("Simple_S2_NOTHit", true);
@@ -1702,7 +1702,7 @@ public class PassorScript3 : MonoBehaviour
 					this.sp2.GetComponent<Animator>().SetBool("Simple_S2_NOTHit", false);
 					this.sp2.GetComponent<Animator>().SetBool("Idle_ON", true);
 				}
-				if (this.sp1.GetComponent<Animator>().GetBool("Simple") && (PassorScript3.state == "poshtKh" || PassorScript3.state == "poshtKhDown"))
+				if (this.sp1.GetComponent<Animator>().GetBool("Simple") && (PassorScript.state == "poshtKh" || PassorScript.state == "poshtKhDown"))
 				{
 					this.sp1.GetComponent<Animator>().SetBool("Hit", false);
 					this.sp1.GetComponent<Animator>().SetBool("Not-Hit", true);
@@ -1728,8 +1728,8 @@ public class PassorScript3 : MonoBehaviour
 		else if (s == "defAI")
 		{
 			yield return new WaitForSeconds(time);
-			DefenceAI2.enableDeffence = true;
-			DefenceAI2.allowDeffence = true;
+			DefenceAI.enableDeffence = true;
+			DefenceAI.allowDeffence = true;
 		}
 		yield break;
 	}
@@ -1813,9 +1813,9 @@ public class PassorScript3 : MonoBehaviour
 
 	private bool allowDrag = true;
 
-	private ReciveScript3 rs;
+	private ReciveScript rs;
 
-	private ReciveAI2 rs1;
+	private ReciveAI rs1;
 
 	public GameObject Libero;
 

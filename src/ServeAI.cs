@@ -7,7 +7,7 @@ using UnityEngine;
 /// ball, waits for it to slow near the top of the toss, then launches it and hands play over to
 /// receiving.
 /// </summary>
-public class ServeAI2 : MonoBehaviour
+public class ServeAI : MonoBehaviour
 {
     public GameObject ball;
     private GameObject RightHandServe;
@@ -22,7 +22,7 @@ public class ServeAI2 : MonoBehaviour
     private bool slowSpeed;
     private bool allowHit;
     private bool hitToTour;
-    private ReciveScript3 rs;
+    private ReciveScript rs;
     public static bool enableServe = false;
     public static int servePlayer = 1;
     public static int countServePoint = 0;
@@ -39,7 +39,7 @@ public class ServeAI2 : MonoBehaviour
     void Start()
     {
         lib = GameObject.Find("Libero");
-        rs = lib.GetComponent<ReciveScript3>();
+        rs = lib.GetComponent<ReciveScript>();
         firstPosition = transform.position;
     }
 
@@ -47,11 +47,11 @@ public class ServeAI2 : MonoBehaviour
 
     void Update()
     {
-        if (ControlScript3.gameStart && !ControlScript3.calcPoint)
+        if (ControlScript.gameStart && !ControlScript.calcPoint)
         {
-            if (ControlScript3.player1 == "left")
+            if (ControlScript.player1 == "left")
             {
-                if (ControlScript3.stateP2 == "serve" && Camera.main.WorldToViewportPoint(gameObject.transform.position).x < 1.6f)
+                if (ControlScript.stateP2 == "serve" && Camera.main.WorldToViewportPoint(gameObject.transform.position).x < 1.6f)
                 {
                     gameObject.SetActive(true);
                 }
@@ -62,7 +62,7 @@ public class ServeAI2 : MonoBehaviour
             }
             else
             {
-                if (ControlScript3.stateP2 == "serve" || Camera.main.WorldToViewportPoint(gameObject.transform.position).x > -0.1f)
+                if (ControlScript.stateP2 == "serve" || Camera.main.WorldToViewportPoint(gameObject.transform.position).x > -0.1f)
                 {
                     gameObject.SetActive(true);
                 }
@@ -156,20 +156,20 @@ public class ServeAI2 : MonoBehaviour
                 // range.
                 if (power <= 11)
                 {
-                    BallScript3.nameAudio = "hitsoft" + UnityEngine.Random.Range(1, 6);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitsoft" + UnityEngine.Random.Range(1, 6);
+                    BallScript.playAudio = true;
                     ForceTorque = new float[] { 1.1f, 1.3f, 1.5f, 1.7f, 1.9f, 2.0f };
                 }
                 else if (power <= 13)
                 {
-                    BallScript3.nameAudio = "hitmedium" + UnityEngine.Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitmedium" + UnityEngine.Random.Range(1, 5);
+                    BallScript.playAudio = true;
                     ForceTorque = new float[] { 1.5f, 1.7f, 1.9f, 2.0f, 2.3f, 2.5f };
                 }
                 else
                 {
-                    BallScript3.nameAudio = "hithard" + UnityEngine.Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hithard" + UnityEngine.Random.Range(1, 5);
+                    BallScript.playAudio = true;
                     ForceTorque = new float[] { 1.9f, 2.0f, 2.3f, 2.5f, 2.8f, 3.0f };
                 }
                 ball.GetComponent<SpriteRenderer>().material.color = Color.white;
@@ -184,8 +184,8 @@ public class ServeAI2 : MonoBehaviour
                     alifa = 4f;
                     power = power + 0.5f;
                 }
-                float dir = Mathf.Atan2(PassorScript3.startPosition.y + alifa - ball.transform.position.y,
-                                       PassorScript3.startPosition.x - ball.transform.position.x);
+                float dir = Mathf.Atan2(PassorScript.startPosition.y + alifa - ball.transform.position.y,
+                                       PassorScript.startPosition.x - ball.transform.position.x);
                 float cDeceleration = ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
                 // Projectile range for this speed and angle under the temporary 0.3 gravity scale,
                 // using R = v² * sin(2θ) / g. It is kept so the same landing distance can be
@@ -220,7 +220,7 @@ public class ServeAI2 : MonoBehaviour
                 // heavier, faster ball that still covers the same distance. With dir at 0 or ±90°
                 // the sine-cosine product is zero and the division is undefined.
                 power = Mathf.Sqrt(Mathf.Abs(distance * cDeceleration / (2 * Mathf.Sin(dir) * Mathf.Cos(dir))));
-                if (ControlScript3.player1 == "left")
+                if (ControlScript.player1 == "left")
                 {
                     // The spin sign follows which side the human player is on, so the ball always
                     // curls the same way relative to the court.
@@ -232,7 +232,7 @@ public class ServeAI2 : MonoBehaviour
                 }
                 // The direction aims at the passer's start position raised by alifa, and only the
                 // speed comes from the solved power.
-                ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(PassorScript3.startPosition.x, PassorScript3.startPosition.y + alifa, 0) - transform.position).normalized * power;
+                ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(PassorScript.startPosition.x, PassorScript.startPosition.y + alifa, 0) - transform.position).normalized * power;
             }
             if (serve1 == serveState.moj)
             {
@@ -240,20 +240,20 @@ public class ServeAI2 : MonoBehaviour
                 // (11 or 10, depending on side).
                 if (power <= 10.5f)
                 {
-                    BallScript3.nameAudio = "hitsoft" + UnityEngine.Random.Range(1, 6);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitsoft" + UnityEngine.Random.Range(1, 6);
+                    BallScript.playAudio = true;
                 }
                 else if (power <= 13)
                 {
-                    BallScript3.nameAudio = "hitmedium" + UnityEngine.Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitmedium" + UnityEngine.Random.Range(1, 5);
+                    BallScript.playAudio = true;
                 }
                 else
                 {
-                    BallScript3.nameAudio = "hithard" + UnityEngine.Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hithard" + UnityEngine.Random.Range(1, 5);
+                    BallScript.playAudio = true;
                 }
-                if (ControlScript3.player1 == "left")
+                if (ControlScript.player1 == "left")
                 {
                     float alifa = 0f;
                     if (power <= 11)
@@ -311,7 +311,7 @@ public class ServeAI2 : MonoBehaviour
                     ball.GetComponent<Rigidbody2D>().AddTorque(torqueke);
                     // The aim mirrors alifa and the passer height through y = -(startPosition.y +
                     // alifa), so a more negative alifa raises the aimed point.
-                    ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(16, transform.position.y, transform.position.z) - new Vector3(transform.position.x, (-1) * (PassorAI2.startPosition.y + alifa), 0)).normalized * power;
+                    ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(16, transform.position.y, transform.position.z) - new Vector3(transform.position.x, (-1) * (PassorAI.startPosition.y + alifa), 0)).normalized * power;
                 }
                 else
                 {
@@ -363,7 +363,7 @@ public class ServeAI2 : MonoBehaviour
                     // Mirrored court: the torque sign is flipped and the aim is taken from -16
                     // toward the server.
                     ball.GetComponent<Rigidbody2D>().AddTorque((-1) * torqueke);
-                    ball.GetComponent<Rigidbody2D>().velocity = (transform.position - new Vector3(-16, (-1) * (PassorScript3.startPosition.y + alifa), 0)).normalized * power;
+                    ball.GetComponent<Rigidbody2D>().velocity = (transform.position - new Vector3(-16, (-1) * (PassorScript.startPosition.y + alifa), 0)).normalized * power;
                 }
             }
             if (serve1 == serveState.Pareshi)
@@ -373,17 +373,17 @@ public class ServeAI2 : MonoBehaviour
                 // or below 13.7 uses the medium set.
                 if (power <= 13.7f)
                 {
-                    BallScript3.nameAudio = "hitmedium" + UnityEngine.Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitmedium" + UnityEngine.Random.Range(1, 5);
+                    BallScript.playAudio = true;
                     ForceTorque = new float[] { 1.9f, 2.0f, 2.3f, 2.5f, 2.8f, 3.0f };
                 }
                 else
                 {
-                    BallScript3.nameAudio = "hithard" + UnityEngine.Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hithard" + UnityEngine.Random.Range(1, 5);
+                    BallScript.playAudio = true;
                     ForceTorque = new float[] { 2.5f, 2.8f, 3.0f, 3.3f, 3.5f, 3.8f };
                 }
-                if (ControlScript3.player1 == "left")
+                if (ControlScript.player1 == "left")
                 {
                     float alifa = 0f;
                     // This side uses a strict < 10, while the other side uses <= 10. A raw value
@@ -436,7 +436,7 @@ public class ServeAI2 : MonoBehaviour
                     ball.GetComponent<SpriteRenderer>().material.color = Color.white;
                     slowSpeed = false;
                     ball.GetComponent<Rigidbody2D>().AddTorque(ForceTorque[UnityEngine.Random.Range(0, 6)]);
-                    ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(-25, transform.position.y, 0) - new Vector3(0, (-1) * (PassorScript3.startPosition.y + alifa), 0)).normalized * power;
+                    ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(-25, transform.position.y, 0) - new Vector3(0, (-1) * (PassorScript.startPosition.y + alifa), 0)).normalized * power;
                 }
                 else
                 {
@@ -480,7 +480,7 @@ public class ServeAI2 : MonoBehaviour
                     ball.GetComponent<SpriteRenderer>().material.color = Color.white;
                     slowSpeed = false;
                     ball.GetComponent<Rigidbody2D>().AddTorque((-1) * ForceTorque[UnityEngine.Random.Range(0, 6)]);
-                    ball.GetComponent<Rigidbody2D>().velocity = (transform.position - new Vector3(-16, (-1) * (PassorScript3.startPosition.y + alifa), 0)).normalized * power;
+                    ball.GetComponent<Rigidbody2D>().velocity = (transform.position - new Vector3(-16, (-1) * (PassorScript.startPosition.y + alifa), 0)).normalized * power;
                 }
             }
             if (serve1 == serveState.Hawai)
@@ -488,23 +488,23 @@ public class ServeAI2 : MonoBehaviour
                 float[] ForceTorque;
                 if (power <= 10.5f)
                 {
-                    BallScript3.nameAudio = "hitsoft" + UnityEngine.Random.Range(1, 6);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitsoft" + UnityEngine.Random.Range(1, 6);
+                    BallScript.playAudio = true;
                     ForceTorque = new float[] { 0.8f, 1f, 1.1f, 1.3f, 1.5f, 1.7f };
                 }
                 else if (power <= 13)
                 {
-                    BallScript3.nameAudio = "hitmedium" + UnityEngine.Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hitmedium" + UnityEngine.Random.Range(1, 5);
+                    BallScript.playAudio = true;
                     ForceTorque = new float[] { 1.5f, 1.7f, 1.9f, 2.0f, 2.1f, 2.3f };
                 }
                 else
                 {
-                    BallScript3.nameAudio = "hithard" + UnityEngine.Random.Range(1, 5);
-                    BallScript3.playAudio = true;
+                    BallScript.nameAudio = "hithard" + UnityEngine.Random.Range(1, 5);
+                    BallScript.playAudio = true;
                     ForceTorque = new float[] { 1.9f, 2.0f, 2.3f, 2.5f, 2.8f, 3.0f };
                 }
-                if (ControlScript3.player1 == "left")
+                if (ControlScript.player1 == "left")
                 {
                     float alifa = 0f;
                     // Hawai has three speed bands. For example, raw 12 gives 5.6 + 2*0.7/5 = 5.88,
@@ -553,7 +553,7 @@ public class ServeAI2 : MonoBehaviour
                     ball.GetComponent<SpriteRenderer>().material.color = Color.white;
                     slowSpeed = false;
                     ball.GetComponent<Rigidbody2D>().AddTorque(ForceTorque[UnityEngine.Random.Range(0, 6)]);
-                    ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(-29.5f, transform.position.y, 0) - new Vector3(0, (-1) * (PassorAI2.startPosition.y + alifa), 0)).normalized * power;
+                    ball.GetComponent<Rigidbody2D>().velocity = (new Vector3(-29.5f, transform.position.y, 0) - new Vector3(0, (-1) * (PassorAI.startPosition.y + alifa), 0)).normalized * power;
                 }
                 else
                 {
@@ -602,35 +602,35 @@ public class ServeAI2 : MonoBehaviour
                     ball.GetComponent<SpriteRenderer>().material.color = Color.white;
                     slowSpeed = false;
                     ball.GetComponent<Rigidbody2D>().AddTorque((-1) * ForceTorque[UnityEngine.Random.Range(0, 6)]);
-                    ball.GetComponent<Rigidbody2D>().velocity = (transform.position - new Vector3(-20, (-1) * (PassorScript3.startPosition.y + alifa), 0)).normalized * power;
+                    ball.GetComponent<Rigidbody2D>().velocity = (transform.position - new Vector3(-20, (-1) * (PassorScript.startPosition.y + alifa), 0)).normalized * power;
                 }
             }
             // Clearing moveBall first makes this launch run only once per serve.
             moveBall = false;
-            ControlScript3.gameStart = true;
+            ControlScript.gameStart = true;
             // The landing marker is shown only when the "ball_pos" purchase is present.
             if (GlobalGameData.BuyUser.ContainsKey("ball_pos"))
             {
-                GameObject.Find("Main Camera").GetComponent<ControlScript3>().distinationPos.SetActive(true);
+                GameObject.Find("Main Camera").GetComponent<ControlScript>().distinationPos.SetActive(true);
             }
-            ControlScript3.lastTouch = "serve";
-            ControlScript3.lastTouchP2 = "serve";
+            ControlScript.lastTouch = "serve";
+            ControlScript.lastTouchP2 = "serve";
             // Play passes to the home side's receive. The server is hidden one second later by the
             // "hide" step.
-            ControlScript3.changeStateHome("recive");
+            ControlScript.changeStateHome("recive");
             lib.GetComponent<ReciveScript>().activeRecive = true;
             StartCoroutine(stepCheck("hide", 1f));
             // This camera offset toward the receiving side depends on which side the human player
             // is on.
-            if (ControlScript3.player1 == "left")
+            if (ControlScript.player1 == "left")
             {
-                CameraScript3.comballx = -0.5f;
+                CameraScript.comballx = -0.5f;
             }
             else
             {
-                CameraScript3.comballx = 0.5f;
+                CameraScript.comballx = 0.5f;
             }
-            GameObject.Find("Ball").GetComponent<BallScript3>().serveAIHit = true;
+            GameObject.Find("Ball").GetComponent<BallScript>().serveAIHit = true;
         }
     }
 
@@ -869,7 +869,7 @@ public class ServeAI2 : MonoBehaviour
             ball.AddComponent<Rigidbody2D>();
             ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
             ball.transform.localScale = new Vector3(1, 1, 1);
-            if (ControlScript3.player1 == "left")
+            if (ControlScript.player1 == "left")
             {
                 // The toss force is built from the server's position, so the toss arc depends on
                 // where the server stands. The side offsets differ so the ball rises over the hand
@@ -889,7 +889,7 @@ public class ServeAI2 : MonoBehaviour
             ball.transform.parent = null;
             ball.AddComponent<Rigidbody2D>();
             ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
-            if (ControlScript3.player1 == "left")
+            if (ControlScript.player1 == "left")
             {
                 ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(transform.position.x - 26.5f, transform.position.y + 25) * 2);
             }
@@ -907,7 +907,7 @@ public class ServeAI2 : MonoBehaviour
             ball.AddComponent<Rigidbody2D>();
             ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
             ball.transform.localScale = new Vector3(1, 1, 1);
-            if (ControlScript3.player1 == "left")
+            if (ControlScript.player1 == "left")
             {
                 ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(transform.position.x - 30.3f, transform.position.y + 25) * 4.6f);
             }
@@ -924,7 +924,7 @@ public class ServeAI2 : MonoBehaviour
             ball.AddComponent<Rigidbody2D>();
             ball.GetComponent<Rigidbody2D>().gravityScale = 0.3f;
             ball.transform.localScale = new Vector3(1, 1, 1);
-            if (ControlScript3.player1 == "left")
+            if (ControlScript.player1 == "left")
             {
                 ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(transform.position.x - 34.3f, transform.position.y + 20) * 5f);
             }
@@ -936,7 +936,7 @@ public class ServeAI2 : MonoBehaviour
         }
         // These flags are set after the toss only for the four known types. An unknown serve1
         // would set them immediately.
-        ControlScript3.gameStart = true;
-        ControlScript3.hitServe = true;
+        ControlScript.gameStart = true;
+        ControlScript.hitServe = true;
     }
 }

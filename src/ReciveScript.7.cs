@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class ReciveScript3 : MonoBehaviour
+public partial class ReciveScript : MonoBehaviour
 {
     public void checkStart()
     {
@@ -46,17 +46,17 @@ public partial class ReciveScript3 : MonoBehaviour
     {
         if (s == "spikePassor")
         {
-            passor.GetComponent<PassorScript3>().attackBadRecive = true;
+            passor.GetComponent<PassorScript>().attackBadRecive = true;
             yield return new WaitForSeconds(t);
             // Checked after each wait, because the rally may have ended while the coroutine was
             // suspended.
-            if (ControlScript3.gameStart)
+            if (ControlScript.gameStart)
             {
                 passorAttack.SetActive(true);
                 passor.GetComponent<Animator>().SetBool("Idle_ON", false);
                 passor.GetComponent<Animator>().SetBool("SpikePassor", true);
                 yield return new WaitForSeconds(0.7f);
-                passor.GetComponent<PassorScript3>().attackBadRecive = false;
+                passor.GetComponent<PassorScript>().attackBadRecive = false;
                 passorAttack.SetActive(false);
                 passor.GetComponent<Animator>().SetBool("Idle_ON", true);
                 passor.GetComponent<Animator>().SetBool("SpikePassor", false);
@@ -66,11 +66,11 @@ public partial class ReciveScript3 : MonoBehaviour
         {
             GameObject PassAI;
             PassAI = GameObject.Find("Passor 1");
-            PassAI.GetComponent<PassorAI2>().defBadRecive = true;
+            PassAI.GetComponent<PassorAI>().defBadRecive = true;
             yield return new WaitForSeconds(t);
-            if (ControlScript3.gameStart)
+            if (ControlScript.gameStart)
             {
-                if (ControlScript3.player1 == "left")
+                if (ControlScript.player1 == "left")
                 {
                     // Mirrors the AI passor and places it on the side given by player1 before the
                     // bad-receive defence starts.
@@ -83,14 +83,14 @@ public partial class ReciveScript3 : MonoBehaviour
                     PassAI.transform.position = new Vector3(17.8f, 12.9f, 0);
                 }
                 yield return new WaitForSeconds(0.1f);
-                GameObject.Find("Main Camera").GetComponent<DefenceAI2>().badReciveDeff(1);
+                GameObject.Find("Main Camera").GetComponent<DefenceAI>().badReciveDeff(1);
 
                 yield return new WaitForSeconds(2);
             }
 
             // Runs even when the game stopped during the wait, so defBadRecive is never left set
             // by this coroutine.
-            PassAI.GetComponent<PassorAI2>().defBadRecive = false;
+            PassAI.GetComponent<PassorAI>().defBadRecive = false;
         }
         else if (s == "spikeSp1")
         {
@@ -104,26 +104,26 @@ public partial class ReciveScript3 : MonoBehaviour
             sp1.GetComponent<Animator>().SetBool("Idle-ON", true);
            
             yield return new WaitForSeconds(0.1f);
-            if (ControlScript3.gameStart)
+            if (ControlScript.gameStart)
             {
                 sp1.GetComponent<Animator>().SetBool("Idle-ON", false);
                 sp1.GetComponent<Animator>().SetBool("Simple", true);
                 yield return new WaitForSeconds(0.5f);
 
-                PassorScript3.allowattack = true;
-                PassorScript3.state = "simpleSp1";
-                PassorScript3.ActicAttack = true;
+                PassorScript.allowattack = true;
+                PassorScript.state = "simpleSp1";
+                PassorScript.ActicAttack = true;
                 yield return new WaitForSeconds(0.5f);
 
-                passor.GetComponent<PassorScript3>().enable = true;
+                passor.GetComponent<PassorScript>().enable = true;
                 yield return new WaitForSeconds(0.6f);
                 // If "Hit" was not set within the 1.1 s since "Simple" began, the spike missed.
                 // Home goes back to receive and the passor attack is turned off.
                 if (!sp1.GetComponent<Animator>().GetBool("Hit"))
                 {
-                    ControlScript3.changeStateHome("recive");
-                    passor.GetComponent<PassorScript3>().enable = false;
-                    PassorScript3.ActicAttack = false;
+                    ControlScript.changeStateHome("recive");
+                    passor.GetComponent<PassorScript>().enable = false;
+                    PassorScript.ActicAttack = false;
 
                     sp1.GetComponent<Animator>().SetBool("Not-Hit", true);
                     sp1.GetComponent<Animator>().SetBool("Simple", false);
@@ -131,15 +131,15 @@ public partial class ReciveScript3 : MonoBehaviour
                 else
                 {
                     sp1.GetComponent<PlayerClass>().spikeCount = 1;
-                    ControlScript3.lastTouchP1 = "spiker1";
+                    ControlScript.lastTouchP1 = "spiker1";
                 }
 
                 // Runs after both hit and miss, so the passor flags never stay set after this
                 // sequence.
-                PassorScript3.allowattack = false;
-                PassorScript3.ActicAttack = false;
-                passor.GetComponent<PassorScript3>().attackBadRecive = false;
-                passor.GetComponent<PassorScript3>().enable = false;
+                PassorScript.allowattack = false;
+                PassorScript.ActicAttack = false;
+                passor.GetComponent<PassorScript>().attackBadRecive = false;
+                passor.GetComponent<PassorScript>().enable = false;
 
                 yield return new WaitForSeconds(0.7f);
                 sp1.GetComponent<Animator>().SetBool("Simple", false);
@@ -173,12 +173,12 @@ public partial class ReciveScript3 : MonoBehaviour
             else
             {
                 firstRecive = true;
-                ControlScript3.changeStateHome("recive");
+                ControlScript.changeStateHome("recive");
             }
         }
         else if (s == 2)
         {
-            passor.GetComponent<PassorScript3>().attackBadRecive = true;
+            passor.GetComponent<PassorScript>().attackBadRecive = true;
 
             // Starts 1.5 s before t; the inner waits of 0.1 s, 0.5 s and 0.5 s put passor enable
             // at about t - 0.4.

@@ -5,43 +5,33 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 
-public partial class ReciveScript3 : MonoBehaviour {
+public partial class ReciveScript : MonoBehaviour {
 
     //----- Score -----//
     private static AndroidJavaClass jc;
     private static AndroidJavaObject jo;
     //-----------------------//
-    private bool active;
 
     public Vector3 pos;
-    public GameObject ball;
-    public GameObject passor;
-    public GameObject sp1, sp2, sp3, sp4;
-    public GameObject FixCollider;
+    public GameObject sp2, sp3, sp4;
     
     public float power;
 
-    public GameObject posPassor1;
-    public GameObject posPassor2;
     public GameObject FootPassor;
-    private bool oneAclick,twoTouch,threeTouch;
-    private float theta,g,powerU,powerD,powerR,checkTwoTouch,checkThreeTouch,speedAnim;
+    private bool twoTouch,threeTouch;
+    private float checkTwoTouch,checkThreeTouch;
     private Vector2 fingerStart, fingerEnd,fingerStart2,fingerEnd2, fingerStart3,fingerEnd3;
     private string move;
     private float speedmove;
-    private float xM,yM;
-    private float TimeRecive;
-    public bool activeAttack;
     public bool serveAIHit;
 
-    private ControlScript3 csc;
-    private float xNotPass;
+    private ControlScript csc;
 
     public int reciveSelected;
 
     private GlobalGameData GGD;
 
-    private ReciveAI2 rs1;
+    private ReciveAI rs1;
 
     private Dictionary<float, float> timeDi = new Dictionary<float, float>();
 
@@ -54,19 +44,12 @@ public partial class ReciveScript3 : MonoBehaviour {
     private bool oneShow;
 
     public GameObject gM;
-    private bool bAt;
 
     public GameObject passorAttack;
 
     private int kkj;
-    public bool reciveRun1;
-    private bool allowBeforRecive;
-
-    private bool fixRun;
 
     private int actionskip;
-
-    public static bool animPlay;
 
     // Use this for initialization
     void Awake() {
@@ -86,7 +69,7 @@ public partial class ReciveScript3 : MonoBehaviour {
         // Movement speed comes from the home team's "Def" entry and is read once at start.
         speedmove = GlobalGameData.proHome["Def"];
 
-            rs1 = Libero1.GetComponent<ReciveAI2>();
+            rs1 = Libero1.GetComponent<ReciveAI>();
     }
 
     public void checkReciveSp2()
@@ -121,7 +104,7 @@ public partial class ReciveScript3 : MonoBehaviour {
             && a != 0
             && Mathf.Abs(this.transform.position.x - passor.transform.position.x) >= 1)
         {
-            if (ControlScript3.player1 == "left") {
+            if (ControlScript.player1 == "left") {
 
                 if (a == 1) {
                     passor.transform.localScale = new Vector3(-1, 1, 1);
@@ -190,7 +173,7 @@ public partial class ReciveScript3 : MonoBehaviour {
     {
         // The passor's recive flag is held true for as long as sp2's receive lasts, and cleared
         // again at the end of it.
-        passor.GetComponent<PassorScript3>().recive = true;
+        passor.GetComponent<PassorScript>().recive = true;
         // The animator runs at double speed for the 0.5 s receive and is reset to 1 after, so the
         // clip is cut short of its usual length.
         sp2.GetComponent<Animator>().speed = 2;
@@ -201,7 +184,7 @@ public partial class ReciveScript3 : MonoBehaviour {
         sp2.GetComponent<Animator>().speed = 1;
         sp2.GetComponent<Animator>().SetBool("Idle_ON", true);
         sp2.GetComponent<Animator>().SetBool("ReciveBall", false);
-        passor.GetComponent<PassorScript3>().recive = false;
+        passor.GetComponent<PassorScript>().recive = false;
 
         // Stamina cost grows with difficulty. Levels 0, 1 and 2 cost 0.5, 1.0 and 1.5 per receive.
         // Any other level costs nothing. The cost is charged after the animation, not when it
@@ -241,7 +224,7 @@ public partial class ReciveScript3 : MonoBehaviour {
     {
         if (s == 1)
         {
-            passor.GetComponent<PassorScript3>().recive = true;
+            passor.GetComponent<PassorScript>().recive = true;
             passor.GetComponent<Animator>().speed = 2;
             // Every other passor state bool is cleared before PassorRecive is set, so no earlier
             // pose can win the transition.
@@ -258,7 +241,7 @@ public partial class ReciveScript3 : MonoBehaviour {
             passor.GetComponent<Animator>().speed = 1;
             passor.GetComponent<Animator>().SetBool("Idle_ON", true);
             passor.GetComponent<Animator>().SetBool("PassorRecive", false);
-            passor.GetComponent<PassorScript3>().recive = false;
+            passor.GetComponent<PassorScript>().recive = false;
         }
         else if (s == 2)
         {
@@ -266,7 +249,7 @@ public partial class ReciveScript3 : MonoBehaviour {
             // its old state and recive stays false.
             yield return new WaitForSeconds(0.1f);
             FootPassor.SetActive(true);
-            passor.GetComponent<PassorScript3>().recive = true;
+            passor.GetComponent<PassorScript>().recive = true;
             passor.GetComponent<Animator>().SetBool("Def", false);
             passor.GetComponent<Animator>().SetBool("Def1", false);
             passor.GetComponent<Animator>().SetBool("Def2", false);
@@ -282,7 +265,7 @@ public partial class ReciveScript3 : MonoBehaviour {
             FootPassor.SetActive(false);
             passor.GetComponent<Animator>().SetBool("Idle_ON", true);
             passor.GetComponent<Animator>().SetBool("FootRecive", false);
-            passor.GetComponent<PassorScript3>().recive = false;
+            passor.GetComponent<PassorScript>().recive = false;
         }
 
         if (GlobalGameData.level == 0)

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class ReciveAI2 : MonoBehaviour
+public partial class ReciveAI : MonoBehaviour
 {
 	/// <summary>
 	/// Predicts where the ball meets a point 0.4 to this player's court side: time to cover the x
@@ -16,7 +16,7 @@ public partial class ReciveAI2 : MonoBehaviour
 		// Abs on x keeps theta measured against the direction of travel, so cos(theta) is never
 		// negative whichever way the ball flies.
 		theta = Mathf.Atan2 (ball.GetComponent<Rigidbody2D> ().velocity.y, Mathf.Abs(ball.GetComponent<Rigidbody2D> ().velocity.x));
-		if (ControlScript3.player1 == "left") {
+		if (ControlScript.player1 == "left") {
 			// A ball with zero or purely vertical velocity makes this divisor zero, and the time
 			// becomes infinite or NaN.
 			var tn1 = Mathf.Abs(transform.position.x - 0.4f - ball.transform.position.x) / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta));
@@ -62,7 +62,7 @@ public partial class ReciveAI2 : MonoBehaviour
 			oneAclick = false;
 			yield return new WaitForSeconds (time1);
 			GetComponent<Animator> ().speed = speedAnim;
-			if (ControlScript3.gameStart && !ps.passorRecieved) {
+			if (ControlScript.gameStart && !ps.passorRecieved) {
 				// ReceiveConst goes through Idle for 0.05s at double speed first, so the Animator
 				// leaves the current move before entering it.
 				if (state == "ReceiveConst") {
@@ -102,10 +102,10 @@ public partial class ReciveAI2 : MonoBehaviour
 			reciveR = false;
 			// Only ReceiveConst releases the fixed collider and clears fixRun.
 			if (state == "ReceiveConst") {
-				FixCollider.GetComponent<ReciveFixColliderAI2> ().a = false;
+				FixCollider.GetComponent<ReciveFixColliderAI> ().a = false;
 				fixRun = false;
 			}
-			if (ControlScript3.player1 == "left") {
+			if (ControlScript.player1 == "left") {
 				// The waiting spot depends on POW: POW 10 gives 21.5, POW 6 gives 21.5 + 4*3/4 =
 				// 24.5 on the left setup. If POW is an integer, the division truncates.
 				xMove = 21.5f + (10 - GetComponent<PlayerClass> ().POW) * 3 / 4;
@@ -126,8 +126,8 @@ public partial class ReciveAI2 : MonoBehaviour
 		} else if (s == "gg") {
 			yield return new WaitForSeconds (time1);
 			cntScript.calcPositionBall ();
-			xMove = ControlScript3.getBallInRecive().x;
-			if (ControlScript3.player1 == "left") {
+			xMove = ControlScript.getBallInRecive().x;
+			if (ControlScript.player1 == "left") {
 				// The offset from the ball spot is smaller near the net, 0.21 instead of 0.4.
 				if (xMove < 19) {
 					xMove += 0.4f;
@@ -142,13 +142,13 @@ public partial class ReciveAI2 : MonoBehaviour
 				}
 			}
 			// When already within 0.5 of the spot, the player snaps to xMove instead of walking.
-			if (Mathf.Abs(transform.position.x - ControlScript3.getBallInRecive().x) <= 0.5f) {
+			if (Mathf.Abs(transform.position.x - ControlScript.getBallInRecive().x) <= 0.5f) {
 				transform.position = new Vector3 (xMove, transform.position.y, 0);
 			}
 
 			reciveS = 1;
 			typeRecive ();
-			if (state != "" && !fixRun && slowRecive && ControlScript3.gameStart && !GetComponent<Animator>().GetBool("Fall")) {// reciver
+			if (state != "" && !fixRun && slowRecive && ControlScript.gameStart && !GetComponent<Animator>().GetBool("Fall")) {// reciver
 				// A forward dive is swapped for Receive here, so the Dive_F branch below never
 				// runs on this path.
 				if (state == "Dive_F") {
@@ -222,7 +222,7 @@ public partial class ReciveAI2 : MonoBehaviour
 							GetComponent<Animator> ().speed = speedAnim;
 						}
 					}
-					if (ControlScript3.gameStart) {
+					if (ControlScript.gameStart) {
 						GetComponent<Animator> ().SetBool ("Idle_ON", false);
 						GetComponent<Animator> ().SetBool ("Walk_F", false);
 						GetComponent<Animator> ().SetBool ("Walk_B", false);
@@ -254,7 +254,7 @@ public partial class ReciveAI2 : MonoBehaviour
 						GetComponent<Animator>().SetBool("Dive_F", false);
 						reciveMove = true;
 						reciveR = false;
-						if (ControlScript3.player1 == "left") {
+						if (ControlScript.player1 == "left") {
 							xMove = 21.5f + (10 - GetComponent<PlayerClass> ().POW) * 3 / 4;
 							if (transform.position.x - xMove >= 0) {
 								disBall = "left";
@@ -273,7 +273,7 @@ public partial class ReciveAI2 : MonoBehaviour
 				} else {
 					DiveFmove = true;
 				}
-			} else if (state != "" && !fixRun && !slowRecive && ControlScript3.gameStart && !GetComponent<Animator>().GetBool("Fall")) {//reciver
+			} else if (state != "" && !fixRun && !slowRecive && ControlScript.gameStart && !GetComponent<Animator>().GetBool("Fall")) {//reciver
 				ssd = true;
 			}
 			// These flags are cleared after every gg run, even when the branches above set ssd to
@@ -284,18 +284,18 @@ public partial class ReciveAI2 : MonoBehaviour
 			yield return new WaitForSeconds (time1);
 			cntScript.calcPositionBall ();
 			reciveMove = true;
-			var a1 = transform.position.x - ControlScript3.getBallInRecive().x;
-			xMove= ControlScript3.getBallInRecive().x;
+			var a1 = transform.position.x - ControlScript.getBallInRecive().x;
+			xMove= ControlScript.getBallInRecive().x;
 			if (a1 >= 0) {
 				disBall = "left";
-				if (ControlScript3.player1 == "left") {
+				if (ControlScript.player1 == "left") {
 					xMove += 0.21f;
 				} else {
 					xMove -= 0.21f;
 				}
 			} else {
 				disBall = "right";
-				if (ControlScript3.player1 == "left") {
+				if (ControlScript.player1 == "left") {
 					xMove += 0.21f;
 				} else {
 					xMove -= 0.21f;
@@ -364,7 +364,7 @@ public partial class ReciveAI2 : MonoBehaviour
 					GetComponent<Animator>().speed = 1+TimeRecive/0.2f;
 				}
 			}
-			if (ControlScript3.gameStart && !fixRun && !GetComponent<Animator>().GetBool("Fall")) {
+			if (ControlScript.gameStart && !fixRun && !GetComponent<Animator>().GetBool("Fall")) {
 				GetComponent<Animator>().SetBool("Idle_ON", false);
 				GetComponent<Animator>().SetBool("Walk_F", false);
 				GetComponent<Animator>().SetBool("Walk_B", false);
@@ -398,7 +398,7 @@ public partial class ReciveAI2 : MonoBehaviour
 				reciveMove = true;
 				reciveR = false;
 
-				if (ControlScript3.player1 == "left") {
+				if (ControlScript.player1 == "left") {
 					xMove = 21.5f + (10 - GetComponent<PlayerClass> ().POW) * 3 / 4;
 					if (transform.position.x - xMove >= 0) {
 						disBall = "left";
@@ -417,12 +417,12 @@ public partial class ReciveAI2 : MonoBehaviour
 		}//fastMove
 		else if (s == "slowMove") {
 			yield return new WaitForSeconds (time1);
-			if (ControlScript3.player1 == "left") {
+			if (ControlScript.player1 == "left") {
 				cntScript.calcPositionBall ();
-				var a1 = transform.position.x - ControlScript3.getBallInRecive().x;
-				xMove= ControlScript3.getBallInRecive().x;
+				var a1 = transform.position.x - ControlScript.getBallInRecive().x;
+				xMove= ControlScript.getBallInRecive().x;
 				var timeRun = Mathf.Abs (a1) / speedmove + 0.5f;
-				if (ControlScript3.getTimeRecive () >= timeRun) {
+				if (ControlScript.getTimeRecive () >= timeRun) {
 					if (a1 >= 0) {
 						disBall = "left";
 						xMove += 0.21f;
@@ -433,22 +433,22 @@ public partial class ReciveAI2 : MonoBehaviour
 					slowRecive = true;
 					// gg fires 0.5s before arrival; jj fires when the walk must begin, leaving
 					// 0.2s spare.
-					StartCoroutine (stepSt ("gg", ControlScript3.getTimeRecive() - 0.50f));
-					if (ControlScript3.getTimeRecive () - timeRun - 0.2f > 0) {
-						StartCoroutine (stepSt ("jj", ControlScript3.getTimeRecive () - timeRun - 0.2f));
+					StartCoroutine (stepSt ("gg", ControlScript.getTimeRecive() - 0.50f));
+					if (ControlScript.getTimeRecive () - timeRun - 0.2f > 0) {
+						StartCoroutine (stepSt ("jj", ControlScript.getTimeRecive () - timeRun - 0.2f));
 					} else {
 						reciveMove = true;
 					}
 				}
 			} else {
 				cntScript.calcPositionBall ();
-				var a1 = transform.position.x - ControlScript3.getBallInRecive().x;
-				xMove= ControlScript3.getBallInRecive().x;
+				var a1 = transform.position.x - ControlScript.getBallInRecive().x;
+				xMove= ControlScript.getBallInRecive().x;
 				var timeRun = Mathf.Abs (a1) / speedmove + 0.5f;
 				// On this side slowRecive is set even when the run is too slow, unlike the left
 				// branch.
 				slowRecive = true;
-				if (ControlScript3.getTimeRecive () >= timeRun) {
+				if (ControlScript.getTimeRecive () >= timeRun) {
 					if (a1 >= 0) {
 						disBall = "left";
 						xMove -= 0.21f;
@@ -456,9 +456,9 @@ public partial class ReciveAI2 : MonoBehaviour
 						disBall = "right";
 						xMove -= 0.21f;
 					}
-					StartCoroutine (stepSt ("gg",ControlScript3.getTimeRecive() - 0.5f));
-					if (ControlScript3.getTimeRecive () - timeRun - 0.2f > 0) {
-						StartCoroutine (stepSt ("jj", ControlScript3.getTimeRecive () - timeRun - 0.2f));
+					StartCoroutine (stepSt ("gg",ControlScript.getTimeRecive() - 0.5f));
+					if (ControlScript.getTimeRecive () - timeRun - 0.2f > 0) {
+						StartCoroutine (stepSt ("jj", ControlScript.getTimeRecive () - timeRun - 0.2f));
 					} else {
 						reciveMove = true;
 					}
@@ -467,23 +467,23 @@ public partial class ReciveAI2 : MonoBehaviour
 		} else if (s == "checkAgain") {
 			yield return new WaitForSeconds (time1);
 			cntScript.calcPositionBall ();
-			if (ControlScript3.player1 == "left") {
+			if (ControlScript.player1 == "left") {
 				// Skips while the passer is sending the ball over or the team has used its three
 				// touches.
-				if (PassorAI2.state != "sendToRight" && PassorAI2.state != "sendLeft" && ControlScript3.TwoHit < 3) {
-					if ((ControlScript3.getxEarthPosBall() >= 18.6f && ControlScript3.getxEarthPosBall() <= 25)
-						|| (ControlScript3.getxEarthPosBall() > 24.8f && (ControlScript3.lastTouch == "spiker4"
-							|| ControlScript3.lastTouch == "spiker5" || ControlScript3.lastTouch == "Passor 1"))) {
+				if (PassorAI.state != "sendToRight" && PassorAI.state != "sendLeft" && ControlScript.TwoHit < 3) {
+					if ((ControlScript.getxEarthPosBall() >= 18.6f && ControlScript.getxEarthPosBall() <= 25)
+						|| (ControlScript.getxEarthPosBall() > 24.8f && (ControlScript.lastTouch == "spiker4"
+							|| ControlScript.lastTouch == "spiker5" || ControlScript.lastTouch == "Passor 1"))) {
 						// Only acts when the player is not walking and the gg path left ssd set.
-						if (!reciveMove && ssd && (ControlScript3.getyToor () >= 14.1f || ball.transform.position.x >= 18.5f)) {
-							if (ControlScript3.stateP2 != "serve") {
+						if (!reciveMove && ssd && (ControlScript.getyToor () >= 14.1f || ball.transform.position.x >= 18.5f)) {
+							if (ControlScript.stateP2 != "serve") {
 								ssd = false;
-								var a3 = transform.position.x - ControlScript3.getBallInRecive().x ;
-								xMove =ControlScript3.getBallInRecive().x;
+								var a3 = transform.position.x - ControlScript.getBallInRecive().x ;
+								xMove =ControlScript.getBallInRecive().x;
 								// 0.61s is the extra time allowed beyond running before a walk is
 								// chosen over a fast receive.
 								var timeRun1 = Mathf.Abs (a3) / speedmove + 0.61f;
-								if (ControlScript3.getTimeRecive() >= timeRun1) {
+								if (ControlScript.getTimeRecive() >= timeRun1) {
 									GetComponent<Animator> ().SetBool ("Dive_F", false);
 									fastCheck = false;
 									StartCoroutine (stepSt ("slowMove", 0.01f));
@@ -500,7 +500,7 @@ public partial class ReciveAI2 : MonoBehaviour
 				// Dodge check: the passer is far away, the player idles, and the ball lands out
 				// past 25.3 after crossing in front with no touch yet.
 				if (!fastCheck && Mathf.Abs (passor.transform.position.x - transform.position.x) > 2.5f && GetComponent<Animator> ().GetBool ("Idle_ON") && ball.transform.position.x > 19.5f
-				   && ControlScript3.getxEarthPosBall() > 25.3f && ball.transform.position.x < transform.position.x && ControlScript3.TwoHit == 0) {//fast
+				   && ControlScript.getxEarthPosBall() > 25.3f && ball.transform.position.x < transform.position.x && ControlScript.TwoHit == 0) {//fast
 					g = ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
 					theta = Mathf.Atan2 (ball.GetComponent<Rigidbody2D> ().velocity.y,Mathf.Abs( ball.GetComponent<Rigidbody2D> ().velocity.x));
 					var tn11 = Mathf.Abs(transform.position.x - ball.transform.position.x) / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta));
@@ -521,17 +521,17 @@ public partial class ReciveAI2 : MonoBehaviour
 					}
 				}
 			} else {
-				if (PassorAI2.state != "sendToRight" && PassorAI2.state != "sendLeft" && ControlScript3.TwoHit < 3) {
-					if ((ControlScript3.getxEarthPosBall() <= 18.2f && ControlScript3.getxEarthPosBall() >= 11.7f)
-						|| (ControlScript3.getxEarthPosBall() < 11.8f && (ControlScript3.lastTouch == "spiker4"
-							|| ControlScript3.lastTouch == "spiker5" || ControlScript3.lastTouch == "Passor 1"))) {
-						if (!reciveMove && ssd && (ControlScript3.getyToor () >= 14.1f || ball.transform.position.x <= 18.2f)) {
-							if (ControlScript3.stateP2 != "serve") {
+				if (PassorAI.state != "sendToRight" && PassorAI.state != "sendLeft" && ControlScript.TwoHit < 3) {
+					if ((ControlScript.getxEarthPosBall() <= 18.2f && ControlScript.getxEarthPosBall() >= 11.7f)
+						|| (ControlScript.getxEarthPosBall() < 11.8f && (ControlScript.lastTouch == "spiker4"
+							|| ControlScript.lastTouch == "spiker5" || ControlScript.lastTouch == "Passor 1"))) {
+						if (!reciveMove && ssd && (ControlScript.getyToor () >= 14.1f || ball.transform.position.x <= 18.2f)) {
+							if (ControlScript.stateP2 != "serve") {
 								ssd = false;
-								var a2 = transform.position.x - ControlScript3.getBallInRecive().x ;
-								xMove= ControlScript3.getBallInRecive().x;
+								var a2 = transform.position.x - ControlScript.getBallInRecive().x ;
+								xMove= ControlScript.getBallInRecive().x;
 								var timeRun1 = Mathf.Abs (a2) / speedmove + 0.61f;
-								if (ControlScript3.getTimeRecive() >= timeRun1) {
+								if (ControlScript.getTimeRecive() >= timeRun1) {
 									state = "Receive";
 									GetComponent<Animator> ().SetBool ("Dive_F", false);
 									fastCheck = false;
@@ -548,7 +548,7 @@ public partial class ReciveAI2 : MonoBehaviour
 					}
 				}
 				if (!fastCheck && Mathf.Abs (passor.transform.position.x - transform.position.x) > 2.5f && GetComponent<Animator> ().GetBool ("Idle_ON") && ball.transform.position.x < 17.5f
-				   && ControlScript3.getxEarthPosBall() < 11.5f && ball.transform.position.x > transform.position.x && ControlScript3.TwoHit == 0) {//fast
+				   && ControlScript.getxEarthPosBall() < 11.5f && ball.transform.position.x > transform.position.x && ControlScript.TwoHit == 0) {//fast
 					g = ball.GetComponent<Rigidbody2D>().gravityScale * -9.8f;
 					theta = Mathf.Atan2 (ball.GetComponent<Rigidbody2D> ().velocity.y,Mathf.Abs( ball.GetComponent<Rigidbody2D> ().velocity.x));
 					var tn11 = Mathf.Abs(transform.position.x - ball.transform.position.x) / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta));

@@ -4,10 +4,10 @@ using UnityEngine.UI;
 /// <summary>
 /// Trigger zone at slot 2 that starts a reception for the home player or the AI side.
 /// </summary>
-public class sp2PositionScript3: MonoBehaviour {
+public class sp2PositionScript: MonoBehaviour {
     public bool checkSp2 = true;
-    private ReciveScript3 rs;
-    private ReciveAI2 rs2;
+    private ReciveScript rs;
+    private ReciveAI rs2;
     private int homeOrAway;
     public GameObject sp2H;
     public GameObject sp2A;
@@ -17,19 +17,19 @@ public class sp2PositionScript3: MonoBehaviour {
     public GameObject Libero1;
 
     void Start() {
-        rs = Libero.GetComponent<ReciveScript3>(); rs2 = Libero1.GetComponent<ReciveAI2>();
+        rs = Libero.GetComponent<ReciveScript>(); rs2 = Libero1.GetComponent<ReciveAI>();
         // Zone "recSpTwo1" belongs to the home side when player1 plays left; the other zone
         // belongs to it when player1 plays right.
         if (gameObject.name == "recSpTwo1") {
 
-            if (ControlScript3.player1 == "left") {
+            if (ControlScript.player1 == "left") {
                 homeOrAway = 1;
             } else {
                 homeOrAway = 2;
             }
         } else {
 
-            if (ControlScript3.player1 == "left") {
+            if (ControlScript.player1 == "left") {
                 homeOrAway = 2;
             } else {
                 homeOrAway = 1;
@@ -42,13 +42,13 @@ public class sp2PositionScript3: MonoBehaviour {
     /// checkSp2 makes one entry trigger at most one reception check until the ball leaves.
     /// </summary>
     void OnTriggerEnter2D(Collider2D c) {
-        if (c.gameObject.name == "Ball" && ControlScript3.gameStart == true) {
+        if (c.gameObject.name == "Ball" && ControlScript.gameStart == true) {
             if (checkSp2 == true) {
                 
                     // The home side reacts only in the "recive" state and only when its player's
                     // animator is idle.
                     if (homeOrAway == 1) {
-                        if (ControlScript3.state == "recive") {
+                        if (ControlScript.state == "recive") {
                             if (sp2H.GetComponent<Animator>().GetBool("Idle_ON") == true) {
                                 checkSp2 = false;
                                 rs.checkReciveSp2();
@@ -57,7 +57,7 @@ public class sp2PositionScript3: MonoBehaviour {
                     } else if (homeOrAway == 2) {
                         // The AI side reacts only before any second touch and only when its player
                         // is idle.
-                        if (ControlScript3.TwoHit == 0) {
+                        if (ControlScript.TwoHit == 0) {
                             if (sp2A.GetComponent<Animator>().GetBool("Idle_ON") == true) {
                                 checkSp2 = false;
                                 rs2.checkReciveSp2();

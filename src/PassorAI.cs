@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using System.Collections;
 
-public class PassorAI2 : MonoBehaviour {
+public class PassorAI : MonoBehaviour {
 	public GameObject sp1;
 	public GameObject sp2;
 	public GameObject sp3;
@@ -42,9 +42,9 @@ public class PassorAI2 : MonoBehaviour {
 	private GlobalGameData GGD = new GlobalGameData();
 	bool failAttack = false;
 
-	private ReciveScript3 rs;
-	private ReciveAI2 rs1;
-	private ControlScript3 csc;
+	private ReciveScript rs;
+	private ReciveAI rs1;
+	private ControlScript csc;
 	private bool OneAttack = true;
 
 	public bool defBadRecive = false;
@@ -54,10 +54,10 @@ public class PassorAI2 : MonoBehaviour {
 	void Start () {
 		// Side-dependent start position: 19.0 when player1 is left, 17.8 otherwise. Every set
 		// target is measured from it.
-		csc = GameObject.Find ("Main Camera").GetComponent<ControlScript3> ();
-		rs = GameObject.Find ("Libero").GetComponent<ReciveScript3> ();
-		rs1 = GameObject.Find ("Libero 1").GetComponent<ReciveAI2> ();
-		if (ControlScript3.player1 == "left")
+		csc = GameObject.Find ("Main Camera").GetComponent<ControlScript> ();
+		rs = GameObject.Find ("Libero").GetComponent<ReciveScript> ();
+		rs1 = GameObject.Find ("Libero 1").GetComponent<ReciveAI> ();
+		if (ControlScript.player1 == "left")
 			startPosition=new Vector3 (19.0f, 12.9f, 0.0f);
 		else
 			startPosition=new Vector3 (17.8f, 12.9f, 0.0f);
@@ -66,20 +66,20 @@ public class PassorAI2 : MonoBehaviour {
 	void LateUpdate ()
 	{
 		if (attack) {
-			if (ControlScript3.exercis && ControlScript3.selectT != 1 && ControlScript3.selectT != 4) {
+			if (ControlScript.exercis && ControlScript.selectT != 1 && ControlScript.selectT != 4) {
 				if (Input.touchCount == 0) {
 					rs.chSta ("1");
 				} else {
 					rs.chSta ("2");
 				}
 			}	
-			BallScript3.oneLowSpeed = true;
+			BallScript.oneLowSpeed = true;
 			ball.GetComponent<SpriteRenderer> ().material.color = Color.white;
 			float baseP = 20f;
 			if (state == "fastSp2" || state == "simpleSp2") {
 				sp2.GetComponent<Animator> ().speed = 1.0f;
-				ControlScript3.lastTouchP2 = "spiker5";
-				ControlScript3.TwoHit++;
+				ControlScript.lastTouchP2 = "spiker5";
+				ControlScript.TwoHit++;
 				sp2.GetComponent<Animator> ().SetBool ("Simple_S2", false);
 				sp2.GetComponent<Animator> ().SetBool ("Simple_S2_Hit", true);
 				sp2.GetComponent<Animator> ().SetBool ("Idle_ON", false);
@@ -90,23 +90,23 @@ public class PassorAI2 : MonoBehaviour {
 					sp1.GetComponent<Animator> ().SetBool ("Idle-ON", false);
 				}
 			} else if (state == "fastSp1" || state == "simpleSp1") {
-				ControlScript3.lastTouchP2 = "spiker4";
-				ControlScript3.TwoHit++;
+				ControlScript.lastTouchP2 = "spiker4";
+				ControlScript.TwoHit++;
 				sp1.GetComponent<Animator> ().speed = 1.0f;
 				sp1.GetComponent<Animator> ().SetBool ("Simple", false);
 				sp1.GetComponent<Animator> ().SetBool ("Hit", true);
 				sp1.GetComponent<Animator> ().SetBool ("Idle-ON", false);
 			} else if (state == "poshtKh") {
-				ControlScript3.lastTouchP2 = "spiker6";
-				ControlScript3.TwoHit++;
+				ControlScript.lastTouchP2 = "spiker6";
+				ControlScript.TwoHit++;
 				if (sp3.GetComponent<Animator> ().GetBool ("Simple_S3")) {
 					sp3.GetComponent<Animator> ().SetBool ("Simple_S3", false);
 					sp3.GetComponent<Animator> ().SetBool ("Simple_S3_Hit", true);
 					sp3.GetComponent<Animator> ().SetBool ("Idle_ON", false);
 				}
 			} else if (state == "poshtKhDown") {
-				ControlScript3.lastTouchP2 = "spiker62";
-				ControlScript3.TwoHit++;
+				ControlScript.lastTouchP2 = "spiker62";
+				ControlScript.TwoHit++;
 				if (sp3.GetComponent<Animator> ().GetBool ("Simple_S3")) {
 					sp3.GetComponent<Animator> ().SetBool ("Simple_S3", false);
 					sp3.GetComponent<Animator> ().SetBool ("Simple_S3_Hit", true);
@@ -133,11 +133,11 @@ public class PassorAI2 : MonoBehaviour {
 						baseP = 22f;
 					}
 					if (powerF <= 12f) {
-						BallScript3.nameAudio = "hitmedium" + UnityEngine.Random.Range (1, 5).ToString ();
-						BallScript3.playAudio = true;
+						BallScript.nameAudio = "hitmedium" + UnityEngine.Random.Range (1, 5).ToString ();
+						BallScript.playAudio = true;
 					} else {
-						BallScript3.nameAudio = "hithard" + UnityEngine.Random.Range (1, 5).ToString ();
-						BallScript3.playAudio = true;
+						BallScript.nameAudio = "hithard" + UnityEngine.Random.Range (1, 5).ToString ();
+						BallScript.playAudio = true;
 					}
 					float n8 = 0.0f;
 					// Initial speed grows with power. For example, powerF 10 gives 12 + 10*8/20 =
@@ -171,7 +171,7 @@ public class PassorAI2 : MonoBehaviour {
 					dis = Mathf.Sqrt (Mathf.Abs ((r1 * g) / (2 * Mathf.Sin (a) * Mathf.Cos (a))));
 					// Which way the velocity points depends on the side. The player's side is
 					// "left" or "right", and the vector is built in the opposite order for each.
-					if (ControlScript3.player1 == "left")
+					if (ControlScript.player1 == "left")
 						ball.GetComponent<Rigidbody2D> ().velocity = (new Vector3 (n8, startPosition.y, 0.0f) - new Vector3 (startPosition.x, baseP, 0.0f)).normalized *
 							dis;
 					else
@@ -195,7 +195,7 @@ public class PassorAI2 : MonoBehaviour {
 					// A back-row attack uses a smaller base speed. For example, powerF 10 gives 7
 					// + 10*8/20 = 11.
 					dis = 7f + (powerF * 8f / 20f);
-					if (ControlScript3.player1 == "left") {
+					if (ControlScript.player1 == "left") {
 						float a = Mathf.Atan2 (startPosition.y - ball.transform.position.y, -10f - ball.transform.position.x);
 						float g = (ball.GetComponent<Rigidbody2D> ().gravityScale) * -9.8f;
 						float r1 = Mathf.Abs ((dis * dis * 2 * Mathf.Sin (a) * Mathf.Cos (a)) / g);
@@ -218,7 +218,7 @@ public class PassorAI2 : MonoBehaviour {
 							ball.GetComponent<Rigidbody2D> ().gravityScale = 0.3f + ((sp3.GetComponent<PlayerClass> ().POW - 6) * 0.3f) / (10 - 6);
 						} else {
 							ball.GetComponent<Rigidbody2D> ().gravityScale = 0.3f + ((sp4.GetComponent<PlayerClass> ().POW - 6) * 0.3f) / (10 - 6);
-							ControlScript3.lastTouchP1 = "spiker32";
+							ControlScript.lastTouchP1 = "spiker32";
 						}
 						g = (ball.GetComponent<Rigidbody2D> ().gravityScale) * -9.8f;
 						dis = Mathf.Sqrt (Mathf.Abs ((r1 * g) / (2 * Mathf.Sin (a) * Mathf.Cos (a))));
@@ -240,11 +240,11 @@ public class PassorAI2 : MonoBehaviour {
 					baseP = 22f;
 				}
 				if (powerD <= 12f) {
-					BallScript3.nameAudio = "hitmedium" + UnityEngine.Random.Range (1, 5).ToString ();
-					BallScript3.playAudio = true;
+					BallScript.nameAudio = "hitmedium" + UnityEngine.Random.Range (1, 5).ToString ();
+					BallScript.playAudio = true;
 				} else {
-					BallScript3.nameAudio = "hithard" + UnityEngine.Random.Range (1, 5).ToString ();
-					BallScript3.playAudio = true;
+					BallScript.nameAudio = "hithard" + UnityEngine.Random.Range (1, 5).ToString ();
+					BallScript.playAudio = true;
 				}
 				float n8 = 0.0f;
 				// powerD is halved before it is used. For example, 8 becomes 4, which gives target
@@ -265,7 +265,7 @@ public class PassorAI2 : MonoBehaviour {
 					g = (ball.GetComponent<Rigidbody2D> ().gravityScale) * -9.8f;
 				}
 				dis = Mathf.Sqrt (Mathf.Abs ((r1 * g) / (2 * Mathf.Sin (a) * Mathf.Cos (a))));
-				if (ControlScript3.player1 == "left")
+				if (ControlScript.player1 == "left")
 					ball.GetComponent<Rigidbody2D> ().velocity = (new Vector3 (n8, startPosition.y, startPosition.z) - new Vector3 (startPosition.x, baseP, 0.0f)).normalized *
 					dis;
 				else
@@ -283,18 +283,18 @@ public class PassorAI2 : MonoBehaviour {
 				if (state != "poshtKh" && state != "poshtKhDown") {
 					distance = 1.5f + powerU;
 					if (distance <= 2.5f) {
-						BallScript3.nameAudio = "hitsoft" + UnityEngine.Random.Range (1, 6).ToString ();
-						BallScript3.playAudio = true;
+						BallScript.nameAudio = "hitsoft" + UnityEngine.Random.Range (1, 6).ToString ();
+						BallScript.playAudio = true;
 					} else {
-						BallScript3.nameAudio = "hitmedium" + UnityEngine.Random.Range (1, 5).ToString ();
-						BallScript3.playAudio = true;
+						BallScript.nameAudio = "hitmedium" + UnityEngine.Random.Range (1, 5).ToString ();
+						BallScript.playAudio = true;
 					}
 				} else {
 					distance = 3f + (powerU / 2f);
-					BallScript3.nameAudio = "hitmedium" + UnityEngine.Random.Range (1, 5).ToString ();
-					BallScript3.playAudio = true;
+					BallScript.nameAudio = "hitmedium" + UnityEngine.Random.Range (1, 5).ToString ();
+					BallScript.playAudio = true;
 				}
-				if (ControlScript3.player1 == "left") {
+				if (ControlScript.player1 == "left") {
 					float a = Mathf.Atan2 (startPosition.y - ball.transform.position.y, 1f - ball.transform.position.x);
 					float g = (ball.GetComponent<Rigidbody2D> ().gravityScale) * -9.8f;
 					float r1 = Mathf.Abs ((distance * distance * 2 * Mathf.Sin (a) * Mathf.Cos (a)) / g);
@@ -321,7 +321,7 @@ public class PassorAI2 : MonoBehaviour {
 							ball.GetComponent<Rigidbody2D> ().gravityScale = 0.3f + ((sp3.GetComponent<PlayerClass> ().POW - 6) * 0.3f) / (10 - 6);
 						else {
 							ball.GetComponent<Rigidbody2D> ().gravityScale = 0.3f + ((sp4.GetComponent<PlayerClass> ().POW - 6) * 0.3f) / (10 - 6);
-							ControlScript3.lastTouchP1 = "spiker32";
+							ControlScript.lastTouchP1 = "spiker32";
 						}
 					} else if (state == "simpleSp1" || state == "fastSp1") {
 						ball.GetComponent<Rigidbody2D> ().gravityScale = 0.3f + ((sp1.GetComponent<PlayerClass> ().POW - 6) * 0.3f) / (10 - 6);
@@ -342,68 +342,68 @@ public class PassorAI2 : MonoBehaviour {
 			attack = false;
 			// Re-arming OneAttack lets the next set start exactly one attack coroutine.
 			OneAttack = true;
-			ReciveScript3.firstRecive = true;
-			ControlScript3.changeStateHome ("recive");
-			ControlScript3.TwoHit++;
+			ReciveScript.firstRecive = true;
+			ControlScript.changeStateHome ("recive");
+			ControlScript.TwoHit++;
 		}
 	}
 
 	void Update () {
 		// Places and turns the setter each frame according to the ball. defBadRecive stops this
 		// movement.
-		if (ControlScript3.player1 == "left" && ControlScript3.gameStart && !defBadRecive) {
-			if (ActicPassor && !DefenceAI2.passorJump) {
+		if (ControlScript.player1 == "left" && ControlScript.gameStart && !defBadRecive) {
+			if (ActicPassor && !DefenceAI.passorJump) {
 				transform.localScale = new Vector3 (1, 1, 1);
 				transform.position = new Vector3 (18.7f, 12.9f, 0.0f);
-			} else if (ball.transform.position.x + 0.3f > transform.position.x && ControlScript3.stateP2 != "serve") {
-				if (!DefenceAI2.passorJump) {
+			} else if (ball.transform.position.x + 0.3f > transform.position.x && ControlScript.stateP2 != "serve") {
+				if (!DefenceAI.passorJump) {
 					transform.localScale = new Vector3 (1, 1, 1);
 					transform.position = new Vector3 (18.7f, 12.9f, 0.0f);
 				} else {
 					// While the defender is jumping, the setter is turned back after 1.75 s.
 					StartCoroutine (startAttack ("rotatePassor", 1.75f));
 				}
-			} else if (ball.transform.position.x <= 18.2f && ControlScript3.stateP2 == "serve") {
+			} else if (ball.transform.position.x <= 18.2f && ControlScript.stateP2 == "serve") {
 				transform.localScale = new Vector3 (-1, 1, 1);
 				transform.position = new Vector3 (19.0f, 12.9f, 0.0f);
-				ControlScript3.stateP2 = "recive";
-			} else if (transform.position.x - ball.transform.position.x >= 0.4f && !DefenceAI2.passorJump) {
+				ControlScript.stateP2 = "recive";
+			} else if (transform.position.x - ball.transform.position.x >= 0.4f && !DefenceAI.passorJump) {
 				transform.localScale = new Vector3 (-1, 1, 1);
 				transform.position = new Vector3 (19.0f, 12.9f, 0.0f);
 			} 
 				
 			// If the last touch was a down ball or this setter's dump and the ball now moves
 			// toward +x past the setter, the home side switches to defence.
-			if ((ControlScript3.lastTouchP2 == "spiker4D" || ControlScript3.lastTouchP2 == "spiker5D" || ControlScript3.lastTouchP2 == "Passor 1")) {
-				if (ball.GetComponent<Rigidbody2D> ().velocity.x > 0 && ball.transform.position.x > 18.5f && ControlScript3.state == "recive") {
-					ControlScript3.changeStateHome ("deffence");
-					ReciveScript3.firstRecive = false;
+			if ((ControlScript.lastTouchP2 == "spiker4D" || ControlScript.lastTouchP2 == "spiker5D" || ControlScript.lastTouchP2 == "Passor 1")) {
+				if (ball.GetComponent<Rigidbody2D> ().velocity.x > 0 && ball.transform.position.x > 18.5f && ControlScript.state == "recive") {
+					ControlScript.changeStateHome ("deffence");
+					ReciveScript.firstRecive = false;
 				}
 			}
-		} else if(ControlScript3.player1 == "right" && ControlScript3.gameStart && !defBadRecive) {
-			if (ActicPassor && !DefenceAI2.passorJump) {
+		} else if(ControlScript.player1 == "right" && ControlScript.gameStart && !defBadRecive) {
+			if (ActicPassor && !DefenceAI.passorJump) {
 				transform.localScale = new Vector3 (-1, 1, 1);
 				transform.position = new Vector3 (18.1f, 12.9f, 0.0f);
-			}else if (ball.transform.position.x - 0.3f < transform.position.x && ControlScript3.stateP2 != "serve") {
-				if (!DefenceAI2.passorJump) {
+			}else if (ball.transform.position.x - 0.3f < transform.position.x && ControlScript.stateP2 != "serve") {
+				if (!DefenceAI.passorJump) {
 					transform.localScale = new Vector3 (-1, 1, 1);
 					transform.position = new Vector3 (18.1f, 12.9f, 0.0f);
 				} else {
 					StartCoroutine (startAttack ("rotatePassor", 1.75f));
 				}
-			} else if (ball.transform.position.x >= 18.4f && ControlScript3.stateP2 == "serve") {
+			} else if (ball.transform.position.x >= 18.4f && ControlScript.stateP2 == "serve") {
 				transform.localScale = new Vector3 (1, 1, 1);
 				transform.position = new Vector3 (17.8f, 12.9f, 0.0f);
-				ControlScript3.stateP2 = "recive";
-			} else if (ball.transform.position.x - transform.position.x >= 0.4f && !DefenceAI2.passorJump) {
+				ControlScript.stateP2 = "recive";
+			} else if (ball.transform.position.x - transform.position.x >= 0.4f && !DefenceAI.passorJump) {
 				transform.localScale = new Vector3 (1, 1, 1);
 				transform.position = new Vector3 (17.8f, 12.9f, 0.0f);
 			} 
 				
-			if (ControlScript3.lastTouchP2 == "spiker4D" || ControlScript3.lastTouchP2 == "spiker5D" || ControlScript3.lastTouchP2 == "Passor 1") {
-				if (ball.GetComponent<Rigidbody2D> ().velocity.x > 0 && ball.transform.position.x < 18.3f && ControlScript3.state == "recive") {
-					ControlScript3.changeStateHome ("deffence");
-					ReciveScript3.firstRecive = false;
+			if (ControlScript.lastTouchP2 == "spiker4D" || ControlScript.lastTouchP2 == "spiker5D" || ControlScript.lastTouchP2 == "Passor 1") {
+				if (ball.GetComponent<Rigidbody2D> ().velocity.x > 0 && ball.transform.position.x < 18.3f && ControlScript.state == "recive") {
+					ControlScript.changeStateHome ("deffence");
+					ReciveScript.firstRecive = false;
 				}
 			}
 		}
@@ -493,25 +493,25 @@ public class PassorAI2 : MonoBehaviour {
 		sp3.GetComponent<Animator> ().SetBool ("Simple_S3", false);
 		sp3.GetComponent<Animator> ().SetBool ("Simple_S3_NOTHit", false);
 		sp3.GetComponent<Animator> ().SetBool ("Idle_ON", true);
-		if (ControlScript3.player1 == "right") {
+		if (ControlScript.player1 == "right") {
 			// Random.Range(1, 3) returns 1 or 2, so poshtKhDown and poshtKh are equally likely.
 			if (UnityEngine.Random.Range (1, 3) == 1) {
 				state = "poshtKhDown";
-				ReciveAI2.animPlay = false;
-				ReciveScript3.animPlay = false;
+				ReciveAI.animPlay = false;
+				ReciveScript.animPlay = false;
 				rs.activeAttack = true;
-				ReciveScript3.firstRecive = false;
-				ControlScript3.TwoHit = 2;
+				ReciveScript.firstRecive = false;
+				ControlScript.TwoHit = 2;
 				// Gravity must be 0.3 before r3 is read below, and the slow-ball check in Update
 				// compares against exactly 0.3.
 				ball.GetComponent<Rigidbody2D> ().gravityScale = 0.3f;
 				ball.GetComponent<Rigidbody2D> ().velocity = Vector2.zero;
-				BallScript3.toorHit = false;
-				ControlScript3.lastTouchP1 = "";
+				BallScript.toorHit = false;
+				ControlScript.lastTouchP1 = "";
 				hit = true;
-				ControlScript3.OneHit = 0;
-				DefenceScript3.allowDeffence = true;
-				ControlScript3.changeStateHome ("deffence");
+				ControlScript.OneHit = 0;
+				DefenceScript.allowDeffence = true;
+				ControlScript.changeStateHome ("deffence");
 				float dx = 0f;
 				float dy = 0f;
 				float udp = 0f;
@@ -550,25 +550,25 @@ public class PassorAI2 : MonoBehaviour {
 						new Vector2 ((dx > 0 ? 1 : -1) * udp * Mathf.Cos (at), (dx > 0 ? 1 : -1) * udp * Mathf.Sin (at));
 				}
 				slowSpeed = true;
-				BallScript3.nameAudio = "hitsoft" + UnityEngine.Random.Range (1, 6).ToString ();
-				BallScript3.playAudio = true;
+				BallScript.nameAudio = "hitsoft" + UnityEngine.Random.Range (1, 6).ToString ();
+				BallScript.playAudio = true;
 				ActicPassor = false;
 				ActicAttack = true;
 			} else {
 				state = "poshtKh";
-				ReciveAI2.animPlay = false;
-				ReciveScript3.animPlay = false;
+				ReciveAI.animPlay = false;
+				ReciveScript.animPlay = false;
 				rs.activeAttack = true;
-				ReciveScript3.firstRecive = false;
-				ControlScript3.TwoHit = 2;
+				ReciveScript.firstRecive = false;
+				ControlScript.TwoHit = 2;
 				ball.GetComponent<Rigidbody2D> ().gravityScale = 0.3f;
 				ball.GetComponent<Rigidbody2D> ().velocity = Vector2.zero;
-				BallScript3.toorHit = false;
-				ControlScript3.lastTouchP1 = "";
+				BallScript.toorHit = false;
+				ControlScript.lastTouchP1 = "";
 				hit = true;
-				ControlScript3.OneHit = 0;
-				DefenceScript3.allowDeffence = true;
-				ControlScript3.changeStateHome ("deffence");
+				ControlScript.OneHit = 0;
+				DefenceScript.allowDeffence = true;
+				ControlScript.changeStateHome ("deffence");
 				float dx = 0f;
 				float dy = 0f;
 				float udp = 0f;
@@ -597,25 +597,25 @@ public class PassorAI2 : MonoBehaviour {
 				slowSpeed = true;
 				ActicPassor = false;
 				ActicAttack = true;
-				BallScript3.nameAudio = "hitsoft" + UnityEngine.Random.Range (1, 6).ToString ();
-				BallScript3.playAudio = true;
+				BallScript.nameAudio = "hitsoft" + UnityEngine.Random.Range (1, 6).ToString ();
+				BallScript.playAudio = true;
 			}
 		} else {
 			if (UnityEngine.Random.Range (1, 3) == 1) {
 				state = "poshtKhDown";
-				ReciveAI2.animPlay = false;
-				ReciveScript3.animPlay = false;
+				ReciveAI.animPlay = false;
+				ReciveScript.animPlay = false;
 				rs.activeAttack = true;
-				ReciveScript3.firstRecive = false;
-				ControlScript3.TwoHit = 2;
+				ReciveScript.firstRecive = false;
+				ControlScript.TwoHit = 2;
 				ball.GetComponent<Rigidbody2D> ().gravityScale = 0.3f;
 				ball.GetComponent<Rigidbody2D> ().velocity = Vector2.zero;
-				BallScript3.toorHit = false;
-				ControlScript3.lastTouchP1 = "";
+				BallScript.toorHit = false;
+				ControlScript.lastTouchP1 = "";
 				hit = true;
-				ControlScript3.OneHit = 0;
-				DefenceScript3.allowDeffence = true;
-				ControlScript3.changeStateHome ("deffence");
+				ControlScript.OneHit = 0;
+				DefenceScript.allowDeffence = true;
+				ControlScript.changeStateHome ("deffence");
 				float dx = 0f;
 				float dy = 0f;
 				float udp = 0f;
@@ -644,23 +644,23 @@ public class PassorAI2 : MonoBehaviour {
 				slowSpeed = true;
 				ActicPassor = false;
 				ActicAttack = true;
-				BallScript3.nameAudio = "hitsoft" + UnityEngine.Random.Range (1, 6).ToString ();
-				BallScript3.playAudio = true;
+				BallScript.nameAudio = "hitsoft" + UnityEngine.Random.Range (1, 6).ToString ();
+				BallScript.playAudio = true;
 			} else {
 				state = "poshtKh";
-				ReciveAI2.animPlay = false;
-				ReciveScript3.animPlay = false;
+				ReciveAI.animPlay = false;
+				ReciveScript.animPlay = false;
 				rs.activeAttack = true;
-				ReciveScript3.firstRecive = false;
-				ControlScript3.TwoHit = 2;
+				ReciveScript.firstRecive = false;
+				ControlScript.TwoHit = 2;
 				ball.GetComponent<Rigidbody2D> ().gravityScale = 0.3f;
 				ball.GetComponent<Rigidbody2D> ().velocity = Vector2.zero;
-				BallScript3.toorHit = false;
-				ControlScript3.lastTouchP1 = "";
+				BallScript.toorHit = false;
+				ControlScript.lastTouchP1 = "";
 				hit = true;
-				ControlScript3.OneHit = 0;
-				DefenceScript3.allowDeffence = true;
-				ControlScript3.changeStateHome ("deffence");
+				ControlScript.OneHit = 0;
+				DefenceScript.allowDeffence = true;
+				ControlScript.changeStateHome ("deffence");
 				float dx = 0f;
 				float dy = 0f;
 				float udp = 0f;
@@ -689,8 +689,8 @@ public class PassorAI2 : MonoBehaviour {
 				slowSpeed = true;
 				ActicPassor = false;
 				ActicAttack = true;
-				BallScript3.nameAudio = "hitsoft" + UnityEngine.Random.Range (1, 6).ToString ();
-				BallScript3.playAudio = true;
+				BallScript.nameAudio = "hitsoft" + UnityEngine.Random.Range (1, 6).ToString ();
+				BallScript.playAudio = true;
 			}
 		}
 	}
@@ -701,15 +701,15 @@ public class PassorAI2 : MonoBehaviour {
 	/// </summary>
 	void checkPassor () {
 		if (ballInLocation) {
-			ReciveAI2.animPlay = false;
-			ReciveScript3.animPlay = false;
-			BallScript3.toorHit = false;
-			ControlScript3.lastTouchP1 = "";
+			ReciveAI.animPlay = false;
+			ReciveScript.animPlay = false;
+			BallScript.toorHit = false;
+			ControlScript.lastTouchP1 = "";
 			hit = true;
 			ball.GetComponent<Rigidbody2D> ().velocity = Vector2.zero;
 			if(jakhali){
 				ball.GetComponent<Rigidbody2D> ().gravityScale = 0.3f;
-				if (ColliderPosPassorAI2.pos == "pos1") {
+				if (ColliderPosPassor.pos == "pos1") {
 					if (state == "fastSp1" || state == "poshtKhDown" || state == "fastSp2") {
 						sp1.GetComponent<Animator> ().SetBool ("Simple", false);
 						sp1.GetComponent<Animator> ().SetBool ("Idle-ON", false);
@@ -719,7 +719,7 @@ public class PassorAI2 : MonoBehaviour {
 					// In pos1 the dump uses one of eight multipliers from 3.2 to 3.9. The same
 					// rescale for the setter's POW is applied before the force is added.
 					float n9 = new float[]{ 3.2f, 3.3f, 3.4f, 3.5f, 3.6f, 3.7f, 3.8f, 3.9f }[UnityEngine.Random.Range (0, 8)];
-					if (ControlScript3.player1 == "left") {
+					if (ControlScript.player1 == "left") {
 						float a = Mathf.Atan2 (startPosition.y + 25f - ball.transform.position.y, -15f - ball.transform.position.x);
 						float g = (ball.GetComponent<Rigidbody2D> ().gravityScale) * -9.8f;
 						float r16 = Mathf.Abs ((n9 * n9 * 2 * Mathf.Sin (a) * Mathf.Cos (a)) / g);
@@ -740,11 +740,11 @@ public class PassorAI2 : MonoBehaviour {
 						n9 = Mathf.Sqrt (Mathf.Abs ((r16 * g) / (2 * Mathf.Sin (a) * Mathf.Cos (a))));
 						ball.GetComponent<Rigidbody2D> ().AddForce (new Vector2 ((startPosition.x + 0.9f), startPosition.y + 20f) * n9);
 					}
-				} else if (ColliderPosPassorAI2.pos == "pos2") {
+				} else if (ColliderPosPassor.pos == "pos2") {
 					// In pos2 the force is purely horizontal, from 100 to 140 before the rescale,
 					// so the dump is a flat push.
 					float n9 = new float[]{ 100f, 105f, 110f, 115f, 120f, 125f, 130f, 140f }[UnityEngine.Random.Range (0, 8)];
-					if (ControlScript3.player1 == "left") {
+					if (ControlScript.player1 == "left") {
 						float nn = Mathf.Atan2 (-1 * ball.transform.position.y, -1 * ((startPosition.x + 0.9f)) - ball.transform.position.x);
 						float g = (ball.GetComponent<Rigidbody2D> ().gravityScale) * -9.8f;
 						float r16 = Mathf.Abs ((n9 * n9 * 2 * Mathf.Sin (nn) * Mathf.Cos (nn)) / g);
@@ -766,25 +766,25 @@ public class PassorAI2 : MonoBehaviour {
 				// this dump.
 				state = "jakhali";
 				jakhali = false;
-				ControlScript3.lastTouchP2 = "Passor 1";
-				ControlScript3.TwoHit++;
-				BallScript3.nameAudio = "hitsoftjakhali1";
-				BallScript3.playAudio = true;
-				ReciveScript3.firstRecive = true;
-				ControlScript3.changeStateHome ("recive");
+				ControlScript.lastTouchP2 = "Passor 1";
+				ControlScript.TwoHit++;
+				BallScript.nameAudio = "hitsoftjakhali1";
+				BallScript.playAudio = true;
+				ReciveScript.firstRecive = true;
+				ControlScript.changeStateHome ("recive");
 			}else{
-				if (ControlScript3.exercis && ControlScript3.selectT != 1 && ControlScript3.selectT != 4) {
+				if (ControlScript.exercis && ControlScript.selectT != 1 && ControlScript.selectT != 4) {
 					if (rs == null) {
-						rs = (ReciveScript3)GameObject.Find ("Libero").GetComponent (typeof(ReciveScript3));
+						rs = (ReciveScript)GameObject.Find ("Libero").GetComponent (typeof(ReciveScript));
 					}
 					rs.activeAttack = true;
 				}
-				ControlScript3.TwoHit++;
+				ControlScript.TwoHit++;
 				ball.GetComponent<Rigidbody2D> ().gravityScale = 0.3f;
 				float n8 = 0f;
 				float r7 = 0f;
 				float a = 0.0f;
-				if (ControlScript3.player1 == "left") {
+				if (ControlScript.player1 == "left") {
 					n8 = (startPosition.x - 0.13f) - ball.transform.position.x;
 					r7 = (startPosition.y + 1.63f) - ball.transform.position.y;
 					// a is the starting speed for the set. The fast set to sp1 uses 2.2, sp2 uses
@@ -861,14 +861,14 @@ public class PassorAI2 : MonoBehaviour {
 				} 
 				// slowSpeed lets Update slow the ball near the attacker and mark the hit window.
 				slowSpeed = true;
-				BallScript3.nameAudio = "hitsoft" + UnityEngine.Random.Range (1, 6).ToString ();
-				BallScript3.playAudio = true;
+				BallScript.nameAudio = "hitsoft" + UnityEngine.Random.Range (1, 6).ToString ();
+				BallScript.playAudio = true;
 			}
 			// These flags are cleared so that this block runs only once per set.
 			ballInLocation = false;
 			ActicPassor = false;
 			ActicAttack = true;
-			ReciveAI2.startMove = true;
+			ReciveAI.startMove = true;
 		}
 	}
 	/// <summary>
@@ -897,10 +897,10 @@ public class PassorAI2 : MonoBehaviour {
 		} else if (s == "rotatePassor") {
 			yield return new WaitForSeconds (time);
 			// The setter is turned back only if it still has no bad-receive defence.
-			if (ControlScript3.player1 == "left" && !defBadRecive) {
+			if (ControlScript.player1 == "left" && !defBadRecive) {
 				transform.localScale = new Vector3 (1, 1, 1);
 				transform.position = new Vector3 (18.7f, 12.9f, 0.0f);
-			} else if(ControlScript3.player1 == "right" && !defBadRecive){
+			} else if(ControlScript.player1 == "right" && !defBadRecive){
 				transform.localScale = new Vector3 (-1, 1, 1);
 				transform.position = new Vector3 (18.1f, 12.9f, 0.0f);
 			}
@@ -919,7 +919,7 @@ public class PassorAI2 : MonoBehaviour {
 			// failed-attack chance is 25%, 20%, 15%, 10% or 5%. An Atc outside 1..5 never fails
 			// here.
 			float r2=UnityEngine.Random.Range(1, 101);
-			if (ControlScript3.learngame && ControlScript3.selectT == 3) {
+			if (ControlScript.learngame && ControlScript.selectT == 3) {
 				if (state != "poshtKh" && state!="poshtKhDown") {
 					if (state == "fastSp1") {
 						// The fast set to sp1 caps powerF at 13, while other sets allow up to 15.
@@ -944,7 +944,7 @@ public class PassorAI2 : MonoBehaviour {
 				} else {
 					powerF = 10f;
 				}
-			}else if (DefenceScript3.countDeffence == 3) {
+			}else if (DefenceScript.countDeffence == 3) {
 				if (state != "poshtKh" && state!="poshtKhDown") {
 					// Here r2 is redrawn as 0..99. With three blockers, each Atc level has its own
 					// thresholds: first a small chance of a tip (powerU), then a chance of a down
@@ -968,7 +968,7 @@ public class PassorAI2 : MonoBehaviour {
 						powerF = new float[]{ 4.5f,5,5.5f,6,6.5f,7,7.5f,8,8.5f,9,9.5f,10 } [UnityEngine.Random.Range (0, 12)];
 					}
 				}
-			} else if (DefenceScript3.countDeffence == 2) {
+			} else if (DefenceScript.countDeffence == 2) {
 				if (state != "poshtKh" && state!="poshtKhDown") {
 					r2 = UnityEngine.Random.Range (0, 100);
 					// With two blockers, Atc 1 has no tip chance, and the thresholds are lower
@@ -1012,7 +1012,7 @@ public class PassorAI2 : MonoBehaviour {
 		} else if (s == "simpleSp3") {
 			yield return new WaitForSeconds (time);
 			rs1.reciveSelected = 0;
-			if (ControlScript3.gameStart) {
+			if (ControlScript.gameStart) {
 				if (state != "poshtKhDown") {
 					// Each back-row attack lowers the attacker's percent by 1, 2 or 3 for level 0,
 					// 1 or 2. No other level changes it.
@@ -1085,7 +1085,7 @@ public class PassorAI2 : MonoBehaviour {
 		} else if (s == "allow") {
 			yield return new WaitForSeconds (time);
 			// The attack is not allowed if the game has stopped during the wait.
-			if (ControlScript3.gameStart) {
+			if (ControlScript.gameStart) {
 				allowattack = true;
 			}
 		} 
