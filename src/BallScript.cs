@@ -359,8 +359,8 @@ public class BallScript : MonoBehaviour
                     }
 
                     ControlScript.defCountAwaySet++;
-                    csc.changeStateHome("recive");
-                    rs.firstRecive = true;
+                    ControlScript.changeStateHome("recive");
+                    ReciveScript.firstRecive = true;
 
                     if (gname == "Passor 1")
                     {
@@ -386,7 +386,7 @@ public class BallScript : MonoBehaviour
                     // TwoHit, so each side's counter restarts when the other side plays the ball.
                     ControlScript.OneHit = 0;
                     ReciveAI.slowRecive = false;
-                    DefenceP2.deffOn = false;
+                    DefenceAI.deffenceOn = false;
 
                     // An AI receiver caught mid-walk is put back to idle so its walk animation
                     // does not keep playing after the block.
@@ -479,7 +479,7 @@ public class BallScript : MonoBehaviour
             {
                 if (ControlScript.state != "serve")
                 {
-                    csc.changeStateHome("recive");
+                    ControlScript.changeStateHome("recive");
                 }
             }
             
@@ -490,7 +490,7 @@ public class BallScript : MonoBehaviour
             {
                 if (ControlScript.state != "serve")
                 {
-                    csc.changeStateHome("recive");
+                    ControlScript.changeStateHome("recive");
                 }
             }
         }

@@ -1,3 +1,4 @@
+using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;
 public partial class ControlScript : MonoBehaviour {
@@ -586,7 +587,7 @@ public partial class ControlScript : MonoBehaviour {
     /// Switches the home side into one phase and enables only that phase's component flags. An
     /// unknown state is still stored but changes no flags.
     /// </summary>
-    public void changeStateHome(string state2)
+    public static void changeStateHome(string state2)
     {
         state = state2;
         if (state2 == "serve")

@@ -1,5 +1,290 @@
+using System.Collections;
+using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
 
 public partial class ControlScript : MonoBehaviour
 {
+    public static string player1 = "left", playerPos = "left";
+    public static int serveAllow = 1, OneSet, TwoSet;
+    public static List<string> OnePoint = new List<string>(), TwoPoint = new List<string>();
+
+    // The rally: whose phase it is on each side, the last touches, the hit counters and the landing.
+    public static string state = "serve", stateP2 = "recive", lastTouch = "", lastTouchP1 = "", lastTouchP2 = "";
+    public static int OneHit, TwoHit;
+    public static bool gameStart, calcPoint, hitServe, replayC;
+    public static float xCalc = 999f, yCalc = 999f;
+    public static int TimeOutnum = 2, vCheck = 2, oneRest = 1;
+    public static float TimeSet, TimeMatch, allTime;
+
+    // The tutorial of the other version: no scene starts it, so these stay false/0.
+    public static bool learngame, exercis;
+    public static int selectT, learnSubStep;
+
+    // The statistics of the set and of the match.
+    public static int serveCountHomeSet, serveCountAwaySet, serveCountPointHomeSet, serveCountPointAwaySet, serveCountLostHomeSet, serveCountLostAwaySet;
+    public static int spikeCountHomeSet, spikeCountAwaySet, spikeCountPointHomeSet, spikeCountPointAwaySet, spikeCountLostHomeSet, spikeCountLostAwaySet;
+    public static int defCountHomeSet, defCountAwaySet, defCountPointHomeSet, defCountPointAwaySet;
+    public static int serveCountHomeFull, serveCountAwayFull, serveCountPointHomeFull, serveCountPointAwayFull, serveCountLostHomeFull, serveCountLostAwayFull;
+    public static int spikeCountHomeFull, spikeCountAwayFull, spikeCountPointHomeFull, spikeCountPointAwayFull, spikeCountLostHomeFull, spikeCountLostAwayFull;
+    public static int defCountHomeFull, defCountAwayFull, defCountPointHomeFull, defCountPointAwayFull;
+
+    // The rally's recording for the replay: ball frames, and the animation commands of each frame.
+    public static Dictionary<int, List<object>> rep = new Dictionary<int, List<object>>();
+    public static Dictionary<int, List<string>> rep2 = new Dictionary<int, List<string>>();
+
+    // The ball's path as calcPositionBall last worked it out.
+    static Vector3 ballInRecive;
+    static float timeRecive, xEarthPosBall, yToor;
+
+    public GameObject ball, toor, ballPoint, distinationPos;
+    public GameObject GUIMassage, GUIFade, GUImenu, ReplayPoint, ScreenScoreboard, Subs, Technical, timeoutpanel, videocheckpanel, HomesetPintpanel, AwaysetPintpanel;
+    public Text TxtMassage, HomePoint, AwayPoint, HomeNameTeam, AwayNameTeam, TechnicalTime;
+    public GameObject passorHome, sp1Home, sp2Home, sp3Home, serveHome, liberoHome;
+    public GameObject passorAway, sp1Away, sp2Away, sp3Away, serveAway, liberoAway;
+    public GameObject posPassorAwayN1, posPassorAwayN2;
+    public GameObject ChPassorHome, ChliberoHome, ChP1Home, ChP2Home, ChP3Home, ChP4Home;
+    public List<Transform> PlayerGP;
+    GameObject play1, play2;
+
+    GlobalGameData GGD = new GlobalGameData();
+    static PassorScript ps;
+    static ServeScript sr;
+    static ReciveScript rs;
+    static DefenceScript df;
+
+    /// <summary>The home team's line-up as the substitution code reads it (shirt numbers, changes).</summary>
+    public class Rec { public string IDP = "", IDC = "", NUMP = "", CHNUMP = ""; }
+    public class AllRecord { public List<Rec> AllRec = new List<Rec>(); }
+    AllRecord HomeRec = new AllRecord();
+
+    bool Toreq, startToreq, startCheck, videoCh, reCheck, p2Check, showenenable, showtimeout, showLastPoint, fail, Fiveset;
+    bool GameON = true;
+    int MenuNumber, indexp1, indexp2, stateReplay, waitesubstitutions;
+    static int jj;
+    float timeTechnical = 30f, xChange;
+    string pointPlayer = "";
+    List<string> tempPA = new List<string>();
+    static Dictionary<int, List<int>> setPoint = new Dictionary<int, List<int>>();
+    bool pointRun;
+
+    void Start()
+    {
+        ps = passorHome.GetComponent<PassorScript>();
+        sr = serveHome.GetComponent<ServeScript>();
+        rs = liberoHome.GetComponent<ReciveScript>();
+        df = GetComponent<DefenceScript>();
+        ReciveHead.runFall = false;
+        ReciveHeadAI.runFall = false;
+        Time.timeScale = GGD.GS_GameSpeed;
+        gameStart = false;
+        calcPoint = false;
+        hitServe = false;
+        xCalc = 999f;
+        yCalc = 999f;
+        OneHit = 0;
+        TwoHit = 0;
+        lastTouch = "";
+        lastTouchP1 = "";
+        lastTouchP2 = "";
+        rep.Clear();
+        rep2.Clear();
+        ballPoint.SetActive(false);
+        GUIMassage.SetActive(false);
+        HomeNameTeam.text = player1 == "left" ? GGD.GS_HomeName : GGD.GS_AwayName;
+        AwayNameTeam.text = player1 == "left" ? GGD.GS_AwayName : GGD.GS_HomeName;
+        ChangePlayerPOS();
+        ScorebordShowResult();
+        StartCoroutine(runServe());
+    }
+
+    /// <summary>
+    /// Starts what the pieces leave to the controller: the point check once BallScript has seen the
+    /// ball land (calcPoint), the recording of the ball for the replay, and the time counters.
+    /// </summary>
+    void Update()
+    {
+        if (gameStart)
+        {
+            TimeSet += Time.deltaTime;
+            TimeMatch += Time.deltaTime;
+            allTime += Time.deltaTime;
+            rep.Add(rep.Count, new List<object> { "ball", ball.transform.position.x, ball.transform.position.y });
+        }
+        if (calcPoint && gameStart && !pointRun)
+        {
+            pointRun = true;
+            StartCoroutine(pointAfterLanding());
+        }
+    }
+    IEnumerator pointAfterLanding()
+    {
+        // The ball rolls on for a moment, as the point is shown once it has come to rest.
+        yield return new WaitForSeconds(0.1f);
+        checkPointNotCheck();
+    }
+
+    /// <summary>
+    /// The serve of the rally: the server of the side that won the last point takes the ball. The
+    /// home server waits for the player's swipe (ServeScript); the computer serves by itself.
+    /// </summary>
+    IEnumerator runServe()
+    {
+        yield return new WaitForSeconds(0.5f);
+        if (!GameON) yield break;
+        Destroy(ball.GetComponent<Rigidbody2D>());
+        ball.transform.localScale = new Vector3(1, 1, 1);
+        if (serveAllow == 1)
+        {
+            serveHome.SetActive(true);
+            ball.transform.parent = serveHome.transform.GetChild(0).GetChild(2).GetChild(1);
+            ball.transform.localPosition = Vector3.zero;
+            stateP2 = "recive";
+            Camera.main.GetComponent<ShowName>().getdataPlayer(serveHome);
+            BallScript.nameAudio = "sot";
+            BallScript.playAudio = true;
+            changeStateHome("serve");
+        }
+        else
+        {
+            serveAway.SetActive(true);
+            ball.transform.parent = serveAway.transform.GetChild(0).GetChild(2).GetChild(1);
+            ball.transform.localPosition = Vector3.zero;
+            stateP2 = "serve";
+            Camera.main.GetComponent<ShowName>().getdataPlayer(serveAway);
+            BallScript.nameAudio = "sot";
+            BallScript.playAudio = true;
+            changeStateHome("recive");
+            ServeAI.enableServe = true;
+        }
+        MenuNumber = 1;
+    }
+
+    /// <summary>
+    /// Records one animation command of the rally for the replay, under the frame of the ball
+    /// recording it belongs to, as "tag:param:value".
+    /// </summary>
+    public static void setReplay(string tag, string param, object value)
+    {
+        int key = rep.Count;
+        if (!rep2.ContainsKey(key)) rep2.Add(key, new List<string>());
+        rep2[key].Add(tag + ":" + param + ":" + value);
+    }
+
+    /// <summary>Works out the ball's path from where it is and how it moves (gravity only).</summary>
+    public void calcPositionBall()
+    {
+        Rigidbody2D rb = ball.GetComponent<Rigidbody2D>();
+        Vector2 v = rb != null ? rb.velocity : Vector2.zero;
+        float g = (rb != null ? rb.gravityScale : 0) * 9.8f;
+        Vector3 p = ball.transform.position;
+        timeRecive = timeToHeight(p.y, v.y, g, liberoAway.transform.position.y);
+        ballInRecive = new Vector3(p.x + v.x * timeRecive, liberoAway.transform.position.y, 0);
+        xEarthPosBall = p.x + v.x * timeToHeight(p.y, v.y, g, 12.28f);
+        float timeToor = v.x != 0 ? (18.4f - p.x) / v.x : -1;
+        yToor = timeToor > 0 ? p.y + v.y * timeToor - g * timeToor * timeToor / 2 : p.y;
+    }
+    /// <summary>The time until a ball at y, rising at vy under gravity g, comes down to height h.</summary>
+    static float timeToHeight(float y, float vy, float g, float h)
+    {
+        if (g <= 0) return vy < 0 ? (h - y) / vy : 0;
+        float d = vy * vy + 2 * g * (y - h);
+        return d < 0 ? 0 : (vy + Mathf.Sqrt(d)) / g;
+    }
+    public static Vector3 getBallInRecive() { return ballInRecive; }
+    public static float getTimeRecive() { return timeRecive; }
+    public static float getxEarthPosBall() { return xEarthPosBall; }
+    public static float getyToor() { return yToor; }
+
+    /// <summary>
+    /// After the point: the banner and the celebration stay a moment, then againReplay shows the
+    /// rally again (when replays are on), settles the set and loads the next rally.
+    /// </summary>
+    IEnumerator ReloadGame()
+    {
+        yield return new WaitForSeconds(2.5f);
+        StartCoroutine(ShowPointinScorebord());
+        yield return new WaitForSeconds(0.5f);
+        StartCoroutine(againReplay());
+    }
+
+    /// <summary>Closes the point banner and puts the score on the scoreboard.</summary>
+    IEnumerator ShowPointinScorebord()
+    {
+        ScorebordShowResult();
+        yield return new WaitForSeconds(0.5f);
+        GUIMassage.GetComponent<Animator>().SetBool("Openm", false);
+        TxtMassage.text = "";
+        GUIMassage.SetActive(false);
+    }
+
+    /// <summary>The re-judged point of a video check: judged again from the same landing.</summary>
+    IEnumerator checkPoint()
+    {
+        yield return StartCoroutine(willCheckPoint());
+    }
+
+    /// <summary>The points on the scoreboard: the home team's on the side player1 names.</summary>
+    void ScorebordShowResult()
+    {
+        string one = OnePoint.Count.ToString(), two = TwoPoint.Count.ToString();
+        if (GGD.GS_GameLanguage != 0)
+        {
+            one = System.Collections.Fa.faConvertnum(one);
+            two = System.Collections.Fa.faConvertnum(two);
+        }
+        if (player1 == "left")
+        {
+            HomePoint.text = one;
+            AwayPoint.text = two;
+        }
+        else
+        {
+            HomePoint.text = two;
+            AwayPoint.text = one;
+        }
+    }
+
+    /// <summary>
+    /// Places every player by side. The x positions are mirrored around the net, and players on the
+    /// right get an x scale of -1 so they face left. y and the y scale come from each player's POSY
+    /// and HEIGHT.
+    /// </summary>
+    void ChangePlayerPOS()
+    {
+        bool left = player1 == "left";
+        place(serveHome, left ? 9.5f : 27.32f, 0.1f, left);
+        place(passorHome, left ? 17.8f : 19f, 0, left);
+        place(sp1Home, left ? 17.1f : 19.76f, 0, left);
+        place(sp2Home, left ? 16.4f : 20.41f, 0, left);
+        place(sp3Home, left ? 12.95f : 23.81f, 0, left);
+        place(liberoHome, left ? 13.52f + Random.Range(0, 701) * 0.001f : 22.54f + Random.Range(0, 701) * 0.001f, 0, left);
+        place(serveAway, left ? 27.32f : 9.5f, 0.1f, !left);
+        place(passorAway, left ? 19f : 17.8f, 0, !left);
+        place(sp1Away, left ? 19.76f : 17.1f, 0, !left);
+        place(sp2Away, left ? 20.41f : 16.4f, 0, !left);
+        place(sp3Away, left ? 23.81f : 12.95f, 0, !left);
+        place(liberoAway, left ? 22.54f + Random.Range(0, 701) * 0.001f : 13.52f + Random.Range(0, 701) * 0.001f, 0, !left);
+        posPassorAwayN1.transform.position = new Vector3(left ? 18.81f : 17.992f, 13.71f, 0);
+        posPassorAwayN2.transform.position = new Vector3(left ? 18.73f : 18.074f, 14.31f, 0);
+        PassorScript.startPosition = passorHome.transform.position;
+        PassorAI.startPosition = passorAway.transform.position;
+    }
+    void place(GameObject g, float x, float dy, bool facesRight)
+    {
+        PlayerClass pc = g.GetComponent<PlayerClass>();
+        g.transform.position = new Vector3(x, pc.POSY + dy, 0);
+        g.transform.localScale = new Vector3(facesRight ? 1 : -1, pc.HEIGHT, 1);
+    }
+
+    // Part 2 of the match (sets, substitutions, saves) fills these in; a rally does not use them.
+    void percentUp(string s) { }
+    void Plan2DB() { }
+    void Rest2HomeDB() { }
+    void AmarTTandGP() { }
+    void ChangePlayerAwayAuto() { }
+    void MovePlayerAwayAuto() { }
+    public static object GetHomePlanSave() { return null; }
+    public static object GetAwayPlanSave() { return null; }
+    public static object getTpoint() { return null; }
 }

@@ -73,7 +73,7 @@ public class PassorAI : MonoBehaviour {
 					rs.chSta ("2");
 				}
 			}	
-			BallScript.oneLowSpeed = true;
+			ball.GetComponent<BallScript>().oneLowSpeed = true;
 			ball.GetComponent<SpriteRenderer> ().material.color = Color.white;
 			float baseP = 20f;
 			if (state == "fastSp2" || state == "simpleSp2") {
@@ -497,8 +497,8 @@ public class PassorAI : MonoBehaviour {
 			// Random.Range(1, 3) returns 1 or 2, so poshtKhDown and poshtKh are equally likely.
 			if (UnityEngine.Random.Range (1, 3) == 1) {
 				state = "poshtKhDown";
-				ReciveAI.animPlay = false;
-				ReciveScript.animPlay = false;
+				rs1.animPlay = false;
+				rs.animPlay = false;
 				rs.activeAttack = true;
 				ReciveScript.firstRecive = false;
 				ControlScript.TwoHit = 2;
@@ -510,7 +510,7 @@ public class PassorAI : MonoBehaviour {
 				ControlScript.lastTouchP1 = "";
 				hit = true;
 				ControlScript.OneHit = 0;
-				DefenceScript.allowDeffence = true;
+				csc.GetComponent<DefenceScript>().allowDeffence = true;
 				ControlScript.changeStateHome ("deffence");
 				float dx = 0f;
 				float dy = 0f;
@@ -556,8 +556,8 @@ public class PassorAI : MonoBehaviour {
 				ActicAttack = true;
 			} else {
 				state = "poshtKh";
-				ReciveAI.animPlay = false;
-				ReciveScript.animPlay = false;
+				rs1.animPlay = false;
+				rs.animPlay = false;
 				rs.activeAttack = true;
 				ReciveScript.firstRecive = false;
 				ControlScript.TwoHit = 2;
@@ -567,7 +567,7 @@ public class PassorAI : MonoBehaviour {
 				ControlScript.lastTouchP1 = "";
 				hit = true;
 				ControlScript.OneHit = 0;
-				DefenceScript.allowDeffence = true;
+				csc.GetComponent<DefenceScript>().allowDeffence = true;
 				ControlScript.changeStateHome ("deffence");
 				float dx = 0f;
 				float dy = 0f;
@@ -603,8 +603,8 @@ public class PassorAI : MonoBehaviour {
 		} else {
 			if (UnityEngine.Random.Range (1, 3) == 1) {
 				state = "poshtKhDown";
-				ReciveAI.animPlay = false;
-				ReciveScript.animPlay = false;
+				rs1.animPlay = false;
+				rs.animPlay = false;
 				rs.activeAttack = true;
 				ReciveScript.firstRecive = false;
 				ControlScript.TwoHit = 2;
@@ -614,7 +614,7 @@ public class PassorAI : MonoBehaviour {
 				ControlScript.lastTouchP1 = "";
 				hit = true;
 				ControlScript.OneHit = 0;
-				DefenceScript.allowDeffence = true;
+				csc.GetComponent<DefenceScript>().allowDeffence = true;
 				ControlScript.changeStateHome ("deffence");
 				float dx = 0f;
 				float dy = 0f;
@@ -648,8 +648,8 @@ public class PassorAI : MonoBehaviour {
 				BallScript.playAudio = true;
 			} else {
 				state = "poshtKh";
-				ReciveAI.animPlay = false;
-				ReciveScript.animPlay = false;
+				rs1.animPlay = false;
+				rs.animPlay = false;
 				rs.activeAttack = true;
 				ReciveScript.firstRecive = false;
 				ControlScript.TwoHit = 2;
@@ -659,7 +659,7 @@ public class PassorAI : MonoBehaviour {
 				ControlScript.lastTouchP1 = "";
 				hit = true;
 				ControlScript.OneHit = 0;
-				DefenceScript.allowDeffence = true;
+				csc.GetComponent<DefenceScript>().allowDeffence = true;
 				ControlScript.changeStateHome ("deffence");
 				float dx = 0f;
 				float dy = 0f;
@@ -701,8 +701,8 @@ public class PassorAI : MonoBehaviour {
 	/// </summary>
 	void checkPassor () {
 		if (ballInLocation) {
-			ReciveAI.animPlay = false;
-			ReciveScript.animPlay = false;
+			rs1.animPlay = false;
+			rs.animPlay = false;
 			BallScript.toorHit = false;
 			ControlScript.lastTouchP1 = "";
 			hit = true;

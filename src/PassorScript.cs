@@ -190,7 +190,7 @@ public class PassorScript : MonoBehaviour
 		if (PassorScript.attack && this.alowAt)
 		{
 			// oneLowSpeed and the white colour end the slow-motion phase that sets the ball green.
-			BallScript.oneLowSpeed = true;
+			this.ball.GetComponent<BallScript>().oneLowSpeed = true;
 			this.ball.GetComponent<SpriteRenderer>().material.color = Color.white;
 			// Spikers with POW under 9 cannot hit a back or cross swipe. Its power is moved into
 			// the forward power, so the spike goes straight. Power is never moved for the back-row
@@ -510,9 +510,9 @@ public class PassorScript : MonoBehaviour
 		}
 		// The slow-motion window and the swipe input only run while this player's attack or pass
 		// phase is active.
-		if (PassorScript.ActicAttack || PassorScript.ActicPassor)
+		if (ActicAttack || ActicPassor)
 		{
-			if (this.slowSpeed && PassorScript.ActicAttack)
+			if (this.slowSpeed && ActicAttack)
 			{
 				// Once the set ball starts to fall, gravity drops from 0.3 to 0.05 so it drifts
 				// slowly. It is the exact 0.05 value that marks this phase to the checks below.
@@ -651,7 +651,7 @@ public class PassorScript : MonoBehaviour
 						}
 						this.fingerEnd = touch.position;
 					}
-					if (touch.phase == TouchPhase.Ended && PassorScript.ActicAttack)
+					if (touch.phase == TouchPhase.Ended && ActicAttack)
 					{
 						// The tutorial froze time in stopforDrag. The first release puts the game
 						// speed back.
@@ -707,7 +707,7 @@ public class PassorScript : MonoBehaviour
 				}
 			}
 		}
-		if (PassorScript.ActicPassor)
+		if (ActicPassor)
 		{
 			this.checkPassor();
 		}
@@ -797,7 +797,7 @@ public class PassorScript : MonoBehaviour
 	{
 		this.allowDrag = true;
 		this.rs.reciveRun1 = false;
-		ReciveScript.activeRecive = false;
+		this.rs.activeRecive = false;
 		this.rs.activeAttack = false;
 		ControlScript.TwoHit = 0;
 		// OneHit is first set to 3, then to 2 inside each branch before this method returns.
@@ -1038,7 +1038,7 @@ public class PassorScript : MonoBehaviour
 	{
 		this.allowDrag = true;
 		this.rs.reciveRun1 = false;
-		ReciveScript.activeRecive = false;
+		this.rs.activeRecive = false;
 		this.rs.activeAttack = false;
 		ControlScript.TwoHit = 0;
 		ControlScript.OneHit = 3;
@@ -1749,9 +1749,9 @@ public class PassorScript : MonoBehaviour
 
 	public static bool ballInLocation = false;
 
-	public static bool ActicPassor = false;
+	public bool ActicPassor = false;
 
-	public static bool ActicAttack = false;
+	public bool ActicAttack = false;
 
 	/// <summary>
 	/// The set type chosen for the current attack: simpleSp1, fastSp1, simpleSp2, fastSp2, poshtKh,
@@ -1814,6 +1814,8 @@ public class PassorScript : MonoBehaviour
 	private bool allowDrag = true;
 
 	private ReciveScript rs;
+
+	public bool showSp3;
 
 	private ReciveAI rs1;
 

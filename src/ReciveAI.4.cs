@@ -45,7 +45,7 @@ public partial class ReciveAI : MonoBehaviour
                 // example above, atan((23.22 + 7.07) / 14.7) is about 64 degrees, so the ball goes
                 // up steeply.
                 float a = Mathf.Atan((tg * tg + l) / (g * dx));
-                csc.changeStateHome("attack");
+                ControlScript.changeStateHome("attack");
                 // The sign of dx flips both components. The ball then heads toward the target on
                 // either side, and the angle keeps its steepness.
                 ball.GetComponent<Rigidbody2D>().velocity = new Vector2((dx > 0 ? 1 : -1) * tg * Mathf.Cos(a),(dx > 0 ? 1 : -1) * tg * Mathf.Sin(a));
@@ -86,7 +86,7 @@ public partial class ReciveAI : MonoBehaviour
                 float a = Mathf.Atan((tg * tg + l) / (g * dx));
                 ball.GetComponent<Rigidbody2D>().velocity = new Vector2((dx > 0 ? 1 : -1) * tg * Mathf.Cos(a),(dx > 0 ? 1 : -1) * tg * Mathf.Sin(a));
                 float t = Mathf.Abs(dx / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(a)));
-                csc.changeStateHome("attack");
+                ControlScript.changeStateHome("attack");
                
                 rs.spikeCheck(t, 2);
             }
@@ -156,8 +156,8 @@ public partial class ReciveAI : MonoBehaviour
                 ball.GetComponent<Rigidbody2D>().velocity = new Vector2((dx > 0 ? 1 : -1) * tg * Mathf.Cos(a), (dx > 0 ? 1 : -1) * tg * Mathf.Sin(a));
                 float t = Mathf.Abs(dx / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(a)));
 
-                rs.firstRecive = true;
-                csc.changeStateHome("recive");
+                ReciveScript.firstRecive = true;
+                ControlScript.changeStateHome("recive");
                 // The setter animation starts 1.1 s before the ball arrives and returns to idle
                 // 0.4 s after.
                 StartCoroutine(AnimPlay("passorDDD", t - 1.1f));
@@ -222,8 +222,8 @@ public partial class ReciveAI : MonoBehaviour
                 g1.GetComponent<Rigidbody2D>().velocity = new Vector2((dx > 0 ? 1 : -1) * tg * Mathf.Cos(a),(dx > 0 ? 1 : -1) * tg * Mathf.Sin(a));
             }
 
-            rs.firstRecive = true;
-            csc.changeStateHome("recive");
+            ReciveScript.firstRecive = true;
+            ControlScript.changeStateHome("recive");
             ControlScript.lastTouchP2 = "recive";
             ControlScript.defCountAwaySet++;
         }
@@ -243,10 +243,10 @@ public partial class ReciveAI : MonoBehaviour
             PassorAI.ActicPassor = true;
 
 
-            csc.changeStateHome("deffence");
+            ControlScript.changeStateHome("deffence");
 
             df.allowDeffence = true;
-            rs.firstRecive = false;
+            ReciveScript.firstRecive = false;
 
             // fastSp1, fastSp2 and poshtKhDown aim at posPassor1. Every other attack state aims at
             // posPassor2.

@@ -441,7 +441,7 @@ public partial class ReciveAI : MonoBehaviour
         // once per receive.
         if (ReciveOk) {
             ReciveOk=false;
-            DefenceScript.allowDeffence=true;
+            df.allowDeffence=true;
 
 
 

@@ -93,6 +93,27 @@ public partial class ReciveAI : MonoBehaviour
 
     public bool jakhali;
 
+    // The computer's libero as the other scripts see it: its receive state and its walk.
+    public static bool oneCh, ssd, startMove, oneMove, ReciveOk, reciveMove, slowRecive, activeRecive, getPos, startMovehappy;
+    public static string state = "Receive", disBall33 = "", posForPassor = "";
+    public static float vBall, xMove33;
+    public static int startHappyanim;
+    private bool oneSet = true;
+
+    /// <summary>
+    /// After a serve, each player of this side shows its own face again (serve_AdjustReplay lent
+    /// the server's face to the serving slot).
+    /// </summary>
+    public void restoreFace()
+    {
+        foreach (GameObject p in new[] { passor, sp1, sp2, sp3, sp4 })
+        {
+            Sprite face = Resources.Load(p.GetComponent<PlayerClass>().IDC + "/F/" + p.GetComponent<PlayerClass>().IDP, typeof(Sprite)) as Sprite;
+            p.transform.GetChild(0).GetChild(0).GetChild(0).GetComponent<SpriteRenderer>().sprite = face;
+            p.transform.GetChild(0).GetChild(1).GetChild(0).GetComponent<SpriteRenderer>().sprite = face;
+        }
+    }
+
     void Start()
     {
         // chSs shifts the "Def" value by difficulty: level 0 gives -2, level 1 gives 0, and each

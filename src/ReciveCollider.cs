@@ -57,8 +57,8 @@ public class ReciveCollider : MonoBehaviour {
 					// ready stays false until the ball leaves, so one contact counts only once.
 					ready = false;
 					rs.ReciveOk = true;
-					rs.firstRecive = false;
-					csc.changeStateHome ("passor");
+					ReciveScript.firstRecive = false;
+					ControlScript.changeStateHome ("passor");
 					c.gameObject.GetComponent<Rigidbody2D> ().velocity = Vector3.zero;
 				}
 			} else {
@@ -75,8 +75,8 @@ public class ReciveCollider : MonoBehaviour {
 				}
 				ready = false;
 				rs.ReciveOk = true;
-				rs.firstRecive = false;
-				csc.changeStateHome ("passor");
+				ReciveScript.firstRecive = false;
+				ControlScript.changeStateHome ("passor");
 			}
 			// A receive resets the other side's count and adds one touch for this side.
 			ControlScript.TwoHit = 0;
@@ -115,8 +115,8 @@ public class ReciveCollider : MonoBehaviour {
 					}
 					ready = false;
 					rs.ReciveOk = true;
-					rs.firstRecive = false;
-					csc.changeStateHome ("passor");
+					ReciveScript.firstRecive = false;
+					ControlScript.changeStateHome ("passor");
 					c.gameObject.GetComponent<Rigidbody2D> ().velocity = Vector3.zero;
 				}
 			} else {
@@ -132,8 +132,8 @@ public class ReciveCollider : MonoBehaviour {
 				}
 				ready = false;
 				rs.ReciveOk = true;
-				rs.firstRecive = false;
-				csc.changeStateHome ("passor");
+				ReciveScript.firstRecive = false;
+				ControlScript.changeStateHome ("passor");
 				c.gameObject.GetComponent<Rigidbody2D> ().velocity = Vector3.zero;
 			}
 			ControlScript.TwoHit = 0;

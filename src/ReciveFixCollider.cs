@@ -37,8 +37,8 @@ public class ReciveFixCollider : MonoBehaviour {
 			if (PassorScript.state == "jakhali")
 				PassorScript.state = new string[6]{ "poshtKhDown", "poshtKh", "simpleSp1", "simpleSp2", "fastSp2", "fastSp1" } [UnityEngine.Random.Range (0, 6)];
 			rs.ReciveOk = true;
-			rs.firstRecive = false;
-			csc.changeStateHome ("passor");
+			ReciveScript.firstRecive = false;
+			ControlScript.changeStateHome ("passor");
 			c.gameObject.GetComponent<Rigidbody2D> ().velocity = Vector3.zero;
 			ControlScript.TwoHit = 0;
 			ControlScript.OneHit++;
@@ -73,8 +73,8 @@ public class ReciveFixCollider : MonoBehaviour {
 			c.gameObject.GetComponent<Rigidbody2D> ().fixedAngle = false;
 			a = false;
 			rs.ReciveOk = true;
-			rs.firstRecive = false;
-			csc.changeStateHome ("passor");
+			ReciveScript.firstRecive = false;
+			ControlScript.changeStateHome ("passor");
 			c.gameObject.GetComponent<Rigidbody2D> ().velocity = Vector3.zero;
 			ControlScript.TwoHit = 0;
 			ControlScript.OneHit++;

@@ -33,6 +33,26 @@ public partial class ReciveScript : MonoBehaviour
     public bool reciveRun1;
     bool allowBeforRecive;
     bool fixRun;
+    // The home libero as the other scripts see it.
+    public bool ReciveOk;
+    public static bool firstRecive, startMovehappy, getPos;
+    public static string disBall = "", posForPassor = "";
+    public static float xMove;
+    public static int startHappyanim;
+
+    /// <summary>
+    /// After a serve, each player of this side shows its own face again (serve_AdjustReplay lent
+    /// the server's face to the serving slot).
+    /// </summary>
+    public void restoreFace()
+    {
+        foreach (GameObject p in new[] { passor, sp1, sp2, sp3, sp4 })
+        {
+            Sprite face = Resources.Load(p.GetComponent<PlayerClass>().IDC + "/F/" + p.GetComponent<PlayerClass>().IDP, typeof(Sprite)) as Sprite;
+            p.transform.GetChild(0).GetChild(0).GetChild(0).GetComponent<SpriteRenderer>().sprite = face;
+            p.transform.GetChild(0).GetChild(1).GetChild(0).GetComponent<SpriteRenderer>().sprite = face;
+        }
+    }
     /// <summary>
     /// The coroutine is driven by s. "step1" waits t, plays the clip named in state, then returns
     /// to idle. The other values wait for activeRecive with no touch, set PassorScript.state, and

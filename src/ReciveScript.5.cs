@@ -209,7 +209,7 @@ public partial class ReciveScript : MonoBehaviour {
                         ControlScript.setReplay("ph", "Idle_ON", passor.GetComponent<Animator>().speed);
                         yield return new WaitForSeconds(0.02f);
                     }
-                    csc.changeStateHome("attack");
+                    ControlScript.changeStateHome("attack");
                     // From here on, the "jakhali" state makes the supporting-player branches skip
                     // their work.
                     PassorScript.state = "jakhali";

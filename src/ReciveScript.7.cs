@@ -112,7 +112,7 @@ public partial class ReciveScript : MonoBehaviour
 
                 PassorScript.allowattack = true;
                 PassorScript.state = "simpleSp1";
-                PassorScript.ActicAttack = true;
+                passor.GetComponent<PassorScript>().ActicAttack = true;
                 yield return new WaitForSeconds(0.5f);
 
                 passor.GetComponent<PassorScript>().enable = true;
@@ -123,7 +123,7 @@ public partial class ReciveScript : MonoBehaviour
                 {
                     ControlScript.changeStateHome("recive");
                     passor.GetComponent<PassorScript>().enable = false;
-                    PassorScript.ActicAttack = false;
+                    passor.GetComponent<PassorScript>().ActicAttack = false;
 
                     sp1.GetComponent<Animator>().SetBool("Not-Hit", true);
                     sp1.GetComponent<Animator>().SetBool("Simple", false);
@@ -137,7 +137,7 @@ public partial class ReciveScript : MonoBehaviour
                 // Runs after both hit and miss, so the passor flags never stay set after this
                 // sequence.
                 PassorScript.allowattack = false;
-                PassorScript.ActicAttack = false;
+                passor.GetComponent<PassorScript>().ActicAttack = false;
                 passor.GetComponent<PassorScript>().attackBadRecive = false;
                 passor.GetComponent<PassorScript>().enable = false;
 

@@ -23,7 +23,7 @@ public class ServeScript : MonoBehaviour {
     /// oneMessage lets the first tutorial hint start only once.
     /// </summary>
     private bool slowSpeed = false, allowHit = false, oneMessage = true;
-    public static bool enableServe = false;
+    public bool enableServe = false;
     public static int servePlayer = 1;
     /// <summary>
     /// Swipe lengths in units of about a tenth of a screen step, one per direction. They are

@@ -81,7 +81,7 @@ public class sp2Collider: MonoBehaviour {
         if (c.gameObject.name == "Ball") {
             if (canHit == false) {
                 canHit = true;
-                ReciveScript.animPlay = false;
+                rs.animPlay = false;
             }
         }
     }

@@ -62,7 +62,7 @@ public class sp3Collider: MonoBehaviour {
                     PassorScript.state = temp[Random.Range(0, 6)];
                     // Marks the reception done and no longer the first, then moves the home side
                     // to the setter state.
-                    ReciveScript.ReciveOk = true;
+                    rs.ReciveOk = true;
                 ReciveScript.firstRecive = false;
                     ControlScript.changeStateHome("passor");
                     // The ball is stopped so the setter takes it from rest.
@@ -116,7 +116,7 @@ public class sp3Collider: MonoBehaviour {
                     var temp = new string[] { "poshtKhDown", "poshtKh", "simpleSp1", "simpleSp2", "fastSp2", "fastSp1" };
                  
                     PassorScript.state = temp[Random.Range(0, 6)];
-                    ReciveScript.ReciveOk = true;
+                    rs.ReciveOk = true;
                     ReciveScript.firstRecive = false;
                     ControlScript.changeStateHome("passor");
                     c.gameObject.GetComponent<Rigidbody2D>().velocity = Vector3.zero;
@@ -134,7 +134,7 @@ public class sp3Collider: MonoBehaviour {
         if (c.gameObject.name == "Ball") {
             if (canHit == false) {
                 canHit = true;
-                ReciveScript.animPlay = false;
+                rs.animPlay = false;
             }
         }
     }

@@ -132,6 +132,7 @@ namespace UnityEngine
 		public Vector3 ScreenToWorldPoint(Vector3 p) { return transform.position + new Vector3((p.x / Screen.width - 0.5f) * 2 * orthographicSize * aspect, (p.y / Screen.height - 0.5f) * 2 * orthographicSize, p.z); }
 		public Vector3 WorldToScreenPoint(Vector3 p) { var d = p - transform.position; return new Vector3((d.x / (2 * orthographicSize * aspect) + 0.5f) * Screen.width, (d.y / (2 * orthographicSize) + 0.5f) * Screen.height, p.z); }
 		public Vector3 ViewportToWorldPoint(Vector3 p) { return ScreenToWorldPoint(new Vector3(p.x * Screen.width, p.y * Screen.height, p.z)); }
+		public Vector3 WorldToViewportPoint(Vector3 p) { var s = WorldToScreenPoint(p); return new Vector3(s.x / Screen.width, s.y / Screen.height, p.z); }
 	}
 
 	public class AudioSource : Behaviour
