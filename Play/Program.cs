@@ -8,7 +8,7 @@ namespace Play
 	/// <summary>
 	/// The host example: Play.exe &lt;Scene&gt; [commands]. Commands come as arguments (separated by ";")
 	/// or one a line on standard input: click &lt;object&gt; &lt;method&gt; [arg], wait &lt;seconds&gt;,
-	/// answer yes|no, show, quit.
+	/// answer yes|no, touch x y [fingers], swipe x1 y1 x2 y2 [fingers], show, quit.
 	/// </summary>
 	public static class Program
 	{
@@ -47,6 +47,8 @@ namespace Play
 					break;
 				case "wait": Host.Run(float.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture)); break;
 				case "answer": AndroidJavaObject.AnswerDialog(p[1] == "yes"); Host.Run(0.1f); break;
+				case "touch": Touch(F(p[1]), F(p[2]), F(p[1]), F(p[2]), p.Length > 3 ? int.Parse(p[3]) : 1, 0); break;
+				case "swipe": Touch(F(p[1]), F(p[2]), F(p[3]), F(p[4]), p.Length > 5 ? int.Parse(p[5]) : 1, 5); break;
 				case "show": Show(); break;
 				case "quit": return false;
 				default: Console.WriteLine("unknown command: " + command); break;
@@ -61,6 +63,28 @@ namespace Play
 			var script = g.GetComponents<MonoBehaviour>().FirstOrDefault(m => Host.Method(m.GetType(), method) != null)
 				?? throw new ArgumentException(obj + " has no method " + method);
 			Host.Click(script, method, arg);
+		}
+
+		static float F(string s) { return float.Parse(s, System.Globalization.CultureInfo.InvariantCulture); }
+
+		/// <summary>
+		/// The player's fingers on the screen (pixels): down at (x1, y1), then `moves` frames moving
+		/// to (x2, y2), then up; a touch with no moves is a tap. Each finger is 40 pixels above the last.
+		/// </summary>
+		public static void Touch(float x1, float y1, float x2, float y2, int fingers, int moves)
+		{
+			Action<TouchPhase, float> frame = (phase, k) =>
+			{
+				var pos = new Vector2(x1 + (x2 - x1) * k, y1 + (y2 - y1) * k);
+				Input.touches = Enumerable.Range(0, fingers).Select(i => new UnityEngine.Touch { fingerId = i, phase = phase, position = pos + new Vector2(0, 40 * i) }).ToArray();
+				Input.mousePosition = pos;
+				Host.Frame();
+			};
+			frame(TouchPhase.Began, 0);
+			for (int i = 1; i <= moves; i++) frame(TouchPhase.Moved, (float)i / moves);
+			frame(TouchPhase.Ended, 1);
+			Input.touches = new UnityEngine.Touch[0];
+			Host.Frame();
 		}
 
 		public static void Show()

@@ -115,6 +115,8 @@ namespace UnityEngine
 		public Component AddComponent(Type t)
 		{
 			if (typeof(Transform).IsAssignableFrom(t)) return transform;
+			// As in Unity, an object has one body at most: a second one is refused.
+			if (t == typeof(Rigidbody2D) && components.Any(x => x is Rigidbody2D && !x.destroyed)) return null;
 			var c = (Component)Activator.CreateInstance(t, true);
 			c.Attach(this);
 			components.Add(c);
@@ -126,7 +128,8 @@ namespace UnityEngine
 		public Component GetComponent(Type t)
 		{
 			var c = components.FirstOrDefault(t.IsInstanceOfType);
-			if (c == null && typeof(Component).IsAssignableFrom(t) && !t.IsAbstract) c = AddComponent(t);
+			// A body is never assumed: a script adds it (AddComponent) when the object starts to fly.
+			if (c == null && typeof(Component).IsAssignableFrom(t) && !t.IsAbstract && t != typeof(Rigidbody2D)) c = AddComponent(t);
 			return c;
 		}
 		public Component GetComponent(string type) { return components.FirstOrDefault(c => c.GetType().Name == type); }

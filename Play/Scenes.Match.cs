@@ -1,0 +1,108 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Play
+{
+	public static partial class Scenes
+	{
+		// The match against the computer: ControlScript and the camera on "Main Camera", the ball,
+		// the two teams (home on player1's side) with their scripts, and the court: the floor "0"
+		// and the net "toor" where the code's constants put them (net at x 18.4, floor at y 12.1).
+		[Scene("GamePlay")]
+		static void GamePlay()
+		{
+			var GGD = new GlobalGameData();
+			// The teams' ratings, as the team screen before the match leaves them (all 7 when the
+			// match is started on its own).
+			foreach (var pro in new[] { GlobalGameData.proHome, GlobalGameData.proAway })
+				foreach (var k in new[] { "Def", "Atc", "Blo", "Ser" }) if (!pro.ContainsKey(k)) pro[k] = 7;
+			var cam = MainCamera(typeof(ControlScript), typeof(CameraScript), typeof(DefenceScript), typeof(DefenceAI), typeof(ShowName), typeof(AdjustCloth));
+			Object("MusicBG", typeof(AudioSource));
+			Object("INDoorMusic", typeof(AudioSource));
+
+			var ball = Object("Ball", typeof(SpriteRenderer), typeof(CircleCollider2D), typeof(ParticleSystem), typeof(AudioSource));
+			ball.GetComponent<CircleCollider2D>().radius = 0.12f;
+			for (int i = 0; i < 2; i++) Child(ball, "Sound" + i).AddComponent<AudioSource>();
+
+			Box(Object("0"), 18.4f, 11.6f, 30f, 1f, false);
+			Box(Object("toor"), 18.4f, 13.6f, 0.06f, 0.8f, false);
+
+			string[] home = { "Passor", "spiker1", "spiker2", "spiker3", "Servs", "Libero" };
+			string[] away = { "Passor 1", "spiker4", "spiker5", "spiker6", "Servs 1", "Libero 1" };
+			var h = home.Select(n => Player(n, GGD.GS_IdTeam1, Array.IndexOf(home, n) + 1)).ToArray();
+			var a = away.Select(n => Player(n, GGD.GS_IdTeam2, Array.IndexOf(away, n) + 1)).ToArray();
+			h[0].AddComponent<PassorScript>(); h[4].AddComponent<ServeScript>(); h[5].AddComponent<ReciveScript>();
+			a[0].AddComponent<PassorAI>(); a[4].AddComponent<ServeAI>(); a[5].AddComponent<ReciveAI>();
+
+			// The zones where a setter takes the ball, by the net on each side.
+			var pos1 = Zone("posPassor1", typeof(ColliderPosPassor)); var pos2 = Zone("posPassor2", typeof(ColliderPosPassor));
+			var apos1 = Zone("posPassorAway1", typeof(ColliderPosPassor)); var apos2 = Zone("posPassorAway2", typeof(ColliderPosPassor));
+			var sel = Zone("recPass1", typeof(PassorSelect));
+
+			// The receive colliders on each libero: body and feet, and the forced receive.
+			foreach (var part in new[] { "Body", "R-Foot-Down", "L-Foot-Down" })
+			{
+				Link(Part(h[5], part, 0, 0.5f, 0.5f, 0.9f).AddComponent<ReciveCollider>(), "Mcamera", cam, "Libero", h[5], "pos", pos1);
+				Link(Part(a[5], part, 0, 0.5f, 0.5f, 0.9f).AddComponent<ReciveColliderAI>(), "Libero1", a[5]);
+			}
+			Link(Part(h[5], "Fix", 0, 0.5f, 0.6f, 1f).AddComponent<ReciveFixCollider>(), "Mcamera", cam, "Libero", h[5]);
+			Link(Part(a[5], "Fix", 0, 0.5f, 0.6f, 1f).AddComponent<ReciveFixColliderAI>(), "Libero1", a[5]);
+			Part(h[5], "Head", 0, 1.2f, 0.3f, 0.3f).AddComponent<ReciveHead>();
+			Part(a[5], "Head", 0, 1.2f, 0.3f, 0.3f).AddComponent<ReciveHeadAI>();
+
+			var csc = cam.GetComponent<ControlScript>();
+			Link(csc, "ball", ball, "passorHome", h[0], "sp1Home", h[1], "sp2Home", h[2], "sp3Home", h[3], "serveHome", h[4], "liberoHome", h[5],
+				"passorAway", a[0], "sp1Away", a[1], "sp2Away", a[2], "sp3Away", a[3], "serveAway", a[4], "liberoAway", a[5], "posPassorAwayN1", apos1, "posPassorAwayN2", apos2);
+			Link(cam.GetComponent<CameraScript>(), "target", ball);
+			Link(cam.GetComponent<DefenceScript>(), "passor", h[0], "sp1", h[1], "sp2", h[2], "ball", ball);
+			Link(cam.GetComponent<DefenceAI>(), "passor", a[0], "sp1", a[1], "sp2", a[2], "ball", ball);
+			Link(ball.AddComponent<BallScript>(), "Mcamera", cam, "Libero", h[5], "Libero1", a[5], "passorHome", h[0], "sp1Home", h[1], "sp2Home", h[2], "passorAway", a[0], "sp1Away", a[1], "sp2Away", a[2]);
+			Link(h[5].GetComponent<ReciveScript>(), "ball", ball, "passor", h[0], "sp1", h[1], "sp2", h[2], "sp3", h[3], "sp4", h[4], "Libero1", a[5], "posPassor1", pos1, "posPassor2", pos2, "FixCollider", h[5].transform.Find("Fix").gameObject);
+			Link(a[5].GetComponent<ReciveAI>(), "cameraM", cam, "lib", h[5], "passor1", h[0], "ball", ball, "passor", a[0], "sp1", a[1], "sp2", a[2], "sp3", a[3], "sp4", a[4], "posPassor1", apos1, "posPassor2", apos2, "FixCollider", a[5].transform.Find("Fix").gameObject);
+			Link(h[0].GetComponent<PassorScript>(), "ball", ball, "sp1", h[1], "sp2", h[2], "sp3", h[3], "sp4", h[4], "Libero", h[5], "Libero1", a[5]);
+			Link(a[0].GetComponent<PassorAI>(), "ball", ball, "sp1", a[1], "sp2", a[2], "sp3", a[3], "sp4", a[4]);
+			Link(h[4].GetComponent<ServeScript>(), "ball", ball, "passor", h[0], "sp1", h[1], "sp2", h[2], "sp3", h[3]);
+			Link(a[4].GetComponent<ServeAI>(), "ball", ball, "passor", a[0], "sp1", a[1], "sp2", a[2], "sp3", a[3]);
+			Link(sel.GetComponent<PassorSelect>(), "passor", h[0], "passorAI", a[0], "Libero", h[5], "Libero1", a[5]);
+		}
+
+		/// <summary>A player: blank sprites, its Animator, its PlayerClass from the team on court.</summary>
+		static GameObject Player(string name, int team, int slot)
+		{
+			var g = Object(name, typeof(Animator), typeof(SpriteRenderer), typeof(PlayerClass));
+			var pc = g.GetComponent<PlayerClass>();
+			pc.IDC = team.ToString(); pc.IDP = slot.ToString(); pc.NUMP = slot; pc.FLEN = name; pc.FLFA = name; pc.FLKU = name;
+			// The block hands (GetChild(0).GetChild(3).GetChild(1)): up at the height of the net's top.
+			Box(g.transform.GetChild(0).GetChild(3).GetChild(1).gameObject, 0, 0, 0.25f, 0.5f, true).transform.localPosition = new Vector3(0, 1.3f, 0);
+			return g;
+		}
+		static GameObject Zone(string name, Type script) { var g = Object(name, script); Box(g, 0, 0, 0.6f, 0.6f, true); return g; }
+		static GameObject Part(GameObject player, string name, float x, float y, float w, float hgt)
+		{
+			var g = Child(player, name);
+			Box(g, 0, 0, w, hgt, true).transform.localPosition = new Vector3(x, y, 0);
+			return g;
+		}
+		static GameObject Child(GameObject parent, string name) { var g = new GameObject(name); g.transform.SetParent(parent.transform, false); return g; }
+		static GameObject Box(GameObject g, float x, float y, float w, float hgt, bool trigger)
+		{
+			var b = g.GetComponent<BoxCollider2D>();
+			b.size = new Vector2(w, hgt); b.isTrigger = trigger;
+			if (x != 0 || y != 0) g.transform.position = new Vector3(x, y, 0);
+			return g;
+		}
+		/// <summary>The inspector links that two scripts share: field name, object, ...</summary>
+		static T Link<T>(T script, params object[] pairs) where T : Component
+		{
+			for (int i = 0; i < pairs.Length; i += 2)
+			{
+				var f = script.GetType().GetField((string)pairs[i], BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) ?? throw new ArgumentException(script.GetType().Name + " has no field " + pairs[i]);
+				f.SetValue(script, pairs[i + 1]);
+			}
+			return script;
+		}
+	}
+}
