@@ -475,7 +475,7 @@ public class BallScript : MonoBehaviour
         if (ControlScript.player1 == "left" && ControlScript.OneHit == 0 && transform.position.x < 18.4f && GetComponent<Rigidbody2D>().velocity.x < 0)
         {
 
-            if (ControlScript.lastTouchP1 != "spiker1D" || ControlScript.lastTouchP1 != "spiker2D" || ControlScript.lastTouchP1 != "PassorD")
+            if (ControlScript.lastTouchP1 != "spiker1D" && ControlScript.lastTouchP1 != "spiker2D" && ControlScript.lastTouchP1 != "PassorD")
             {
                 if (ControlScript.state != "serve")
                 {
@@ -486,7 +486,7 @@ public class BallScript : MonoBehaviour
         }
         else if (ControlScript.player1 == "right" && ControlScript.OneHit == 0 && transform.position.x > 18.4f && GetComponent<Rigidbody2D>().velocity.x > 0)
         {
-            if (ControlScript.lastTouchP1 != "spiker1D" || ControlScript.lastTouchP1 != "spiker2D" || ControlScript.lastTouchP1 != "PassorD")
+            if (ControlScript.lastTouchP1 != "spiker1D" && ControlScript.lastTouchP1 != "spiker2D" && ControlScript.lastTouchP1 != "PassorD")
             {
                 if (ControlScript.state != "serve")
                 {
@@ -501,7 +501,7 @@ public class BallScript : MonoBehaviour
         {
             if (ControlScript.player1 == "left" && ControlScript.OneHit == 0 && transform.position.x > 18.4f && GetComponent<Rigidbody2D>().velocity.x > 0)
             {
-                if (ControlScript.lastTouchP1 != "spiker1D" || ControlScript.lastTouchP1 != "spiker2D" || ControlScript.lastTouchP1 != "PassorD")
+                if (ControlScript.lastTouchP1 != "spiker1D" && ControlScript.lastTouchP1 != "spiker2D" && ControlScript.lastTouchP1 != "PassorD")
                 {
                     if (ControlScript.state != "serve")
                     {
@@ -515,7 +515,7 @@ public class BallScript : MonoBehaviour
             }
             else if (ControlScript.player1 == "right" && ControlScript.OneHit == 0 && transform.position.x < 18.4f && GetComponent<Rigidbody2D>().velocity.x < 0)
             {
-                if (ControlScript.lastTouchP1 != "spiker1D" || ControlScript.lastTouchP1 != "spiker2D" || ControlScript.lastTouchP1 != "PassorD")
+                if (ControlScript.lastTouchP1 != "spiker1D" && ControlScript.lastTouchP1 != "spiker2D" && ControlScript.lastTouchP1 != "PassorD")
                 {
                     if (ControlScript.state != "serve")
                     {

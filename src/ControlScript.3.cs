@@ -26,7 +26,7 @@ public partial class ControlScript : MonoBehaviour {
                 }
                 else
                 {
-                    int c = (int)(yCalc - 12.28f) * 1000;
+                    int c = (int)((yCalc - 12.28f) * 1000);
                     a = 11.63f + c * 160 / 190;
                 }
             }
@@ -36,7 +36,7 @@ public partial class ControlScript : MonoBehaviour {
             }
             else
             {
-                int d = (int)(yCalc - 12.28f) * 1000;
+                int d = (int)((yCalc - 12.28f) * 1000);
                 b = 25.14f - d * 160 / 190;
             }
         }
