@@ -359,8 +359,8 @@ public class BallScript : MonoBehaviour
                     }
 
                     ControlScript.defCountAwaySet++;
-                    csc.changeStateHome("recive");
-                    rs.firstRecive = true;
+                    ControlScript.changeStateHome("recive");
+                    ReciveScript.firstRecive = true;
 
                     if (gname == "Passor 1")
                     {
@@ -386,7 +386,7 @@ public class BallScript : MonoBehaviour
                     // TwoHit, so each side's counter restarts when the other side plays the ball.
                     ControlScript.OneHit = 0;
                     ReciveAI.slowRecive = false;
-                    DefenceP2.deffOn = false;
+                    DefenceAI.deffenceOn = false;
 
                     // An AI receiver caught mid-walk is put back to idle so its walk animation
                     // does not keep playing after the block.
@@ -475,22 +475,22 @@ public class BallScript : MonoBehaviour
         if (ControlScript.player1 == "left" && ControlScript.OneHit == 0 && transform.position.x < 18.4f && GetComponent<Rigidbody2D>().velocity.x < 0)
         {
 
-            if (ControlScript.lastTouchP1 != "spiker1D" || ControlScript.lastTouchP1 != "spiker2D" || ControlScript.lastTouchP1 != "PassorD")
+            if (ControlScript.lastTouchP1 != "spiker1D" && ControlScript.lastTouchP1 != "spiker2D" && ControlScript.lastTouchP1 != "PassorD")
             {
                 if (ControlScript.state != "serve")
                 {
-                    csc.changeStateHome("recive");
+                    ControlScript.changeStateHome("recive");
                 }
             }
             
         }
         else if (ControlScript.player1 == "right" && ControlScript.OneHit == 0 && transform.position.x > 18.4f && GetComponent<Rigidbody2D>().velocity.x > 0)
         {
-            if (ControlScript.lastTouchP1 != "spiker1D" || ControlScript.lastTouchP1 != "spiker2D" || ControlScript.lastTouchP1 != "PassorD")
+            if (ControlScript.lastTouchP1 != "spiker1D" && ControlScript.lastTouchP1 != "spiker2D" && ControlScript.lastTouchP1 != "PassorD")
             {
                 if (ControlScript.state != "serve")
                 {
-                    csc.changeStateHome("recive");
+                    ControlScript.changeStateHome("recive");
                 }
             }
         }
@@ -501,7 +501,7 @@ public class BallScript : MonoBehaviour
         {
             if (ControlScript.player1 == "left" && ControlScript.OneHit == 0 && transform.position.x > 18.4f && GetComponent<Rigidbody2D>().velocity.x > 0)
             {
-                if (ControlScript.lastTouchP1 != "spiker1D" || ControlScript.lastTouchP1 != "spiker2D" || ControlScript.lastTouchP1 != "PassorD")
+                if (ControlScript.lastTouchP1 != "spiker1D" && ControlScript.lastTouchP1 != "spiker2D" && ControlScript.lastTouchP1 != "PassorD")
                 {
                     if (ControlScript.state != "serve")
                     {
@@ -515,7 +515,7 @@ public class BallScript : MonoBehaviour
             }
             else if (ControlScript.player1 == "right" && ControlScript.OneHit == 0 && transform.position.x < 18.4f && GetComponent<Rigidbody2D>().velocity.x < 0)
             {
-                if (ControlScript.lastTouchP1 != "spiker1D" || ControlScript.lastTouchP1 != "spiker2D" || ControlScript.lastTouchP1 != "PassorD")
+                if (ControlScript.lastTouchP1 != "spiker1D" && ControlScript.lastTouchP1 != "spiker2D" && ControlScript.lastTouchP1 != "PassorD")
                 {
                     if (ControlScript.state != "serve")
                     {
