@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Xml;
 using System.Xml.Serialization;
+using System.Collections;
 using System.Collections.Generic;
 
 public class GamePlanManager : MonoBehaviour

@@ -3,6 +3,8 @@ using UnityEngine.UI;
 using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 using UnityEngine.Android;
+using System.Collections;
+using System.Collections.Generic;
 
 public partial class Network : MonoBehaviour
 {
@@ -13,33 +15,363 @@ public partial class Network : MonoBehaviour
 		public static bool showads;
 
 		/// <summary>
-		/// The online menu opens: its captions in the player's language, then the achievements'
+		/// The online menu opens: its captions in the player's language, a market order that the
+		/// server has not confirmed yet, then the club's state from the server and the achievements'
 		/// in-progress list (HonorsManager redraws it on "HAST").
 		/// </summary>
 		void Start()
 		{
+				AndroidJNI.AttachCurrentThread();
+				AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+				jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
 				ShowGUItxt();
-				HonorsManager.getidachive = "HAST";
+				if (PlayerPrefs.HasKey("GS_BuyOnline"))
+				{
+						string[] order = PlayerPrefs.GetString("GS_BuyOnline").Split('>');
+						buyOK(order[0], order[1]);
+				}
+				StartCoroutine(readInfo("HAST"));
+		}
+
+		/// <summary>Shows and hides the "please wait" panel while the online server answers.</summary>
+		public static bool ShowWait, ShowWaitno;
+		/// <summary>Set when the basket challenge comes back to the online menu with its result.</summary>
+		public static bool sendresult;
+		public GameObject waitPanel;
+		AndroidJavaObject jo;
+		string onlineUrl = "api.game-server.example/onlinePVB21.php";
+
+		/// <summary>
+		/// The online menu's Network (on the main camera) runs the requests: the screens' own
+		/// `new Network()` is on no object that could run them.
+		/// </summary>
+		static Network Scene
+		{
+				get { return GameObject.Find("Main Camera").GetComponent<Network>(); }
+		}
+
+		void Update()
+		{
+				if (ShowWait)
+				{
+						ShowWait = false;
+						waitPanel.SetActive(true);
+				}
+				if (ShowWaitno)
+				{
+						ShowWaitno = false;
+						waitPanel.SetActive(false);
+				}
+		}
+
+		/// <summary>The player-upgrade button: the team from the server, then the list (UpgradePlayerOnline waits for UpgradeOk).</summary>
+		public void getUpgrade()
+		{
+				StartCoroutine(readInfo("upgrade"));
+		}
+
+		/// <summary>A team's line-up button (1, 2 or 3): the team from the server, then GamePlanManager shows it.</summary>
+		public void getPlan(int team)
+		{
+				StartCoroutine(readInfo("t" + team));
+		}
+
+		/// <summary>A ranking tab: 0 the clubs of the player's province, 1 of its city, 2 the richest clubs of the country.</summary>
+		public void getRank(int type)
+		{
+				StartCoroutine(readRank(type));
+		}
+
+		/// <summary>The "Get Award" button of a ready achievement: HonorsManager collects it.</summary>
+		public void getAward(string id)
+		{
+				HonorsManager.getidachive = id;
+				HonorsManager.getinfoid = true;
 		}
 
 		/// <summary>Collects the reward of a ready achievement (HonorsManager marks it finished).</summary>
 		public void getAwardSuccess(string id)
 		{
+				Network n = Scene;
+				n.StartCoroutine(n.award(id));
 		}
 
 		/// <summary>A paid market order of a server-side pack (coino, gem): kept until the server confirms it.</summary>
 		public void buyOKSave(string itemId, string orderId)
 		{
+				PlayerPrefs.SetString("GS_BuyOnline", itemId + ">" + orderId);
+				PlayerPrefs.Save();
 		}
 
 		/// <summary>Sends a paid market order of a server-side pack to the server.</summary>
 		public void buyOK(string itemId, string orderId)
 		{
+				Network n = Scene;
+				n.StartCoroutine(n.sendBuy(itemId, orderId));
 		}
 
 		/// <summary>Ends the wait of a market purchase: 1 bought, 0 cancelled.</summary>
 		public void cancellBuy(int state)
 		{
+				ShowWaitno = true;
+		}
+
+		/// <summary>Asks the server to upgrade a player for the coins that it costs (a row of the upgrade list).</summary>
+		public void upgradePlayer(string idp, int coin)
+		{
+				Network n = Scene;
+				n.StartCoroutine(n.upgrade(idp, coin));
+		}
+
+		/// <summary>
+		/// The coins that the next upgrade of a player costs: a tenth of its price, and a tenth more
+		/// for each upgrade it has had (each one adds 0.1 to its POW and to its SEP).
+		/// </summary>
+		public int calcCoinPlusPlayer(string idp)
+		{
+				int upgrades = 0;
+				if (OnlineGameControl.plusPlayers.ContainsKey(idp))
+				{
+						upgrades = Mathf.RoundToInt(OnlineGameControl.plusPlayers[idp][0] * 10);
+				}
+				return int.Parse(OnlineGameControl.AllPlayer[idp][13]) / 10 * (upgrades + 1);
+		}
+
+		/// <summary>
+		/// Saves a team's line-up on the server: its players, their positions and numbers. buy and pay
+		/// are "none" when only the line-up changes.
+		/// </summary>
+		public void buyTeamsOrUpdate(string idteam, List<string> players, List<string> pos, List<string> nums, string buy, string pay)
+		{
+				Network n = Scene;
+				n.StartCoroutine(n.sendTeam(idteam, players, pos, nums, buy, pay));
+		}
+
+		/// <summary>A post to the online server: the player's name and the fields given (name, value, ...).</summary>
+		WWW post(params string[] fields)
+		{
+				WWWForm form = new WWWForm();
+				form.AddField("user", GlobalGameData.user);
+				for (int i = 0; i + 1 < fields.Length; i += 2)
+				{
+						form.AddField(fields[i], fields[i + 1]);
+				}
+				return new WWW("http://" + onlineUrl, form);
+		}
+
+		/// <summary>A team's entry of TeamPlayers: [4] its players' ids, [5] their positions, [6] their numbers.</summary>
+		static object[] team(string[] ids, string[] pos, string[] nums)
+		{
+				return new object[] { null, null, null, null, ids, pos, nums };
+		}
+
+		/// <summary>
+		/// The club's state from the server: coins, club, level, place, kits, the players of its teams
+		/// and their upgrades, the achievements' progress and the messages. Then what asked for it:
+		/// "HAST" the achievements in progress, "upgrade" the upgrade list, "t1".."t3" that team's line-up.
+		/// </summary>
+		IEnumerator readInfo(string then)
+		{
+				ShowWait = true;
+				WWW w = post("req", "info");
+				yield return w;
+				ShowWaitno = true;
+				string[] lines = w.text.Split('\n');
+				if (w.error == null && lines[0].StartsWith("ok>"))
+				{
+						OnlineGameControl.AllPlayer.Clear();
+						OnlineGameControl.TeamPlayers.Clear();
+						OnlineGameControl.plusPlayers.Clear();
+						OnlineGameControl.Events.Clear();
+						foreach (string line in lines)
+						{
+								string[] p = line.Split('>');
+								switch (p[0])
+								{
+										case "ok":
+												OnlineGameControl.Coin = int.Parse(p[1]);
+												OnlineGameControl.ClubName = p[2];
+												OnlineGameControl.clubLogo = int.Parse(p[3]);
+												OnlineGameControl.Level = int.Parse(p[4]);
+												OnlineGameControl.IDState = int.Parse(p[5]);
+												OnlineGameControl.IDCity = int.Parse(p[6]);
+												OnlineGameControl.clothFirst = p[7];
+												OnlineGameControl.clotheSecond = p[8];
+												break;
+										case "K":
+												OnlineGameControl.idcloth = new List<string>(p).GetRange(1, p.Length - 1).ToArray();
+												break;
+										case "P":
+												OnlineGameControl.AllPlayer[p[1]] = new List<string>(p).GetRange(1, 14);
+												break;
+										case "T":
+												OnlineGameControl.TeamPlayers[p[1]] = team(p[2].Split(','), p[3].Split(','), p[4].Split(','));
+												break;
+										case "U":
+												OnlineGameControl.plusPlayers[p[1]] = new List<float> { float.Parse(p[2]), float.Parse(p[3]) };
+												break;
+										case "H":
+												if (OnlineGameControl.AllHonors.ContainsKey(p[1]))
+												{
+														OnlineGameControl.AllHonors[p[1]][8] = p[2];
+														OnlineGameControl.AllHonors[p[1]][9] = p[3];
+												}
+												break;
+										case "M":
+												OnlineGameControl.Events.Add(p[1]);
+												break;
+								}
+						}
+						switch (then)
+						{
+								case "upgrade":
+										UpgradePlayerOnline.UpgradeOk = true;
+										break;
+								case "t1":
+								case "t2":
+								case "t3":
+										OnlineGameControl.Cureentteam = then;
+										FindObjectOfType<GamePlanManager>().Team2plan();
+										break;
+						}
+				}
+				else if (then != "HAST")
+				{
+						connectionError();
+				}
+				if (then == "HAST")
+				{
+						HonorsManager.getidachive = "HAST";
+				}
+		}
+
+		/// <summary>A ranking from the server: the player's place and value and the time left, then the list's rows.</summary>
+		IEnumerator readRank(int type)
+		{
+				ShowWait = true;
+				WWW w = post("req", "rank", "type", type.ToString());
+				yield return w;
+				ShowWaitno = true;
+				string[] lines = w.text.Split('\n');
+				if (w.error != null || !lines[0].StartsWith("ok>"))
+				{
+						connectionError();
+						yield break;
+				}
+				string[] me = lines[0].Split('>');
+				OnlineGameControl.MyRank = me[1];
+				OnlineGameControl.MyCupRank = me[2];
+				OnlineGameControl.RankPlayer.Clear();
+				for (int i = 1; i < lines.Length; i++)
+				{
+						string[] p = lines[i].Split('>');
+						if (p.Length == 6)
+						{
+								OnlineGameControl.RankPlayer[p[1]] = new List<string>(p);
+						}
+				}
+				RankingGameManager.getrichuser = type == 2;
+				RankingGameManager.getmyrich = type == 2;
+				RankingGameManager.time2endrank = float.Parse(me[3]);
+				RankingGameManager.timeactive = true;
+				RankingGameManager.show2rink = true;
+		}
+
+		IEnumerator upgrade(string idp, int coin)
+		{
+				ShowWait = true;
+				WWW w = post("req", "upgrade", "idp", idp, "coin", coin.ToString());
+				yield return w;
+				string[] p = w.text.Split('\n')[0].Split('>');
+				if (w.error == null && p[0] == "ok")
+				{
+						OnlineGameControl.Coin = int.Parse(p[1]);
+						OnlineGameControl.plusPlayers[idp] = new List<float> { float.Parse(p[2]), float.Parse(p[3]) };
+						UpgradePlayerOnline.UpgradeOk = true;
+				}
+				else
+				{
+						ShowWaitno = true;
+						if (w.error == null && p[0] == "nocoin")
+						{
+								switch (GGD.GS_GameLanguage)
+								{
+										case 0:
+												jo.Call("alert", new object[] { "BUY NOW FAILED", "You do not have enough coins.", "OK" });
+												break;
+										case 1:
+												jo.Call("alert", new object[] { "کمبود سکه", "سکه شما کمتراز مقدار مورد نیاز است، لطفا سکه خود را افزایش دهید سپس تلاش نمایید ", "باشه" });
+												break;
+										case 2:
+												jo.Call("alert", new object[] { "كەمى \u200Cسکه", "سکەی ئێوە كەمتر له ﻻنی پێوﯾﺴﺘﻪ. تکایه سکەی خۆﺗﺎن زياد بکەن و دووبارە هەوڵ بدەن", "باشه" });
+												break;
+								}
+						}
+						else
+						{
+								connectionError();
+						}
+				}
+		}
+
+		IEnumerator sendTeam(string idteam, List<string> players, List<string> pos, List<string> nums, string buy, string pay)
+		{
+				ShowWait = true;
+				WWW w = post("req", "plan", "team", idteam, "players", string.Join(",", players.ToArray()), "pos", string.Join(",", pos.ToArray()), "nums", string.Join(",", nums.ToArray()), "buy", buy, "pay", pay);
+				yield return w;
+				ShowWaitno = true;
+				if (w.error == null && w.text.Split('\n')[0] == "ok")
+				{
+						OnlineGameControl.TeamPlayers[idteam] = team(players.ToArray(), pos.ToArray(), nums.ToArray());
+				}
+				else
+				{
+						connectionError();
+				}
+		}
+
+		IEnumerator award(string id)
+		{
+				WWW w = post("req", "award", "id", id);
+				yield return w;
+				string[] p = w.text.Split('\n')[0].Split('>');
+				if (w.error != null)
+				{
+						connectionError();
+				}
+				else if (p[0] == "ok")
+				{
+						OnlineGameControl.Coin = int.Parse(p[1]);
+				}
+		}
+
+		IEnumerator sendBuy(string itemId, string orderId)
+		{
+				WWW w = post("req", "buy", "item", itemId, "order", orderId);
+				yield return w;
+				string[] p = w.text.Split('\n')[0].Split('>');
+				if (w.error == null && p[0] == "ok")
+				{
+						OnlineGameControl.Coin = int.Parse(p[1]);
+						PlayerPrefs.DeleteKey("GS_BuyOnline");
+						PlayerPrefs.Save();
+				}
+		}
+
+		void connectionError()
+		{
+				switch (GGD.GS_GameLanguage)
+				{
+						case 0:
+								jo.Call("alert", new object[] { "CONNECTION ERROR", "Unable to connect with the server. Check your internet connection and try again.", "OK" });
+								break;
+						case 1:
+								jo.Call("alert", new object[] { "خطای اتصال", "خطا در اتصال به سرور. لطفا از اتصال خود به اینترنت مطمئن شوید سپس تلاش نمایید", "باشه" });
+								break;
+						case 2:
+								jo.Call("alert", new object[] { "ھﻪڵەی ﭘﻪﯾﻮەﻧﺪی\u200C", "ھﻪڵەی ﭘﻪﯾﻮەﻧﺪی ﻟﻪﮔﻪل سێرﭬﻪر.تکایه به ئینتەرنێتەوه وەسل ببن و دووبارە هەوڵ بدەن.", "باشه" });
+								break;
+				}
 		}
 
 		/// <summary>

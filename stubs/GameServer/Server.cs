@@ -1,4 +1,5 @@
-// Stand-in for the game's web server (the shop's exchange and the account page's login server): a plain HTTP
+// Stand-in for the game's web server (the shop's exchange, the account page's login server and the online
+// menu's server, in Online.cs): a plain HTTP
 // server on 127.0.0.1 that the WWW stand-in reaches through GAME_SERVER. It decrypts the form fields with the
 // key that the game sends them with (a setting: --key), holds the accounts it is given at its start, records
 // every exchange, and answers in the line format that the game parses.
@@ -20,7 +21,7 @@ namespace GameServer
 {
 	public class Account { public string Email, User, Password; }
 
-	public class Server : IDisposable
+	public partial class Server : IDisposable
 	{
 		readonly byte[] key;
 		readonly HttpListener listener = new HttpListener();
@@ -102,6 +103,7 @@ namespace GameServer
 				Record("delete " + account.User);
 				return "ok";
 			}
+			if (form.ContainsKey("req")) return Online(form);
 			return form.Count == 0 ? "ok" : "error";
 		}
 
@@ -121,13 +123,15 @@ namespace GameServer
 			catch (Exception) { return null; }
 		}
 
-		/// <summary>GameServer.exe --key K [--port N] [--account email,user,password]... [--updating]</summary>
+		/// <summary>GameServer.exe --key K [--port N] [--account email,user,password]... [--club user,club,logo,province,city,coins,cup]... [--honor user,id,progress,state,coins,gems,energy]... [--updating]</summary>
 		public static int Main(string[] args)
 		{
 			string key = Environment.GetEnvironmentVariable("GAME_SERVER_KEY");
 			int port = 8085;
 			var accounts = new List<Account>();
 			bool updating = false;
+			var clubs = new List<string[]>();
+			var honors = new List<string[]>();
 			for (int i = 0; i < args.Length; i++)
 				switch (args[i])
 				{
@@ -138,10 +142,20 @@ namespace GameServer
 						var a = args[++i].Split(',');
 						accounts.Add(new Account { Email = a[0], User = a[1], Password = a[2] });
 						break;
+					case "--club":
+						var c = args[++i].Split(',');
+						clubs.Add(c);
+						break;
+					case "--honor":
+						honors.Add(args[++i].Split(','));
+						break;
 				}
-			if (string.IsNullOrEmpty(key)) { Console.Error.WriteLine("usage: GameServer.exe --key K [--port N] [--account email,user,password]... [--updating]"); return 2; }
+			if (string.IsNullOrEmpty(key)) { Console.Error.WriteLine("usage: GameServer.exe --key K [--port N] [--account email,user,password]... [--club user,club,logo,province,city,coins,cup]... [--honor user,id,progress,state,coins,gems,energy]... [--updating]"); return 2; }
 			var server = new Server(key, port) { Updating = updating };
 			server.Accounts.AddRange(accounts);
+			foreach (var c in clubs) server.AddClub(c[0], c[1], int.Parse(c[2]), int.Parse(c[3]), int.Parse(c[4]), int.Parse(c[5]), int.Parse(c[6]));
+			foreach (var h in honors)
+				server.Clubs[h[0]].Honors[h[1]] = new Honor { Progress = int.Parse(h[2]), State = int.Parse(h[3]), Rewards = new[] { int.Parse(h[4]), int.Parse(h[5]), int.Parse(h[6]) } };
 			server.Start();
 			Console.WriteLine("game server on " + server.Address);
 			Thread.Sleep(Timeout.Infinite);
