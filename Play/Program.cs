@@ -9,7 +9,8 @@ namespace Play
 	/// The host example: Play.exe &lt;Scene&gt; [commands]. Commands come as arguments (separated by ";")
 	/// or one a line on standard input: click &lt;object&gt; &lt;method&gt; [arg], wait &lt;seconds&gt;,
 	/// answer yes|no, type &lt;input&gt; &lt;text&gt;, sleep &lt;seconds&gt;, touch x y [fingers],
-	/// swipe x1 y1 x2 y2 [fingers], result &lt;sets&gt; &lt;sets&gt;, show, quit.
+	/// swipe x1 y1 x2 y2 [fingers], result &lt;sets&gt; &lt;sets&gt;, drag &lt;card&gt; &lt;slot&gt;, show, quit.
+	/// A name with spaces goes in quotes ("Main Camera").
 	/// </summary>
 	public static class Program
 	{
@@ -38,7 +39,8 @@ namespace Play
 		/// <summary>Runs one command; false when the game has quit or the user said quit.</summary>
 		public static bool Run(string command)
 		{
-			var p = command.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+			// Words, or a name with spaces in quotes ("Main Camera").
+			var p = System.Text.RegularExpressions.Regex.Matches(command, "\"[^\"]*\"|\\S+").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value.Trim('"')).ToArray();
 			if (p.Length == 0 || p[0].StartsWith("#")) return true;
 			switch (p[0])
 			{
@@ -52,6 +54,7 @@ namespace Play
 				case "answer": AndroidJavaObject.AnswerDialog(p[1] == "yes"); Host.Run(0.1f); break;
 				case "touch": Touch(F(p[1]), F(p[2]), F(p[1]), F(p[2]), p.Length > 3 ? int.Parse(p[3]) : 1, 0); break;
 				case "swipe": Touch(F(p[1]), F(p[2]), F(p[3]), F(p[4]), p.Length > 5 ? int.Parse(p[5]) : 1, 5); break;
+				case "drag": Drag(p[1], p[2]); break;
 				case "show": Show(); break;
 				case "result": Result(int.Parse(p[1]), int.Parse(p[2])); break;
 				case "quit": return false;
@@ -96,6 +99,25 @@ namespace Play
 			ControlScript.OnePoint = set.Take(5).Where(s => s != "").SelectMany(s => Enumerable.Repeat("H", int.Parse(s))).ToList();
 			ControlScript.TwoPoint = set.Skip(5).Where(s => s != "").SelectMany(s => Enumerable.Repeat("A", int.Parse(s))).ToList();
 			UnityEngine.SceneManagement.SceneManager.LoadScene("ReadAmar");
+			Host.Run(0.1f);
+		}
+
+		/// <summary>
+		/// The EventSystem's drag of a card onto a slot: begin-drag and drag on the card (the pointer
+		/// over the slot), drop on the slot, end-drag on the card.
+		/// </summary>
+		public static void Drag(string card, string slot)
+		{
+			var from = GameObject.Find(card) ?? throw new ArgumentException("no active object " + card);
+			var to = GameObject.Find(slot) ?? throw new ArgumentException("no active object " + slot);
+			Input.mousePosition = to.transform.position;
+			var e = new UnityEngine.EventSystems.PointerEventData { pointerDrag = from, position = to.transform.position };
+			foreach (var h in from.GetComponents<UnityEngine.EventSystems.IBeginDragHandler>()) h.OnBeginDrag(e);
+			Host.Frame();
+			foreach (var h in from.GetComponents<UnityEngine.EventSystems.IDragHandler>()) h.OnDrag(e);
+			Host.Frame();
+			foreach (var h in to.GetComponents<UnityEngine.EventSystems.IDropHandler>()) h.OnDrop(e);
+			foreach (var h in from.GetComponents<UnityEngine.EventSystems.IEndDragHandler>()) h.OnEndDrag(e);
 			Host.Run(0.1f);
 		}
 
