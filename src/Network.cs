@@ -11,6 +11,8 @@ public partial class Network : MonoBehaviour
 		public GameObject[] uiSearch = new GameObject[8];
 		/// <summary>Set when the chat opens over the banner (ChatManager.OpenCloseChat).</summary>
 		public static bool showads;
+		/// <summary>Set when the basket challenge closes (CameraSabad): its result, OnlineGameControl.WinBasket, is to be sent.</summary>
+		public static bool sendresult;
 
 		/// <summary>
 		/// The online menu opens: its captions in the player's language, then the achievements'

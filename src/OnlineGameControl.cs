@@ -14,4 +14,6 @@ public static class OnlineGameControl
     /// <summary>The player's club: its name and logo number (the logo is Resources "0/L/" + clubLogo).</summary>
     public static string ClubName = "";
     public static int clubLogo;
+    /// <summary>The basket challenge's result: the prize of the basket hit (awardColid.TypeAward), 4 for none (BallSabad's miss).</summary>
+    public static int WinBasket = 4;
 }
