@@ -47,7 +47,7 @@ namespace Play
 		/// </summary>
 		class Swing : MonoBehaviour
 		{
-			Animator server;
+			public Animator server;
 			static readonly string[] hits = { "Simple_Hit", "Moji-Pareshi_Hit", "Pareshi_Hit", "Hawai_Hit" };
 			void Update() { GetComponent<BoxCollider2D>().enabled = hits.Any(server.GetCurrentAnimatorStateInfo(0).IsName); }
 		}

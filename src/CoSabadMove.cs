@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 /// <summary>
-/// Trigger that releases the ball when it enters a basket area.
+/// Trigger on the server's hitting hand: the ball it meets during the hit is launched (serveSabad.moveBall).
 /// </summary>
 public class CoSabadMove : MonoBehaviour
 {
