@@ -16,7 +16,7 @@ namespace Play
 			var cam = MainCamera(typeof(CameraSabad)).GetComponent<CameraSabad>();
 			Object("Ads", typeof(adsScript));
 			Hide(cam.msgpanel, cam.vidpanel, cam.winpanel, cam.challengebtn.transform, cam.TimerUi.transform, cam.HeartUI.transform, cam.GUIFade.transform);
-			Box(Object("BGEarth"), 21f, 11.6f, 60f, 1f, false);
+			Box(Object("BGEarth"), 21f, 11.6f, 100f, 1f, false);
 
 			var server = Object("Servs", typeof(Animator), typeof(SpriteRenderer), typeof(serveSabad));
 			server.transform.position = new Vector3(9.5f, 12.4f, 0);
