@@ -13,6 +13,8 @@ public partial class Network : MonoBehaviour
 		public GameObject[] uiSearch = new GameObject[8];
 		/// <summary>Set when the chat opens over the banner (ChatManager.OpenCloseChat).</summary>
 		public static bool showads;
+		/// <summary>Set when the basket challenge closes (CameraSabad): its result, OnlineGameControl.WinBasket, is to be sent.</summary>
+		public static bool sendresult;
 
 		/// <summary>
 		/// The online menu opens: its captions in the player's language, a market order that the
@@ -35,8 +37,6 @@ public partial class Network : MonoBehaviour
 
 		/// <summary>Shows and hides the "please wait" panel while the online server answers.</summary>
 		public static bool ShowWait, ShowWaitno;
-		/// <summary>Set when the basket challenge comes back to the online menu with its result.</summary>
-		public static bool sendresult;
 		public GameObject waitPanel;
 		AndroidJavaObject jo;
 		string onlineUrl = "api.game-server.example/onlinePVB21.php";
@@ -61,6 +61,27 @@ public partial class Network : MonoBehaviour
 				{
 						ShowWaitno = false;
 						waitPanel.SetActive(false);
+				}
+				if (sendresult)
+				{
+						sendresult = false;
+						StartCoroutine(basket(OnlineGameControl.WinBasket));
+				}
+		}
+
+		/// <summary>The basket challenge's result (the prize code of the basket hit, 4 for none) to the server.</summary>
+		IEnumerator basket(int award)
+		{
+				WWW w = post("req", "basket", "award", award.ToString());
+				yield return w;
+				string[] p = w.text.Split('\n')[0].Split('>');
+				if (w.error != null)
+				{
+						connectionError();
+				}
+				else if (p[0] == "ok")
+				{
+						OnlineGameControl.Coin = int.Parse(p[1]);
 				}
 		}
 

@@ -42,4 +42,6 @@ public static class OnlineGameControl
     public static string clothFirst = "0", clotheSecond = "1";
     /// <summary>The player's online messages (SaveOnlinegame.SaveonlineMsg keeps them).</summary>
     public static List<string> Events = new List<string>();
+    /// <summary>The basket challenge's result: the prize of the basket hit (awardColid.TypeAward), 4 for none (BallSabad's miss).</summary>
+    public static int WinBasket = 4;
 }

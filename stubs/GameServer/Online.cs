@@ -90,6 +90,8 @@ namespace GameServer
 					club.Coin += honor.Rewards[0]; club.Gem += honor.Rewards[1]; club.Energy += honor.Rewards[2];
 					honor.State = 2;
 					return "ok>" + club.Coin;
+				case "basket":
+					return "ok>" + club.Coin;
 				case "buy":
 					var pack = F("item").Split('_');
 					int amount;
