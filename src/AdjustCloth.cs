@@ -7,6 +7,9 @@ using UnityEngine;
 public class AdjustCloth : MonoBehaviour
 {
     public static string clothFirst = "", clotheSecond = "";
+    /// <summary>The two-player match: each side's shoes by serve slot, and whether the faces are to be put on.</summary>
+    public static int[] HomeShoesId = new int[6], AwayShoesId = new int[6];
+    public static bool getface;
     GlobalGameData GGD = new GlobalGameData();
 
     void Awake()

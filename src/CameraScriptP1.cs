@@ -45,6 +45,7 @@ public class CameraScriptP1 : MonoBehaviour {
 	public List< Text> GUITEXT;
 	public GameObject GUIFade;
 	public static bool ShowStartWindow=true;
+	public static bool ShowSetNumber=true;
 	public static bool FadeShow=true;
 	public static bool videocheck=false;
 	DateTime dt = DateTime.Now;

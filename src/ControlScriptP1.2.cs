@@ -730,6 +730,8 @@ public partial class ControlScriptP1 : MonoBehaviour
 	}
 	public void pausemenup2()
 	{
+		// A pause that the peer asked for (RecPM) is not sent back to it.
+		bool fromPeer = RecPM;
 		// Both remote pause flags are cleared so a pause request that is already queued isn't
 		// applied again.
 		RecPM = false;
@@ -762,11 +764,21 @@ public partial class ControlScriptP1 : MonoBehaviour
 		// With timeScale at 0, every WaitForSeconds in running coroutines also stops, so set-end
 		// sequences wait until play resumes.
 		Time.timeScale = 0;
+		if (!fromPeer)
+		if (typeTwoPlayers == (int)1)
+		{
+			coiCreScript.messageBuffer.Add(getKeyBuffer(), "@$" + "PauseMenu" + "#@");
+		}
+		else
+		{
+			coiCreScript.SendWifiDirectMessage("PauseMenu");
+		}
 
 
 	}
 	public void nopausemenup2()
 	{
+		bool fromPeer = RecNPM;
 		RecPM = false;
 		RecNPM = false;
 
@@ -779,11 +791,12 @@ public partial class ControlScriptP1 : MonoBehaviour
 		Time.timeScale = 1;
 		// typeTwoPlayers 1 sends through the buffered Bluetooth channel. The buffered message is
 		// wrapped in "@$" and "#@", and getKeyBuffer supplies its key. Any other value sends the
-		// plain command over Wi-Fi Direct.
+		// plain command over Wi-Fi Direct. A resume that the peer sent is not sent back.
+		if (!fromPeer)
 		if (typeTwoPlayers == (int)1)
 		{
 			// Send Message
-			string keyBuffer = getKeyBuffer();
+			int keyBuffer = getKeyBuffer();
 			// The other device is told to resume too, so both clocks restart together.
 			coiCreScript.messageBuffer.Add(keyBuffer, "@$" + "npy" + "#@");
 		}
@@ -802,7 +815,7 @@ public partial class ControlScriptP1 : MonoBehaviour
 		if (typeTwoPlayers == (int)1)
 		{
 			// Send Message
-			string keyBuffer = getKeyBuffer();
+			int keyBuffer = getKeyBuffer();
 			// The message is queued before LoadScene because loading the scene destroys this
 			// object and its send path.
 			coiCreScript.messageBuffer.Add(keyBuffer, "@$" + "reload2s" + "#@");
@@ -820,7 +833,7 @@ public partial class ControlScriptP1 : MonoBehaviour
 		if (typeTwoPlayers == (int)1)
 		{
 			// Send Message
-			string keyBuffer = getKeyBuffer();
+			int keyBuffer = getKeyBuffer();
 			coiCreScript.messageBuffer.Add(keyBuffer, "@$" + "exitP" + "#@");
 		}
 		else

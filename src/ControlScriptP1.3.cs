@@ -83,7 +83,7 @@ public partial class ControlScriptP1 : MonoBehaviour
     }
     void Start()
     {
-        ReciveHead.runFall = false;
+        ReciveHeadP1.runFall = false;
         typeTwoPlayers = GlobalGameData.typeTwoPlayers;
         calcPoint = false;
         reloadOk = false;
@@ -152,8 +152,8 @@ public partial class ControlScriptP1 : MonoBehaviour
         if (GameON)
         {
             MenuNumber = 0;
-            // The home branch sets each serving player's shoes from its own slot, 0 to 4. The away
-            // branch always uses slot 0. A servePlayer outside 1 to 5 changes no shoes.
+            // Each serving player's shoes come from its own slot, 0 to 4. A servePlayer outside 1
+            // to 5 changes no shoes.
             if (serveAllow == 1)
             {
                 if (ServeScriptP1.servePlayer == 1) serveHome.GetComponent<PlayerClass>().shoesId = AdjustCloth.HomeShoesId[0];
@@ -179,10 +179,10 @@ public partial class ControlScriptP1 : MonoBehaviour
             else
             {
                 if (ServeP2.servePlayer == 1) serveAway.GetComponent<PlayerClass>().shoesId = AdjustCloth.AwayShoesId[0];
-                else if (ServeP2.servePlayer == 2) passorAway.GetComponent<PlayerClass>().shoesId = AdjustCloth.AwayShoesId[0];
-                else if (ServeP2.servePlayer == 3) sp1Away.GetComponent<PlayerClass>().shoesId = AdjustCloth.AwayShoesId[0];
-                else if (ServeP2.servePlayer == 4) sp2Away.GetComponent<PlayerClass>().shoesId = AdjustCloth.AwayShoesId[0];
-                else if (ServeP2.servePlayer == 5) sp3Away.GetComponent<PlayerClass>().shoesId = AdjustCloth.AwayShoesId[0];
+                else if (ServeP2.servePlayer == 2) passorAway.GetComponent<PlayerClass>().shoesId = AdjustCloth.AwayShoesId[1];
+                else if (ServeP2.servePlayer == 3) sp1Away.GetComponent<PlayerClass>().shoesId = AdjustCloth.AwayShoesId[2];
+                else if (ServeP2.servePlayer == 4) sp2Away.GetComponent<PlayerClass>().shoesId = AdjustCloth.AwayShoesId[3];
+                else if (ServeP2.servePlayer == 5) sp3Away.GetComponent<PlayerClass>().shoesId = AdjustCloth.AwayShoesId[4];
 
                 changeStateHome("recive");
                 stateP2 = "serve";

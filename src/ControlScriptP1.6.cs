@@ -176,8 +176,8 @@ public partial class ControlScriptP1 : MonoBehaviour
             // the serve, and the receiving side touched the ball at most once.
             if (TwoHit <= 1 && serveAllow == 1 && lastTouchP1 == "serve")
             {
-                if ((lastTouchP2 != "spiker6" || lastTouchP2 != "spiker62" || lastTouchP2 != "spiker4" ||
-                     lastTouchP2 != "spiker5" || lastTouchP2 != "Passor 1"))
+                if ((lastTouchP2 != "spiker6" && lastTouchP2 != "spiker62" && lastTouchP2 != "spiker4" &&
+                     lastTouchP2 != "spiker5" && lastTouchP2 != "Passor 1"))
                 {
                     st1 = st1 + ">a";
                     serveCountPointHomeSet++;

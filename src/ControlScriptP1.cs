@@ -439,4 +439,112 @@ public partial class ControlScriptP1 : MonoBehaviour
             StartCoroutine(ReloadGame());
         }
     }
+
+    // The match's state, shared with the two-player scripts and the messages (BasicChat, coiCreScript).
+    public static int OneHit, TwoHit, OnePoint, TwoPoint, OneSet, TwoSet, Win, hg = 1, jj, serveAllow = 1, playerNum = 1, MenuNumber;
+    public static int defCountHomeSet, defCountAwaySet, defCountHomeFull, defCountAwayFull;
+    public static int serveCountHomeSet, serveCountAwaySet, serveCountHomeFull, serveCountAwayFull;
+    public static int spikeCountHomeSet, spikeCountAwaySet, spikeCountHomeFull, spikeCountAwayFull;
+    public static int defCountPointHomeSet, defCountPointAwaySet, defCountPointHomeFull, defCountPointAwayFull;
+    public static int serveCountPointHomeSet, serveCountPointAwaySet, serveCountPointHomeFull, serveCountPointAwayFull;
+    public static int spikeCountPointHomeSet, spikeCountPointAwaySet, spikeCountPointHomeFull, spikeCountPointAwayFull;
+    public static int serveCountLostHomeSet, serveCountLostAwaySet, serveCountLostHomeFull, serveCountLostAwayFull;
+    public static int spikeCountLostHomeSet, spikeCountLostAwaySet, spikeCountLostHomeFull, spikeCountLostAwayFull;
+    public static float xCalc = 999f, yCalc = 999f, yToor, timeRecive, xEarthPosBall, TimeSet, TimeMatch;
+    public static Vector3 ballInRecive;
+    public static bool GameON = true, gameStart, calcPoint, changeColor, ChangeStateBall = true, reloadOk, allowServe, RecPM, RecNPM, showaPointSet, hitServe, loadplan2dic;
+    public static string state = "serve", stateP2 = "serve", player1 = "left", lastTouch = "", lastTouchP1 = "", lastTouchP2 = "", pointPlayer = "", pointSet = "", showHAPlan = "";
+
+    GlobalGameData GGD = new GlobalGameData();
+    int typeTwoPlayers;
+    int TimeOutnum;
+    int vCheck;
+    string sss;
+    List<string> tempPA = new List<string>();
+    static Dictionary<int, List<int>> setPoint = new Dictionary<int, List<int>>();
+    bool pointRun, reloadRun;
+
+    /// <summary>
+    /// Starts the point's count once both phones saw the ball land (BallScript2 sets calcPoint),
+    /// and answers what the peer asked: pause (RecPM), resume (RecNPM), and after the point the
+    /// timeout and video check that checkPoint leaves requested (Toreq, videoCh).
+    /// </summary>
+    void Update()
+    {
+        if (gameStart)
+        {
+            TimeSet += Time.deltaTime;
+            TimeMatch += Time.deltaTime;
+        }
+        if (calcPoint && gameStart && !pointRun)
+        {
+            pointRun = true;
+            StartCoroutine(checkPoint());
+        }
+        if (RecPM) pausemenup2();
+        if (RecNPM) nopausemenup2();
+        if (videoCh)
+        {
+            videoCh = false;
+            StartCoroutine(checktimevideocheck());
+        }
+        if (Toreq && !timeoutpanel.activeSelf)
+        {
+            timeoutpanel.SetActive(true);
+            StartCoroutine(timeoutReqend());
+        }
+    }
+
+    /// <summary>The next rally once the point is shown: a won set goes to the set's statistics (showAmar), else the scene reloads.</summary>
+    IEnumerator ReloadGame()
+    {
+        if (reloadRun) yield break;
+        reloadRun = true;
+        yield return new WaitForSeconds(3f);
+        if ((OnePoint >= GGD.GS_ScoreNumber || TwoPoint >= GGD.GS_ScoreNumber) && Mathf.Abs(OnePoint - TwoPoint) >= 2)
+        {
+            amarP2(OnePoint > TwoPoint ? "re32" : "re31");
+            yield break;
+        }
+        SceneManager.LoadScene("GamePlayMulti");
+    }
+
+    /// <summary>What the home team does in this phase: serve, receive, set or block.</summary>
+    public void changeStateHome(string state2)
+    {
+        state = state2;
+        sr.enableServe = state2 == "serve";
+        ReciveScriptP1.activeRecive = state2 == "recive";
+        PassorScriptP1.ActicPassor = state2 == "passor";
+        PassorScriptP1.ActicAttack = false;
+        DefenceScriptP1.enableDeffence = state2 == "deffence";
+        if (state2 != "deffence") DefenceScriptP1.allowDeffence = false;
+    }
+
+    /// <summary>The line-ups that the team screen saved (GameControl_CHGP) become this match's.</summary>
+    void dic2plan() { playersHomeT = new Dictionary<int, List<string>>(GameControl_CHGP.HomeSaved); }
+    void dic2planAway() { playersAmayT = new Dictionary<int, List<string>>(GameControl_CHGP.AwaySaved); }
+    void clearHomePlanSave() { GameControl_CHGP.HomeSaved.Clear(); }
+    void clearAwayPlanSave() { GameControl_CHGP.AwaySaved.Clear(); }
+
+    /// <summary>Each player on court takes the record of its line-up slot: id, names, team, power, speed and shirt number.</summary>
+    void getPlayerInformation()
+    {
+        GameObject[][] sides = { new[] { serveHome, passorHome, sp1Home, sp2Home, sp3Home, liberoHome }, new[] { serveAway, passorAway, sp1Away, sp2Away, sp3Away, liberoAway } };
+        Dictionary<int, List<string>>[] plans = { playersHomeT, playersAmayT };
+        for (int t = 0; t < 2; t++)
+        {
+            if (plans[t] == null) continue;
+            for (int i = 0; i < sides[t].Length; i++)
+            {
+                if (!plans[t].ContainsKey(i)) continue;
+                List<string> r = plans[t][i];
+                PlayerClass pc = sides[t][i].GetComponent<PlayerClass>();
+                pc.IDP = r[0]; pc.FLEN = r[1]; pc.FLFA = r[2]; pc.FLKU = r[3]; pc.IDC = r[4];
+                float.TryParse(r[5], out pc.POW);
+                float.TryParse(r[6], out pc.SEP);
+                int.TryParse(r[8], out pc.NUMP);
+            }
+        }
+    }
 }

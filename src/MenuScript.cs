@@ -5,4 +5,6 @@ public class MenuScript : MonoBehaviour
 {
 	public static bool menufade;
 	public static bool MenuExit;
+	/// <summary>A two-player match was started from a lobby (AllJoyn: multiPlayerIsRun; Wi-Fi and Wi-Fi Direct lobbies: multiPlayerIsRun2).</summary>
+	public static bool multiPlayerIsRun, multiPlayerIsRun2;
 }

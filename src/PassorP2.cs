@@ -286,9 +286,7 @@ public class PassorP2 : MonoBehaviour {
 	/// </summary>
 	IEnumerator startAttack(string s,float time){
 		yield return new WaitForSeconds(0.1f);
-		// This branch checks ControlScript.gameStart, while the "simpleSp3" branch checks
-		// ControlScriptP1.gameStart.
-		if (s == "allow" && (ControlScript.gameStart == true)) {
+		if (s == "allow" && (ControlScriptP1.gameStart == true)) {
 			yield return new WaitForSeconds (time);
 			allowattack = true;
 		} else if (s == "simpleSp3") {

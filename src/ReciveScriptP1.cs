@@ -127,7 +127,7 @@ public partial class ReciveScriptP1 : MonoBehaviour
 		{
 			ball.GetComponent<Rigidbody2D>().AddForce(-Vector2.right * ControlP2.power * 20f);
 		}
-		ControlScript.lastTouchP1 = "recive";
+		ControlScriptP1.lastTouchP1 = "recive";
 		ReciveHeadP1.runFall = true;
 		// Counts this contact as a touch and resets TwoHit.
 		ControlScriptP1.OneHit++;
@@ -223,9 +223,8 @@ public partial class ReciveScriptP1 : MonoBehaviour
 
 	public void checkReciveSp3()
 	{
-		// The distance test uses sp2's position, not sp3's, and this receive needs a faster ball
-		// (|vx| > 3) than sp2 does (|vx| > 1).
-		if (sp3.GetComponent<Animator>().GetBool("Idle_ON") && Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.x) > 3f && Mathf.Abs(base.transform.position.x - sp2.transform.position.x) >= 0.5f)
+		// This receive needs a faster ball (|vx| > 3) than sp2 does (|vx| > 1).
+		if (sp3.GetComponent<Animator>().GetBool("Idle_ON") && Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.x) > 3f && Mathf.Abs(base.transform.position.x - sp3.transform.position.x) >= 0.5f)
 		{
 			StartCoroutine(Sp3ReciveAnim());
 		}
@@ -413,5 +412,104 @@ public partial class ReciveScriptP1 : MonoBehaviour
 			passor.GetComponent<Animator>().SetBool("FootRecive", value: false);
 			passor.GetComponent<PassorScriptP1>().recive = false;
 		}
+	}
+
+	// The libero's state that the two-player scripts and the messages share.
+	public static bool ReciveOk, activeRecive, firstRecive, getPos, startMovehappy;
+	public static string state = "Receive", disBall = "", posForPassor = "";
+	public static float xMove;
+	public static int startHappyanim;
+
+	/// <summary>
+	/// How long to wait before the receive clip starts, and speedAnim so that the clip ends as the
+	/// ball arrives (0: start at once). timeDi holds each clip's lead time by reach (xM).
+	/// </summary>
+	float getTime()
+	{
+		TimeRecive = Mathf.Abs(TimeRecive);
+		speedAnim = 1f;
+		if (state == "Receive" || TimeRecive <= 0.04f) return 0f;
+		TimeRecive -= 0.04f;
+		if (timeDi == null || !timeDi.ContainsKey(xM)) return 0f;
+		float lead = timeDi[xM];
+		if (TimeRecive >= lead) return TimeRecive - lead;
+		speedAnim = lead / TimeRecive;
+		if (speedAnim > 3.1f) speedAnim = 1f;
+		return 0f;
+	}
+
+	/// <summary>A receive forced by the fixed collider (a slowed spike): ReceiveConst at once.</summary>
+	public void fixRecive()
+	{
+		FixCollider.GetComponent<ReciveFixColliderP1>().a = true;
+		activeAttack = false;
+		fixRun = true;
+		active = true;
+		state = "ReceiveConst";
+		reciveRun1 = true;
+		StartCoroutine(startRecive("step1", 0f));
+	}
+
+	/// <summary>
+	/// "step1" plays the receive clip (state) after t seconds, once per receive. The other keys
+	/// choose the setter's play (PassorScriptP1.state), then start step1 with getTime's wait.
+	/// </summary>
+	IEnumerator startRecive(string s, float t)
+	{
+		if (s != "step1")
+		{
+			yield return new WaitForSeconds(t);
+			PassorScriptP1.state = s;
+			activeAttack = false;
+			active = true;
+			typeRecive();
+			reciveRun1 = true;
+			StartCoroutine(startRecive("step1", getTime()));
+			yield break;
+		}
+		oneAclick = false;
+		allowBeforRecive = true;
+		yield return new WaitForSeconds(t);
+		if (!reciveRun1 || !allowBeforRecive || GetComponent<Animator>().GetBool("Fall")) yield break;
+		allowBeforRecive = false;
+		Animator an = GetComponent<Animator>();
+		an.speed = state == "ReceiveConst" ? 2f : speedAnim;
+		an.SetBool("Idle_ON", false);
+		an.SetBool("Walk_F", false);
+		an.SetBool("Walk_B", false);
+		an.SetBool(state, true);
+		if (state == "Foot") animPlay = true;
+	}
+
+	/// <summary>
+	/// The team-mates' clips that a receive leads to, each after its wait: the setter's pass
+	/// (pasorDown, passorUp), the spikers' run-ups (fastSp1 .. simpleSp3), the return to idle
+	/// (...Idle, ...IdleDef, libAgain), and the setter zone opening again (changeState).
+	/// </summary>
+	IEnumerator AnimPlay(string s, float time)
+	{
+		yield return new WaitForSeconds(time);
+		if (s == "changeState")
+		{
+			if (ControlScriptP1.gameStart) ColliderPosPassorP1.allowRecive = true;
+			yield break;
+		}
+		if (s == "libAgain")
+		{
+			animPlay = false;
+			GetComponent<Animator>().SetBool("Idle_ON", true);
+			yield break;
+		}
+		GameObject who = s.StartsWith("pas") ? passor : (s.StartsWith("sp1") || s.EndsWith("Sp1")) ? sp1 : (s.StartsWith("sp2") || s.EndsWith("Sp2")) ? sp2 : sp3;
+		Animator an = who.GetComponent<Animator>();
+		if (s.EndsWith("Idle") || s.EndsWith("IdleDef"))
+		{
+			foreach (string d in new[] { "Def", "Def1", "Def2", "Def3", "Def_S", "Def1_S", "Def2_S", "Def3_S", "Short_Pass", "Long_Pass" }) an.SetBool(d, false);
+			an.SetBool(who == sp1 ? "Idle-ON" : "Idle_ON", true);
+			yield break;
+		}
+		an.SetBool("Idle_ON", false);
+		an.SetBool(s == "pasorDown" ? "Short_Pass" : s == "passorUp" ? "Long_Pass" : s, true);
+		who.GetComponent<PlayerClass>().animPlay = true;
 	}
 }

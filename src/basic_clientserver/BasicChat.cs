@@ -89,11 +89,15 @@ namespace basic_clientserver{
 		}
 		
 		public void ChatSignalHandler(AllJoyn.InterfaceDescription.Member member, string srcPath, AllJoyn.Message message) {
+			ChatSignalHandler((string) message[0]);
+		}
+		/// <summary>The same messages as they come through coiCreScript (Bluetooth, Wi-Fi Direct).</summary>
+		public void ChatSignalHandler(string message) {
 			// A message is either a bare keyword or a tag followed by fields joined with '>'. A
 			// bare keyword contains no '>', so messagesSplit[0] equals the whole message and the
 			// tag checks below see it too.
-			string messages = (string) message[0];
-			string messages2 = (string) message[0];
+			string messages = message;
+			string messages2 = message;
 			string[] messagesSplit=messages2.Split('>');
 			// This else-if chain matches whole keywords only. The tag checks after it are
 			// independent ifs, so every message is tested against all of them, and new tags must
@@ -256,6 +260,8 @@ namespace basic_clientserver{
 				// "hides" and "hidesp3" test for null.
 				GameObject obj=GameObject.Find("Main Camera");
 				obj.GetComponent<ControlScriptP1>().showHappy(messages);
+			}else if(messages=="reload2s"){
+				Application.LoadLevel("GamePlayMulti");
 			}else if(messages=="re"){
 				ControlScriptP1.reloadOk=true;
 			}else if(messages=="re31" || messages=="re32" ){
@@ -265,7 +271,7 @@ namespace basic_clientserver{
 				CameraScriptP1.twoStarted=true;
 			}else if(messages=="oS"){
 				CameraScriptP1.oneStarted=true;
-			}else if(messages=="allowserve"){
+			}else if(messages=="allowserve" || messages=="aq"){
 				ControlScriptP1.allowServe=true;
 			}else if(messages=="simpleserve"){
 				ServeP2.serve1="simple";
@@ -367,8 +373,8 @@ namespace basic_clientserver{
 			}else if(messages=="nj"){
 				PassorP2.notJakhali=true;
 			}else if(messages=="d2r" || messages=="d3r" || messages=="d1e" || messages=="d1e1" || messages=="d1e2" || messages=="d2e" || messages=="d2e1" || messages=="d3e"){
-				// message[0] is the whole text, which here equals the keyword, e.g. "d1e".
-				DefenceP2.st=(string)message[0];
+				// messages is the whole text, which here equals the keyword, e.g. "d1e".
+				DefenceP2.st=messages;
 				GameObject obj=GameObject.Find("Main Camera");
 				obj.GetComponent<DefenceP2>().enableDeffenceFun(messagesSplit[0]);
 			}
@@ -645,7 +651,7 @@ namespace basic_clientserver{
 			if(messagesSplit[0]=="PauseMenu"){
 				ControlScriptP1.RecPM=true;
 			}
-			if(messagesSplit[0]=="NoPauseMenu"){
+			if(messagesSplit[0]=="NoPauseMenu" || messagesSplit[0]=="npy"){
 				ControlScriptP1.RecNPM=true;
 			}
 		}

@@ -25,6 +25,11 @@ namespace UnityEngine
 		public T GetStatic<T>(string field) { return typeof(T) == typeof(AndroidJavaObject) ? (T)(object)new AndroidJavaObject(field) : default(T); }
 		public T Get<T>(string field) { return GetStatic<T>(field); }
 		public void Dispose() { }
+		/// <summary>Java's UnityPlayer.UnitySendMessage: calls the method on the named object on the main thread (next frame).</summary>
+		public static void UnitySendMessage(string obj, string method, string value)
+		{
+			Host.Post(() => { var g = GameObject.Find(obj); if (g != null) g.SendMessage(method, value); });
+		}
 
 		static T Answer<T>(string method, object[] args)
 		{

@@ -29,6 +29,9 @@ namespace UnityEngine
 		public static string SceneName = "";
 		public static event Action<string> Output = s => Console.WriteLine(s);
 		public static void Print(string s) { Output(s); }
+		static readonly System.Collections.Concurrent.ConcurrentQueue<Action> posted = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+		/// <summary>Runs an action on the main thread at the start of the next frame (what a device or plugin thread hands to the game).</summary>
+		public static void Post(Action a) { posted.Enqueue(a); }
 
 		class Routine { public MonoBehaviour owner; public Stack<IEnumerator> stack = new Stack<IEnumerator>(); public IEnumerator first; public Coroutine handle; public object wait; public float until; public bool done; }
 
@@ -276,6 +279,7 @@ namespace UnityEngine
 		/// <summary>One frame of Step seconds: Start, FixedUpdate, Update, coroutines, LateUpdate, destroys, scene change.</summary>
 		public static void Frame()
 		{
+			while (posted.TryDequeue(out var a)) a();
 			foreach (var m in toStart.ToList()) { toStart.Remove(m); if (!m.started && m.enabled && !m.destroyed) { m.started = true; Call(m, "Start"); } }
 			Time.time += Step * Time.timeScale; Time.realtimeSinceStartup += Step; Time.frameCount++;
 			Time.deltaTime = Step * Time.timeScale;
@@ -311,7 +315,7 @@ namespace UnityEngine
 		{
 			foreach (var g in AllObjects().Where(g => g.transform.parent == null)) DestroyNow(g);
 			objects.Clear(); toStart.Clear(); Input.touches = new Touch[0]; routines.Clear(); invokes.Clear(); doomed.Clear();
-			PendingScene = null; QuitRequested = false; loading = 0; SceneName = "";
+			PendingScene = null; QuitRequested = false; loading = 0; SceneName = ""; while (posted.TryDequeue(out _)) { }
 			Time.time = 0; Time.timeScale = 1; Time.frameCount = 0;
 		}
 

@@ -186,7 +186,7 @@ namespace UnityEngine
 		public float speed = 1;
 		public RuntimeAnimatorController runtimeAnimatorController;
 		public bool applyRootMotion;
-		public void SetBool(string n, bool v) { parameters[n] = v; if (v) state = n; else if (state == n) state = "Idle"; }
+		public void SetBool(string n, bool value) { parameters[n] = value; if (value) state = n; else if (state == n) state = "Idle"; }
 		public bool GetBool(string n) { return parameters.TryGetValue(n, out var v) && v is bool b && b; }
 		public void SetFloat(string n, float v) { parameters[n] = v; }
 		public float GetFloat(string n) { return parameters.TryGetValue(n, out var v) && v is float f ? f : 0; }

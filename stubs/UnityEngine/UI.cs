@@ -47,6 +47,7 @@ namespace UnityEngine.UI
 		public FontStyle fontStyle;
 		public TextAnchor alignment;
 		public bool supportRichText = true, resizeTextForBestFit;
+		public int resizeTextMinSize = 10, resizeTextMaxSize = 40;
 		public float lineSpacing = 1;
 		/// <summary>The text's lines as drawn: one per line of the text (no wrapping by width here).</summary>
 		public TextGenerator cachedTextGenerator { get { return new TextGenerator(text); } }
