@@ -9,7 +9,7 @@ namespace Play
 	/// The host example: Play.exe &lt;Scene&gt; [commands]. Commands come as arguments (separated by ";")
 	/// or one a line on standard input: click &lt;object&gt; &lt;method&gt; [arg], wait &lt;seconds&gt;,
 	/// answer yes|no, type &lt;input&gt; &lt;text&gt;, sleep &lt;seconds&gt;, touch x y [fingers],
-	/// swipe x1 y1 x2 y2 [fingers], result &lt;sets&gt; &lt;sets&gt;, show, quit.
+	/// swipe x1 y1 x2 y2 [fingers], result &lt;sets&gt; &lt;sets&gt;, load &lt;scene&gt;, show, quit.
 	/// </summary>
 	public static class Program
 	{
@@ -54,6 +54,7 @@ namespace Play
 				case "swipe": Touch(F(p[1]), F(p[2]), F(p[3]), F(p[4]), p.Length > 5 ? int.Parse(p[5]) : 1, 5); break;
 				case "show": Show(); break;
 				case "result": Result(int.Parse(p[1]), int.Parse(p[2])); break;
+				case "load": UnityEngine.SceneManagement.SceneManager.LoadScene(p[1]); Host.Run(0.1f); break;
 				case "quit": return false;
 				default: Console.WriteLine("unknown command: " + command); break;
 			}

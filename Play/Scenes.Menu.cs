@@ -25,6 +25,7 @@ namespace Play
 			Input("PassInput", account.PassDTxt);
 			Hide(account.wait.transform);
 			Object("Alert", typeof(alertScript));
+			Lobbies();
 		}
 		/// <summary>An input field whose text the Text shows.</summary>
 		static void Input(string name, Text shows)

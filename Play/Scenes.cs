@@ -23,7 +23,7 @@ namespace Play
 		public static IEnumerable<string> Names { get { return table.Keys; } }
 
 		/// <summary>Hands the table to the engine stand-in, so that SceneManager.LoadScene finds each scene.</summary>
-		public static void Install() { Host.SceneBuilder = Build; }
+		public static void Install() { Host.SceneBuilder = Build; AndroidPlugin.Device.Install(); }
 
 		static void Build(string name)
 		{

@@ -279,7 +279,7 @@ namespace UnityEngine
 		/// <summary>One frame of Step seconds: Start, FixedUpdate, Update, coroutines, LateUpdate, destroys, scene change.</summary>
 		public static void Frame()
 		{
-			while (posted.TryDequeue(out var a)) a();
+			while (posted.TryDequeue(out var a)) { try { a(); } catch (Exception e) { Debug.LogException(e is TargetInvocationException t ? t.InnerException : e); } }
 			foreach (var m in toStart.ToList()) { toStart.Remove(m); if (!m.started && m.enabled && !m.destroyed) { m.started = true; Call(m, "Start"); } }
 			Time.time += Step * Time.timeScale; Time.realtimeSinceStartup += Step; Time.frameCount++;
 			Time.deltaTime = Step * Time.timeScale;
