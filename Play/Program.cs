@@ -38,7 +38,8 @@ namespace Play
 		/// <summary>Runs one command; false when the game has quit or the user said quit.</summary>
 		public static bool Run(string command)
 		{
-			var p = command.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+			// An object's name with spaces is written in quotes: click "Main Camera" pausemenup2.
+			var p = System.Text.RegularExpressions.Regex.Matches(command, "\"[^\"]*\"|\\S+").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value.Trim('"')).ToArray();
 			if (p.Length == 0 || p[0].StartsWith("#")) return true;
 			switch (p[0])
 			{

@@ -55,6 +55,7 @@ namespace Play
 			Link(h[5].GetComponent<ReciveScriptP1>(), "ball", ball, "cameraM", cam, "Lib1", a[5], "passor", h[0], "passor1", a[0], "sp1", h[1], "sp2", h[2], "sp3", h[3], "sp4", h[4],
 				"FixCollider", fix, "posPassor1", pos1, "posPassor2", pos2);
 			Link(a[0].GetComponent<PassorP2>(), "ball", ball, "sp1", a[1], "sp2", a[2], "sp3", a[3], "sp4", a[4]);
+			Link(h[4].GetComponent<ServeScriptP1>(), "ball", ball);
 			Link(a[4].GetComponent<ServeP2>(), "ball", ball, "passor", a[0], "sp1", a[1], "sp2", a[2], "sp3", a[3]);
 			Link(sel.GetComponent<PassorSelectP1>(), "passor", h[0], "passorAI", a[0], "Libero", h[5], "Libero1", a[5]);
 		}

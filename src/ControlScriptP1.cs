@@ -465,9 +465,10 @@ public partial class ControlScriptP1 : MonoBehaviour
     bool pointRun, reloadRun;
 
     /// <summary>
-    /// Starts the point's count once both phones saw the ball land (BallScript2 sets calcPoint),
-    /// and answers what the peer asked: pause (RecPM), resume (RecNPM), and after the point the
-    /// timeout and video check that checkPoint leaves requested (Toreq, videoCh).
+    /// Starts the point's count once both phones saw the ball land (BallScript2 sets calcPoint):
+    /// player 1 judges the rally and sends its verdict ("s1"/"s2" and "poi"), which the other phone
+    /// applies (LateUpdate, setCom). Answers what the peer asked: pause (RecPM), resume (RecNPM), and
+    /// after the point the timeout and video check that checkPoint leaves requested (Toreq, videoCh).
     /// </summary>
     void Update()
     {
@@ -476,7 +477,7 @@ public partial class ControlScriptP1 : MonoBehaviour
             TimeSet += Time.deltaTime;
             TimeMatch += Time.deltaTime;
         }
-        if (calcPoint && gameStart && !pointRun)
+        if (calcPoint && gameStart && !pointRun && playerNum == 1)
         {
             pointRun = true;
             StartCoroutine(checkPoint());

@@ -538,8 +538,10 @@ namespace basic_clientserver{
 			}
 			
 			if(messagesSplit[0]=="poi" && messagesSplit.Length>6){
-				ControlScriptP1.OnePoint=int.Parse(messagesSplit[1]);
-				ControlScriptP1.TwoPoint=int.Parse(messagesSplit[2]);
+				// Each phone counts its own team's points in OnePoint, so the sender's two scores
+				// land the other way round here, as serveAllow does.
+				ControlScriptP1.OnePoint=int.Parse(messagesSplit[2]);
+				ControlScriptP1.TwoPoint=int.Parse(messagesSplit[1]);
 				ControlScriptP1.xCalc=float.Parse(messagesSplit[3]);
 				
 				// serveAllow is mirrored here. A sender's 1 becomes 2, and any other value becomes
@@ -559,8 +561,8 @@ namespace basic_clientserver{
 			}
 			
 			if(messagesSplit[0]=="poi2" && messagesSplit.Length>2){
-				ControlScriptP1.OnePoint=int.Parse(messagesSplit[1]);
-				ControlScriptP1.TwoPoint=int.Parse(messagesSplit[2]);
+				ControlScriptP1.OnePoint=int.Parse(messagesSplit[2]);
+				ControlScriptP1.TwoPoint=int.Parse(messagesSplit[1]);
 			}
 			
 			if(messagesSplit[0]=="d3" && messagesSplit.Length>1){
@@ -859,7 +861,7 @@ namespace basic_clientserver{
 					args[0].Set(MsgForSend);//set argument. [index][signature].Set(data);
 				}else if(msg=="poi"){
 					// Field order is OnePoint, TwoPoint, xCalc, serveAllow, ServeP2.servePlayer,
-					// ServeScriptP1.servePlayer. The receiver inverts serveAllow and puts the last
+					// ServeScriptP1.servePlayer. The receiver swaps the scores, inverts serveAllow and puts the last
 					// two into the opposite classes.
 					string MsgForSend= msg + ">" + ControlScriptP1.OnePoint.ToString( ) + ">" + ControlScriptP1.TwoPoint.ToString( ) + ">" + ControlScriptP1.xCalc.ToString( ) + ">" + ControlScriptP1.serveAllow.ToString( ) + ">" + ServeP2.servePlayer.ToString( ) + ">" + ServeScriptP1.servePlayer.ToString( );
 					args[0].Set(MsgForSend);//set argument. [index][signature].Set(data);
