@@ -39,7 +39,8 @@ public partial class coiCreScript
 
 	public static void SendWifiDirectMessage(string msg)
 	{
-		if (BasicChat.AllJoynStarted) AllJoynClientServer.chat.SendTheMsg(msg);
+		// A chat signal carries one message: messages joined by '@' go one by one.
+		if (BasicChat.AllJoynStarted) foreach (string m in msg.Split('@')) AllJoynClientServer.chat.SendTheMsg(m);
 		else activity().Call("sendWifiDirect", msg);
 	}
 
