@@ -1,0 +1,112 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests
+{
+	/// <summary>The two-player match: two phones (two Play processes) over the link stand-in, and the messages one phone receives.</summary>
+	public class TwoPlayerTests : Scene
+	{
+		public TwoPlayerTests()
+		{
+			ControlScriptP1.OnePoint = 0; ControlScriptP1.TwoPoint = 0; ControlScriptP1.allowServe = false; ControlScriptP1.xCalc = 999f;
+			CameraScriptP1.oneStarted = false; CameraScriptP1.twoStarted = false; BallScript2.twoEarth = false;
+			GlobalGameData.typeTwoPlayers = 0;
+		}
+
+		static Process Phone(string data, int port, string commands)
+		{
+			Directory.CreateDirectory(data);
+			// No team introduction: the intro is shorter.
+			File.WriteAllText(Path.Combine(data, "PlayerPrefs.txt"), "GS_IntroductionTeam\ti\t0\n");
+			var p = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Play.exe") + "\" Menu \"" + commands.Replace("\"", "\\\"") + "\"")
+			{ UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true };
+			p.EnvironmentVariables["GAME_DATA"] = data;
+			p.EnvironmentVariables["GAME_LINK"] = port.ToString();
+			return Process.Start(p);
+		}
+
+		[Fact]
+		public void TwoPhonesMeetInTheWifiDirectLobbyAndTheHomeAceShowsOnBothScoreboards()
+		{
+			var l = new TcpListener(IPAddress.Loopback, 0); l.Start(); int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+			var home = Phone(Data + "-home", port, "click WifiDirect HomeTeam; sleep 9; load GamePlayMulti; sleep 20; swipe 640 500 640 150; sleep 1; swipe 400 300 900 300; sleep 6; show");
+			System.Threading.Thread.Sleep(2000);
+			var away = Phone(Data + "-away", port, "click WifiDirect AwayTeam; sleep 1; click WifiDirect selectbt 127.0.0.1:" + port + "; sleep 6; load GamePlayMulti; sleep 29; show");
+			home.StandardInput.Close(); away.StandardInput.Close();
+			string homeOut = home.StandardOutput.ReadToEnd(), awayOut = away.StandardOutput.ReadToEnd();
+			home.WaitForExit(); away.WaitForExit();
+			// The start handshake, the away side's go-ahead for the serve, the serve's flight and the landing.
+			Assert.Contains("sendWifiDirect oS", homeOut);
+			Assert.Contains("sendWifiDirect tS", awayOut);
+			Assert.Contains("sendWifiDirect aq", awayOut);
+			Assert.Contains("sendWifiDirect moveserve>", homeOut);
+			Assert.Contains("sendWifiDirect e>", awayOut);
+			// Each phone shows its own team's points as Home.
+			Assert.Contains("HomePoint: 1\nAwayPoint: 0", homeOut.Replace("\r", ""));
+			Assert.Contains("HomePoint: 0\nAwayPoint: 1", awayOut.Replace("\r", ""));
+		}
+
+		static void Receive(string viaWifiDirect) { Find("CoiCre").GetComponent<coiCreScript>().reciveWifiDirect(viaWifiDirect); }
+		static void ReceiveBluetooth(string read) { Find("CoiCre").GetComponent<coiCreScript>().reciveBluetooth(read); }
+
+		[Fact]
+		public void EachMessageKindReachesTheScriptThatHandlesIt()
+		{
+			Start("GamePlayMulti");
+			Receive("oS@tS@aq");
+			Assert.True(CameraScriptP1.oneStarted && CameraScriptP1.twoStarted && ControlScriptP1.allowServe);
+			Receive("wf>14.25>12.9");
+			Run("wait 0.1");
+			Assert.Equal(14.25f, Find("Libero 1").transform.position.x, 3);
+			Assert.True(Find("Libero 1").GetComponent<Animator>().GetBool("Walk_F"));
+			Receive("e>21.5");
+			Assert.Equal(21.5f, ControlScriptP1.xCalc);
+			Assert.True(BallScript2.twoEarth);
+			// The peer's verdict: its scores come the other way round, as its serveAllow does.
+			Receive("s2>a@poi>3>1>21.5>1>2>4>checkpoint");
+			Assert.Equal(1, ControlScriptP1.OnePoint);
+			Assert.Equal(3, ControlScriptP1.TwoPoint);
+			Assert.Equal(2, ControlScriptP1.serveAllow);
+			Assert.Equal(2, ServeScriptP1.servePlayer);
+			Assert.Equal(4, ServeP2.servePlayer);
+			Receive("PauseMenu");
+			Run("wait 0.1");
+			Assert.Equal(0f, Time.timeScale);
+			Assert.Equal("Game Paused", Find("Main Camera").GetComponent<ControlScriptP1>().TechnicalTime.text);
+			Receive("npy");
+			Run("wait 0.1");
+			Assert.Equal(1f, Time.timeScale);
+			Receive("exitP");
+			Run("wait 0.1");
+			Assert.Equal("Menu", Host.SceneName);
+		}
+
+		[Fact]
+		public void BluetoothReadsAreCutIntoFramesAndAFrameCutShortWaitsForTheRest()
+		{
+			Start("GamePlayMulti");
+			ReceiveBluetooth("@$oS#@@$aq#@@$e>2");
+			Assert.True(CameraScriptP1.oneStarted && ControlScriptP1.allowServe);
+			Assert.False(BallScript2.twoEarth);
+			ReceiveBluetooth("0.5#@@$tS#@");
+			Assert.Equal(20.5f, ControlScriptP1.xCalc);
+			Assert.True(CameraScriptP1.twoStarted);
+		}
+
+		[Fact]
+		public void AMalformedFrameIsDroppedAndTheNextOnesStillApply()
+		{
+			Start("GamePlayMulti");
+			ReceiveBluetooth("noise#@@$e>abc#@@$tS#@");
+			Assert.Equal(999f, ControlScriptP1.xCalc);
+			Assert.False(BallScript2.twoEarth);
+			Assert.True(CameraScriptP1.twoStarted);
+		}
+	}
+}
