@@ -1,4 +1,3 @@
-using System.Collections;
 using UnityEngine;
 
 /// <summary>
@@ -14,13 +13,8 @@ public class ReciveHeadP1 : MonoBehaviour
     {
         Animator an = transform.parent.parent.parent.GetComponent<Animator>();
         if (an.GetBool("Dive_B") || an.GetBool("Dive_F")) return;
-        an.SetBool("Walk_B", false);
-        an.SetBool("Walk_F", false);
-        an.SetBool("Receive", false);
-        an.SetBool("Foot", false);
-        an.SetBool("Stand", false);
-        an.SetBool("Idle_ON", true);
-        StartCoroutine(fallRun());
+        foreach (string pose in new[] { "Walk_B", "Walk_F", "Receive", "Foot", "Stand", "Idle_ON" }) an.SetBool(pose, false);
+        an.SetBool("Fall", true);
         GameObject ball = GameObject.Find("Ball");
         ball.transform.position = ControlP2.ballPos;
         Rigidbody2D rb = ball.GetComponent<Rigidbody2D>();
@@ -34,13 +28,5 @@ public class ReciveHeadP1 : MonoBehaviour
         runFall = true;
         BallScript2.nameAudio = "hithard" + Random.Range(1, 5);
         BallScript2.playAudio = true;
-    }
-
-    IEnumerator fallRun()
-    {
-        yield return new WaitForSeconds(0.01f);
-        Animator an = transform.parent.parent.parent.GetComponent<Animator>();
-        an.SetBool("Fall", true);
-        an.SetBool("Idle_ON", false);
     }
 }

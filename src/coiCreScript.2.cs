@@ -19,7 +19,7 @@ public partial class coiCreScript
 	public static Dictionary<int, string> messageBuffer = new Dictionary<int, string>();
 	static AndroidJavaObject jo;
 	static BasicChat dispatcher;
-	string received = "";
+	static string received = "";
 
 	static coiCreScript()
 	{
