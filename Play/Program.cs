@@ -9,7 +9,7 @@ namespace Play
 	/// The host example: Play.exe &lt;Scene&gt; [commands]. Commands come as arguments (separated by ";")
 	/// or one a line on standard input: click &lt;object&gt; &lt;method&gt; [arg], wait &lt;seconds&gt;,
 	/// answer yes|no, type &lt;input&gt; &lt;text&gt;, sleep &lt;seconds&gt;, touch x y [fingers],
-	/// swipe x1 y1 x2 y2 [fingers], result &lt;sets&gt; &lt;sets&gt;, drag &lt;card&gt; &lt;slot&gt;, show, quit.
+	/// swipe x1 y1 x2 y2 [fingers], result &lt;sets&gt; &lt;sets&gt;, drag &lt;card&gt; &lt;slot&gt;, load &lt;scene&gt;, show, quit.
 	/// A name with spaces goes in quotes ("Main Camera").
 	/// </summary>
 	public static class Program
@@ -57,6 +57,7 @@ namespace Play
 				case "drag": Drag(p[1], p[2]); break;
 				case "show": Show(); break;
 				case "result": Result(int.Parse(p[1]), int.Parse(p[2])); break;
+				case "load": UnityEngine.SceneManagement.SceneManager.LoadScene(p[1]); Host.Run(0.1f); break;
 				case "quit": return false;
 				default: Console.WriteLine("unknown command: " + command); break;
 			}
