@@ -103,6 +103,8 @@ namespace Play
 		public static void Type(string obj, string text)
 		{
 			(GameObject.Find(obj) ?? throw new ArgumentException("no active object " + obj)).GetComponent<UnityEngine.UI.InputField>().text = text;
+		}
+
 		static float F(string s) { return float.Parse(s, System.Globalization.CultureInfo.InvariantCulture); }
 
 		/// <summary>
