@@ -9,7 +9,7 @@ namespace Play
 	/// The host example: Play.exe &lt;Scene&gt; [commands]. Commands come as arguments (separated by ";")
 	/// or one a line on standard input: click &lt;object&gt; &lt;method&gt; [arg], wait &lt;seconds&gt;,
 	/// answer yes|no, type &lt;input&gt; &lt;text&gt;, sleep &lt;seconds&gt;, touch x y [fingers],
-	/// swipe x1 y1 x2 y2 [fingers], result &lt;sets&gt; &lt;sets&gt;, show, quit.
+	/// swipe x1 y1 x2 y2 [fingers], waitball y [<x|>x], result &lt;sets&gt; &lt;sets&gt;, show, quit.
 	/// </summary>
 	public static class Program
 	{
@@ -52,6 +52,8 @@ namespace Play
 				case "answer": AndroidJavaObject.AnswerDialog(p[1] == "yes"); Host.Run(0.1f); break;
 				case "touch": Touch(F(p[1]), F(p[2]), F(p[1]), F(p[2]), p.Length > 3 ? int.Parse(p[3]) : 1, 0); break;
 				case "swipe": Touch(F(p[1]), F(p[2]), F(p[3]), F(p[4]), p.Length > 5 ? int.Parse(p[5]) : 1, 5); break;
+				case "waitball": WaitBall(F(p[1]), p.Length > 2 ? p[2] : null); break;
+				case "trace": for (float t = 0; t < F(p[1]); t += 0.1f) { Host.Run(0.1f); var b = GameObject.Find("Ball"); var rb = b.GetComponent<Rigidbody2D>(); Console.WriteLine($"TR {t:0.0} ball {b.transform.position.x:0.00},{b.transform.position.y:0.00} v {(rb==null?"-":rb.velocity.x.ToString("0.00")+","+rb.velocity.y.ToString("0.00"))} g {(rb==null?0:rb.gravityScale)} st {ControlScript.state}/{ControlScript.stateP2} lt {ControlScript.lastTouch}/{ControlScript.lastTouchP1}/{ControlScript.lastTouchP2} hits {ControlScript.OneHit}/{ControlScript.TwoHit} calc {ControlScript.calcPoint} gs {ControlScript.gameStart} x {ControlScript.xCalc:0.00},{ControlScript.yCalc:0.00} pts {ControlScript.OnePoint.Count}-{ControlScript.TwoPoint.Count} PS {PassorScript.state} PA {PassorAI.state} par {(b.transform.parent==null?"":b.transform.parent.name)} LIB {GameObject.Find("Libero").transform.position.x:0.00} act {GameObject.Find("Libero").GetComponent<ReciveScript>().activeRecive}/{GameObject.Find("Libero").GetComponent<ReciveScript>().activeAttack}/{GameObject.Find("Libero").GetComponent<ReciveScript>().reciveRun1} anim {ReciveScript.state}"); } break; // TEMP
 				case "show": Show(); break;
 				case "result": Result(int.Parse(p[1]), int.Parse(p[2])); break;
 				case "quit": return false;
@@ -103,6 +105,23 @@ namespace Play
 		public static void Type(string obj, string text)
 		{
 			(GameObject.Find(obj) ?? throw new ArgumentException("no active object " + obj)).GetComponent<UnityEngine.UI.InputField>().text = text;
+		}
+
+		/// <summary>
+		/// Runs frames until the ball falls to the height y (at most 10 seconds), on the side of x
+		/// that `side` names ("&lt;18.4": left of it, "&gt;18.4": right of it): the moment for a timed swipe.
+		/// </summary>
+		public static void WaitBall(float y, string side)
+		{
+			var ball = GameObject.Find("Ball");
+			for (float t = 0; t < 10 && !Host.QuitRequested; t += Host.Step)
+			{
+				var rb = ball == null ? null : ball.GetComponent<Rigidbody2D>();
+				float x = ball == null ? 0 : ball.transform.position.x;
+				bool onSide = side == null || (side[0] == '<' ? x < F(side.Substring(1)) : x > F(side.Substring(1)));
+				if (rb != null && rb.velocity.y < 0 && ball.transform.position.y <= y && onSide) break;
+				Host.Frame();
+			}
 		}
 
 		static float F(string s) { return float.Parse(s, System.Globalization.CultureInfo.InvariantCulture); }

@@ -35,11 +35,20 @@ namespace Play
 			var h = home.Select(n => Player(n, GGD.GS_IdTeam1, Array.IndexOf(home, n) + 1)).ToArray();
 			var a = away.Select(n => Player(n, GGD.GS_IdTeam2, Array.IndexOf(away, n) + 1)).ToArray();
 			h[0].AddComponent<PassorScript>(); h[4].AddComponent<ServeScript>(); h[5].AddComponent<ReciveScript>();
+			// The servers hold the ball up in the left hand (the toss starts there); the home
+			// server's right hand and the home spikers' hands strike (their hit clips swing them
+			// to the ball).
+			foreach (var server in new[] { h[4], a[4] }) server.transform.GetChild(0).GetChild(2).GetChild(1).localPosition = new Vector3(0, 0.55f, 0);
+			Hand(h[4], new Vector3(0.3f, 0.2f, 0)).AddComponent<ColliderServeAttack>();
+			foreach (var spiker in new[] { h[1], h[2], h[3] }) Hand(spiker, null).AddComponent<ColliderAttack>();
 			a[0].AddComponent<PassorAI>(); a[4].AddComponent<ServeAI>(); a[5].AddComponent<ReciveAI>();
 
 			// The zones where a setter takes the ball, by the net on each side.
+			// The home ones stay where the scene has them (the mirror of the away ones, which
+			// ControlScript places by the side player1 names).
 			var pos1 = Zone("posPassor1", typeof(ColliderPosPassor)); var pos2 = Zone("posPassor2", typeof(ColliderPosPassor));
-			var apos1 = Zone("posPassorAway1", typeof(ColliderPosPassor)); var apos2 = Zone("posPassorAway2", typeof(ColliderPosPassor));
+			pos1.transform.position = new Vector3(17.992f, 13.71f, 0); pos2.transform.position = new Vector3(18.074f, 14.309f, 0);
+			var apos1 = Zone("posPassor1", typeof(ColliderPosPassorAI)); var apos2 = Zone("posPassor2", typeof(ColliderPosPassorAI));
 			var sel = Zone("recPass1", typeof(PassorSelect));
 
 			// The receive colliders on each libero: body and feet, and the forced receive.
@@ -51,6 +60,7 @@ namespace Play
 			Link(Part(h[5], "Fix", 0, 0.5f, 0.6f, 1f).AddComponent<ReciveFixCollider>(), "Mcamera", cam, "Libero", h[5]);
 			Link(Part(a[5], "Fix", 0, 0.5f, 0.6f, 1f).AddComponent<ReciveFixColliderAI>(), "Libero1", a[5]);
 			Part(h[5], "Head", 0, 1.2f, 0.3f, 0.3f).AddComponent<ReciveHead>();
+			h[5].AddComponent<Reach>();
 			Part(a[5], "Head", 0, 1.2f, 0.3f, 0.3f).AddComponent<ReciveHeadAI>();
 
 			var csc = cam.GetComponent<ControlScript>();
@@ -61,7 +71,7 @@ namespace Play
 			Link(cam.GetComponent<DefenceAI>(), "passor", a[0], "sp1", a[1], "sp2", a[2], "ball", ball);
 			Link(ball.AddComponent<BallScript>(), "Mcamera", cam, "Libero", h[5], "Libero1", a[5], "passorHome", h[0], "sp1Home", h[1], "sp2Home", h[2], "passorAway", a[0], "sp1Away", a[1], "sp2Away", a[2]);
 			Link(h[5].GetComponent<ReciveScript>(), "ball", ball, "passor", h[0], "sp1", h[1], "sp2", h[2], "sp3", h[3], "sp4", h[4], "Libero1", a[5], "posPassor1", pos1, "posPassor2", pos2, "FixCollider", h[5].transform.Find("Fix").gameObject);
-			Link(a[5].GetComponent<ReciveAI>(), "cameraM", cam, "lib", h[5], "passor1", h[0], "ball", ball, "passor", a[0], "sp1", a[1], "sp2", a[2], "sp3", a[3], "sp4", a[4], "posPassor1", apos1, "posPassor2", apos2, "FixCollider", a[5].transform.Find("Fix").gameObject);
+			Link(a[5].GetComponent<ReciveAI>(), "cameraM", cam, "lib", h[5], "passor1", a[0], "ball", ball, "passor", a[0], "sp1", a[1], "sp2", a[2], "sp3", a[3], "sp4", a[4], "posPassor1", apos1, "posPassor2", apos2, "FixCollider", a[5].transform.Find("Fix").gameObject);
 			Link(h[0].GetComponent<PassorScript>(), "ball", ball, "sp1", h[1], "sp2", h[2], "sp3", h[3], "sp4", h[4], "Libero", h[5], "Libero1", a[5]);
 			Link(a[0].GetComponent<PassorAI>(), "ball", ball, "sp1", a[1], "sp2", a[2], "sp3", a[3], "sp4", a[4]);
 			Link(h[4].GetComponent<ServeScript>(), "ball", ball, "passor", h[0], "sp1", h[1], "sp2", h[2], "sp3", h[3]);
@@ -79,6 +89,66 @@ namespace Play
 			Box(g.transform.GetChild(0).GetChild(3).GetChild(1).gameObject, 0, 0, 0.25f, 0.5f, true).transform.localPosition = new Vector3(0, 1.3f, 0);
 			return g;
 		}
+		/// <summary>
+		/// A player's right hand (GetChild(0).GetChild(3).GetChild(1)), at rest where it is put; the
+		/// hit clips (Swing) bring it to the ball.
+		/// </summary>
+		static GameObject Hand(GameObject player, Vector3? rest)
+		{
+			var hand = player.transform.GetChild(0).GetChild(3).GetChild(1);
+			if (rest.HasValue) hand.localPosition = rest.Value;
+			hand.gameObject.AddComponent<Swing>();
+			return hand.gameObject;
+		}
+
+		/// <summary>
+		/// Stands in for the hit animations' clips (Unity's part): while the player's Animator plays a
+		/// hit (serve, spike), the clip brings the striking hand to the ball; otherwise it is at rest.
+		/// </summary>
+		public class Swing : MonoBehaviour
+		{
+			static readonly string[] hits = { "Simple_Hit", "Moji-Pareshi_Hit", "Hawai_Hit", "Pareshi_Hit", "Hit", "Simple_S2_Hit", "Simple_S3_Hit" };
+			Vector3 rest;
+			Animator player;
+			Transform ball;
+			void Start() { rest = transform.localPosition; player = transform.parent.parent.parent.GetComponent<Animator>(); ball = GameObject.Find("Ball").transform; }
+			void Update()
+			{
+				if (hits.Any(player.GetBool)) transform.position = ball.position;
+				else transform.localPosition = rest;
+			}
+		}
+
+		/// <summary>
+		/// Stands in for the home libero's receive clips (Unity's part): ReciveScript picks the clip
+		/// by where the ball will be (xM ahead of the libero, at the height yM) and times it to the
+		/// ball; while it plays, the arms (Body), or the foot for Foot, are at that point.
+		/// </summary>
+		public class Reach : MonoBehaviour
+		{
+			static readonly string[] clips = { "Receive", "Stand", "Foot", "Dive_F", "Dive_B", "ReceiveConst" };
+			Transform body, foot;
+			Vector3 bodyRest, footRest;
+			Animator anim;
+			ReciveScript rs;
+			void Start()
+			{
+				body = transform.Find("Body"); foot = transform.Find("R-Foot-Down");
+				bodyRest = body.localPosition; footRest = foot.localPosition;
+				anim = GetComponent<Animator>(); rs = GetComponent<ReciveScript>();
+			}
+			void Update()
+			{
+				string clip = clips.FirstOrDefault(c => anim.GetCurrentAnimatorStateInfo(0).IsName(c));
+				body.localPosition = bodyRest; foot.localPosition = footRest;
+				if (clip == null || clip == "ReceiveConst") return;
+				float xM = Field("xM"), yM = Field("yM");
+				var at = new Vector3(transform.position.x + Mathf.Sign(transform.localScale.x) * xM, yM == 0 ? transform.position.y : yM, 0);
+				(clip == "Foot" ? foot : body).position = at;
+			}
+			float Field(string n) { return (float)typeof(ReciveScript).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(rs); }
+		}
+
 		static GameObject Zone(string name, Type script) { var g = Object(name, script); Box(g, 0, 0, 0.6f, 0.6f, true); return g; }
 		static GameObject Part(GameObject player, string name, float x, float y, float w, float hgt)
 		{

@@ -17,10 +17,9 @@ public partial class ControlScript : MonoBehaviour
     public static int TimeOutnum = 2, vCheck = 2, oneRest = 1;
     public static float TimeSet, TimeMatch, allTime;
 
-    // The tutorial of the other version: no scene starts it, so learngame, selectT and learnSubStep
-    // stay false/0. exercis is its free play, where every serve, set and spike the player swipes is
-    // taken, as in the match: the joined ServeScript and PassorScript read it so.
-    public static bool learngame, exercis = true;
+    // The tutorial of the other version (learngame, exercis its free play, selectT, learnSubStep):
+    // no scene starts it, so they stay false/0.
+    public static bool learngame, exercis;
     public static int selectT, learnSubStep;
 
     // The statistics of the set and of the match.

@@ -66,7 +66,7 @@ public class PassorAI : MonoBehaviour {
 	void LateUpdate ()
 	{
 		if (attack) {
-			if (ControlScript.exercis && ControlScript.selectT != 1 && ControlScript.selectT != 4) {
+			if (!ControlScript.learngame && ControlScript.selectT != 1 && ControlScript.selectT != 4) {
 				if (Input.touchCount == 0) {
 					rs.chSta ("1");
 				} else {
@@ -709,7 +709,7 @@ public class PassorAI : MonoBehaviour {
 			ball.GetComponent<Rigidbody2D> ().velocity = Vector2.zero;
 			if(jakhali){
 				ball.GetComponent<Rigidbody2D> ().gravityScale = 0.3f;
-				if (ColliderPosPassor.pos == "pos1") {
+				if (ColliderPosPassorAI.pos == "pos1") {
 					if (state == "fastSp1" || state == "poshtKhDown" || state == "fastSp2") {
 						sp1.GetComponent<Animator> ().SetBool ("Simple", false);
 						sp1.GetComponent<Animator> ().SetBool ("Idle-ON", false);
@@ -740,7 +740,7 @@ public class PassorAI : MonoBehaviour {
 						n9 = Mathf.Sqrt (Mathf.Abs ((r16 * g) / (2 * Mathf.Sin (a) * Mathf.Cos (a))));
 						ball.GetComponent<Rigidbody2D> ().AddForce (new Vector2 ((startPosition.x + 0.9f), startPosition.y + 20f) * n9);
 					}
-				} else if (ColliderPosPassor.pos == "pos2") {
+				} else if (ColliderPosPassorAI.pos == "pos2") {
 					// In pos2 the force is purely horizontal, from 100 to 140 before the rescale,
 					// so the dump is a flat push.
 					float n9 = new float[]{ 100f, 105f, 110f, 115f, 120f, 125f, 130f, 140f }[UnityEngine.Random.Range (0, 8)];
@@ -773,7 +773,7 @@ public class PassorAI : MonoBehaviour {
 				ReciveScript.firstRecive = true;
 				ControlScript.changeStateHome ("recive");
 			}else{
-				if (ControlScript.exercis && ControlScript.selectT != 1 && ControlScript.selectT != 4) {
+				if (!ControlScript.learngame && ControlScript.selectT != 1 && ControlScript.selectT != 4) {
 					if (rs == null) {
 						rs = (ReciveScript)GameObject.Find ("Libero").GetComponent (typeof(ReciveScript));
 					}

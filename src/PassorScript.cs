@@ -578,9 +578,9 @@ public class PassorScript : MonoBehaviour
 					this.ball.GetComponent<SpriteRenderer>().material.color = new Color(0f, 0.6f, 0f);
 				}
 			}
-			// Swipes only count when exactly one finger is down. Outside exercise mode, the
-			// tutorial step must also be 2, the value that stopforDrag sets.
-			if (Input.touchCount == 1 && (this.step == 2 || ControlScript.exercis))
+			// Swipes only count when exactly one finger is down. In the tutorial, the
+			// step must also be 2, the value that stopforDrag sets.
+			if (Input.touchCount == 1 && (this.step == 2 || !ControlScript.learngame))
 			{
 				foreach (Touch touch in Input.touches)
 				{
@@ -1261,9 +1261,9 @@ public class PassorScript : MonoBehaviour
 	{
 		if (Input.touchCount == 2)
 		{
-			// Skipping only happens from the setter's Idle animation, for slow sets, and only in
-			// exercise mode or tutorial sub-step 9.
-			if ((PassorScript.state == "simpleSp1" || PassorScript.state == "simpleSp2" || PassorScript.state == "poshtKh") && this.allowSkip && !PassorScript.jakhali && base.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Idle") && (ControlScript.exercis || (ControlScript.learngame && ControlScript.learnSubStep == 9)))
+			// Skipping only happens from the setter's Idle animation, for slow sets, and only
+			// outside the tutorial or in tutorial sub-step 9.
+			if ((PassorScript.state == "simpleSp1" || PassorScript.state == "simpleSp2" || PassorScript.state == "poshtKh") && this.allowSkip && !PassorScript.jakhali && base.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Idle") && (!ControlScript.learngame || (ControlScript.learngame && ControlScript.learnSubStep == 9)))
 			{
 				ControlScript.lastTouchP1 = "recive";
 				PassorScript.skip = true;
@@ -1303,9 +1303,9 @@ public class PassorScript : MonoBehaviour
 				this.i = 0;
 				this.fingerStart = Vector2.zero;
 				this.fingerEnd = Vector2.zero;
-				// The dodge needs power above 2 and the Idle animation, in exercise mode or
+				// The dodge needs power above 2 and the Idle animation, outside the tutorial or in
 				// tutorial sub-steps 7 and 8. The flags it sets are used when the ball arrives.
-				if (PassorScript.powerU > 2f && base.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Idle") && (ControlScript.exercis || (ControlScript.learngame && (ControlScript.learnSubStep == 7 || ControlScript.learnSubStep == 8))))
+				if (PassorScript.powerU > 2f && base.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Idle") && (!ControlScript.learngame || (ControlScript.learngame && (ControlScript.learnSubStep == 7 || ControlScript.learnSubStep == 8))))
 				{
 					PassorScript.jakhali = true;
 					ReciveAI.startMove = true;

@@ -448,10 +448,10 @@ public partial class ReciveAI : MonoBehaviour
             if (oneCh) {
 
 
-                // In exercise mode, except for selectT 1 and 4, the Libero's attack flag is turned
+                // Outside the tutorial, and in it except for selectT 1 and 4, the Libero's attack flag is turned
                 // off. rs is resolved lazily here, and the later calls on rs depend on this
                 // lookup.
-                if (!ControlScript.learngame && ControlScript.exercis && ControlScript.selectT!=1  && ControlScript.selectT!=4) {
+                if (!ControlScript.learngame && ControlScript.selectT!=1  && ControlScript.selectT!=4) {
                     if (rs==null) {
                         rs=GameObject.Find("Libero").GetComponent<ReciveScript>();
                     }

@@ -842,9 +842,9 @@ public class ServeScript : MonoBehaviour {
             oneMessage = false;
         }
         if (!startserve && Input.touchCount == 1) {
-            // In exercise mode any serve type is allowed. In the tutorial only the one named in
+            // Outside the tutorial (the match, its free play) any serve type is allowed. In the tutorial only the one named in
             // serveType is accepted.
-            if ((ControlScript.exercis) || ((ControlScript.learngame && serveType != ""))) {
+            if ((!ControlScript.learngame) || ((ControlScript.learngame && serveType != ""))) {
                 Touch touch = Input.GetTouch(0);
                 switch (touch.phase) {
                     case TouchPhase.Began:
@@ -900,7 +900,7 @@ public class ServeScript : MonoBehaviour {
                         // more than 3, back and forward more than 6. The dominance tests decide
                         // ties between directions.
                         if (powerU > 3f && powerU >= powerD && powerU >= powerR && powerU >= powerL) {
-                            if (ControlScript.exercis || serveType == "moj") {
+                            if (!ControlScript.learngame || serveType == "moj") {
                                 serve1 = serveState.moj;
                                 startserve = true;
                                 GetComponent<Animator>().SetBool("Idle_ON", false);
@@ -911,7 +911,7 @@ public class ServeScript : MonoBehaviour {
                                 gM.SetActive(false);
                             }
                         } else if (powerL > 6f && powerL >= powerD && powerL >= powerR && powerL >= powerU) {
-                            if (ControlScript.exercis || serveType == "Hawai") {
+                            if (!ControlScript.learngame || serveType == "Hawai") {
                                 serve1 = serveState.Hawai;
                                 startserve = true;
                                 GetComponent<Animator>().SetBool("Idle_ON", false);
@@ -922,7 +922,7 @@ public class ServeScript : MonoBehaviour {
                                 gM.SetActive(false);
                             }
                         } else if (powerR > 6f && powerR >= powerD && powerR >= powerL && powerR >= powerU) {
-                            if (ControlScript.exercis || serveType == "Pareshi") {
+                            if (!ControlScript.learngame || serveType == "Pareshi") {
                                 serve1 = serveState.Pareshi;
                                 startserve = true;
                                 // A jump serve first moves the ball under child 0 of its
@@ -941,7 +941,7 @@ public class ServeScript : MonoBehaviour {
                                 gM.SetActive(false);
                             }
                         } else if (powerD > 3f) {
-                            if (ControlScript.exercis || serveType == "simple") {
+                            if (!ControlScript.learngame || serveType == "simple") {
                                 serve1 = serveState.simple;
                                 startserve = true;
                                 GetComponent<Animator>().SetBool("Idle_ON", false);
@@ -963,9 +963,9 @@ public class ServeScript : MonoBehaviour {
             }
         }
         if (getPower && Input.touchCount == 1) {
-            // The strength swipe is accepted in exercise mode, or in the tutorial once step 3 is
+            // The strength swipe is accepted outside the tutorial, or in the tutorial once step 3 is
             // reached.
-            if (ControlScript.exercis || step == 3) {
+            if (!ControlScript.learngame || step == 3) {
                 foreach (Touch swipe in Input.touches) {
                     switch (swipe.phase) {
                         case TouchPhase.Began:
