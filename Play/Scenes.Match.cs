@@ -25,6 +25,8 @@ namespace Play
 
 			var ball = Object("Ball", typeof(SpriteRenderer), typeof(CircleCollider2D), typeof(ParticleSystem), typeof(AudioSource));
 			ball.GetComponent<CircleCollider2D>().radius = 0.12f;
+			// A volleyball bounces back off the block, the net and the floor.
+			ball.GetComponent<CircleCollider2D>().sharedMaterial = new PhysicsMaterial2D { bounciness = 0.5f };
 			for (int i = 0; i < 2; i++) Child(ball, "Sound" + i).AddComponent<AudioSource>();
 
 			Box(Object("0"), 18.4f, 11.6f, 30f, 1f, false);
@@ -39,8 +41,9 @@ namespace Play
 			// server's right hand and the home spikers' hands strike (their hit clips swing them
 			// to the ball).
 			foreach (var server in new[] { h[4], a[4] }) server.transform.GetChild(0).GetChild(2).GetChild(1).localPosition = new Vector3(0, 0.55f, 0);
-			Hand(h[4], new Vector3(0.3f, 0.2f, 0)).AddComponent<ColliderServeAttack>();
-			foreach (var spiker in new[] { h[1], h[2], h[3] }) Hand(spiker, null).AddComponent<ColliderAttack>();
+			Hand(h[4]).AddComponent<ColliderServeAttack>();
+			foreach (var spiker in new[] { h[1], h[2], h[3] }) Hand(spiker).AddComponent<ColliderAttack>();
+			foreach (var blocker in new[] { h[0], a[0], a[1], a[2] }) Hand(blocker);
 			a[0].AddComponent<PassorAI>(); a[4].AddComponent<ServeAI>(); a[5].AddComponent<ReciveAI>();
 
 			// The zones where a setter takes the ball, by the net on each side.
@@ -85,29 +88,28 @@ namespace Play
 			var g = Object(name, typeof(Animator), typeof(SpriteRenderer), typeof(PlayerClass));
 			var pc = g.GetComponent<PlayerClass>();
 			pc.IDC = team.ToString(); pc.IDP = slot.ToString(); pc.NUMP = slot; pc.FLEN = name; pc.FLFA = name; pc.FLKU = name;
-			// The block hands (GetChild(0).GetChild(3).GetChild(1)): up at the height of the net's top.
-			Box(g.transform.GetChild(0).GetChild(3).GetChild(1).gameObject, 0, 0, 0.25f, 0.5f, true).transform.localPosition = new Vector3(0, 1.3f, 0);
+			// The hands (GetChild(0).GetChild(3).GetChild(1)), that block and strike: at rest in front
+			// of the body; the clips (Swing) raise them.
+			Box(g.transform.GetChild(0).GetChild(3).GetChild(1).gameObject, 0, 0, 0.25f, 0.5f, true).transform.localPosition = new Vector3(0.2f, 0.6f, 0);
 			return g;
 		}
-		/// <summary>
-		/// A player's right hand (GetChild(0).GetChild(3).GetChild(1)), at rest where it is put; the
-		/// hit clips (Swing) bring it to the ball.
-		/// </summary>
-		static GameObject Hand(GameObject player, Vector3? rest)
+		/// <summary>A player's hands (GetChild(0).GetChild(3).GetChild(1)), moved by the clips (Swing).</summary>
+		static GameObject Hand(GameObject player)
 		{
 			var hand = player.transform.GetChild(0).GetChild(3).GetChild(1);
-			if (rest.HasValue) hand.localPosition = rest.Value;
 			hand.gameObject.AddComponent<Swing>();
 			return hand.gameObject;
 		}
 
 		/// <summary>
-		/// Stands in for the hit animations' clips (Unity's part): while the player's Animator plays a
-		/// hit (serve, spike), the clip brings the striking hand to the ball; otherwise it is at rest.
+		/// Stands in for the hit and block clips (Unity's part): while the player's Animator plays a
+		/// hit (serve, spike), the clip brings the striking hand to the ball; a block (Def*) raises
+		/// the hands over the top of the net (x 18.4, up to y 14); otherwise they are at rest.
 		/// </summary>
 		public class Swing : MonoBehaviour
 		{
 			static readonly string[] hits = { "Simple_Hit", "Moji-Pareshi_Hit", "Hawai_Hit", "Pareshi_Hit", "Hit", "Simple_S2_Hit", "Simple_S3_Hit" };
+			static readonly string[] blocks = { "Def", "Def1", "Def2", "Def3", "Def_S", "Def1_S", "Def2_S", "Def3_S", "Def_S2", "Def1_S2", "Def2_S2", "Def3_S2" };
 			Vector3 rest;
 			Animator player;
 			Transform ball;
@@ -115,6 +117,7 @@ namespace Play
 			void Update()
 			{
 				if (hits.Any(player.GetBool)) transform.position = ball.position;
+				else if (blocks.Any(player.GetBool)) transform.position = new Vector3(18.4f - Mathf.Sign(player.transform.localScale.x) * 0.2f, 14.25f, 0);
 				else transform.localPosition = rest;
 			}
 		}

@@ -97,10 +97,29 @@ namespace UnityEngine
 					if (a.attachedRigidbody != null && a.attachedRigidbody == b.attachedRigidbody) continue;
 					if (Overlap(a, b)) now.Add((a, b));
 				}
+			foreach (var p in now) if (!touching.Contains(p)) Bounce(p.Item1, p.Item2);
 			foreach (var p in now) Contact(p, touching.Contains(p) ? "Stay" : "Enter");
 			foreach (var p in touching.Where(p => !now.Contains(p)).ToList()) if (p.Item1 && p.Item2) Contact(p, "Exit");
 			touching.Clear();
 			touching.UnionWith(now);
+		}
+		/// <summary>
+		/// The solver's part of a new solid contact between a moving body and a collider with no
+		/// body: the velocity toward the collider is turned back, scaled by the larger bounciness
+		/// of the two colliders' materials (0 without one: the ball then slides along).
+		/// </summary>
+		static void Bounce(Collider2D a, Collider2D b)
+		{
+			if (a.isTrigger || b.isTrigger) return;
+			if (a.attachedRigidbody == null) { var t = a; a = b; b = t; }
+			var rb = a.attachedRigidbody;
+			if (rb == null || b.attachedRigidbody != null || rb.isKinematic || rb.bodyType != RigidbodyType2D.Dynamic) return;
+			Vector2 d = a.Center - b.Center, h = b.Half;
+			Vector2 n = Math.Abs(d.x) / Math.Max(h.x, 1e-4f) > Math.Abs(d.y) / Math.Max(h.y, 1e-4f) ? new Vector2(Math.Sign(d.x), 0) : new Vector2(0, Math.Sign(d.y));
+			float vn = Vector2.Dot(rb.velocity, n);
+			if (vn >= 0) return;
+			float e = Math.Max(a.sharedMaterial != null ? a.sharedMaterial.bounciness : 0, b.sharedMaterial != null ? b.sharedMaterial.bounciness : 0);
+			rb.velocity -= (1 + e) * vn * n;
 		}
 		internal static bool Touching(Collider2D a, Collider2D b) { return touching.Contains((a, b)) || touching.Contains((b, a)); }
 		static bool Overlap(Collider2D a, Collider2D b)
