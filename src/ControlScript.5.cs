@@ -15,8 +15,8 @@ public partial class ControlScript : MonoBehaviour
     IEnumerator willCheckPoint() {
 		yield return new WaitForSeconds(0.1f);
         // Clamps yCalc to the range 12.1 to 12.45. This caps the boundary shift below at 0.24
-        // world units. Because 999 is above 12.45, a yCalc of 999 also becomes 12.45 here.
-        if(yCalc > 12.45f){
+        // world units. 999 ("no landing") is kept for the tests below.
+        if(yCalc > 12.45f && yCalc != 999){
             yCalc = 12.45f;
         }
         else if(yCalc < 12.1f){
@@ -458,7 +458,7 @@ public partial class ControlScript : MonoBehaviour
             // home touch count was 1 or less.
             if (TwoHit <= 1 && serveAllow == 1 && lastTouchP1 == "serve")
             {
-				if (lastTouchP2 != "spiker6" || lastTouchP2 != "spiker62" || lastTouchP2 != "spiker4" || lastTouchP2 != "spiker5" || lastTouchP2 != "Passor 1")
+				if (lastTouchP2 != "spiker6" && lastTouchP2 != "spiker62" && lastTouchP2 != "spiker4" && lastTouchP2 != "spiker5" && lastTouchP2 != "Passor 1")
 				{
 					// The player stats are set to 1 rather than incremented. The per-set counters
 					// are the ones that accumulate.

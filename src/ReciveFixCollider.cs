@@ -39,7 +39,6 @@ public class ReciveFixCollider : MonoBehaviour {
 			rs.ReciveOk = true;
 			ReciveScript.firstRecive = false;
 			ControlScript.changeStateHome ("passor");
-			c.gameObject.GetComponent<Rigidbody2D> ().velocity = Vector3.zero;
 			ControlScript.TwoHit = 0;
 			ControlScript.OneHit++;
 			if (c.gameObject.GetComponent<Rigidbody2D> ().velocity.magnitude < 7) {
@@ -52,6 +51,7 @@ public class ReciveFixCollider : MonoBehaviour {
 				BallScript.nameAudio = "blockhard"+UnityEngine.Random.Range(1,5).ToString();
 				BallScript.playAudio = true;
 			}
+			c.gameObject.GetComponent<Rigidbody2D> ().velocity = Vector3.zero;
 		}
 
 	}
@@ -75,7 +75,6 @@ public class ReciveFixCollider : MonoBehaviour {
 			rs.ReciveOk = true;
 			ReciveScript.firstRecive = false;
 			ControlScript.changeStateHome ("passor");
-			c.gameObject.GetComponent<Rigidbody2D> ().velocity = Vector3.zero;
 			ControlScript.TwoHit = 0;
 			ControlScript.OneHit++;
 			if (c.gameObject.GetComponent<Rigidbody2D> ().velocity.magnitude < 7) {
@@ -88,6 +87,7 @@ public class ReciveFixCollider : MonoBehaviour {
 				BallScript.nameAudio = "blockhard"+UnityEngine.Random.Range(1,5).ToString();
 				BallScript.playAudio = true;
 			}
+			c.gameObject.GetComponent<Rigidbody2D> ().velocity = Vector3.zero;
 		}
 
 	}
