@@ -15,6 +15,31 @@ namespace Game.Tests
 		}
 
 		static ControlScript Control() { return Find("Main Camera").GetComponent<ControlScript>(); }
+		/// <summary>The home serve: a downward swipe tosses, a forward swipe strikes in the green band.</summary>
+		static void Serve()
+		{
+			Random.InitState(1);
+			Start("GamePlay");
+			Run("wait 1");
+			Run("swipe 640 500 640 150");
+			Run("waitball 13.9");
+			Run("swipe 200 400 1100 400");
+		}
+		/// <summary>The receive the libero's typeRecive picks for a ball at (x, y) moving at v.</summary>
+		static (string state, float xM) Receive<T>(string libero, float x, float y, Vector2 v, float gravity) where T : MonoBehaviour
+		{
+			Start("GamePlay");
+			var ball = Find("Ball");
+			ball.transform.parent = null;
+			ball.transform.position = new Vector3(x, y, 0);
+			var rb = ball.AddComponent<Rigidbody2D>() ?? ball.GetComponent<Rigidbody2D>();
+			rb.gravityScale = gravity; rb.velocity = v;
+			var script = Find(libero).GetComponent<T>();
+			script.transform.position = new Vector3(libero == "Libero" ? 13.7f : 23f, 12.9f, 0);
+			const BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static;
+			typeof(T).GetMethod("typeRecive", any).Invoke(script, null);
+			return ((string)typeof(T).GetField("state", any).GetValue(script), (float)typeof(T).GetField("xM", any).GetValue(script));
+		}
 		static void Judge(float x, float y)
 		{
 			ControlScript.xCalc = x; ControlScript.yCalc = y;
@@ -34,6 +59,56 @@ namespace Game.Tests
 			Assert.Equal("0", Control().HomePoint.text);
 			Assert.Equal(2, ControlScript.serveAllow);
 			Assert.Equal(2, ServeScript.servePlayer);
+		}
+
+		[Fact]
+		public void HomeSideWinsARallyWithItsReceiveSetAndSpike()
+		{
+			// The computer receives, sets and spikes; the home libero receives it (an upward swipe
+			// as the spike comes), the setter sets, and a forward swipe spikes into the away half.
+			Serve();
+			Run("wait 3");
+			Run("waitball 14.3 <18.4");
+			Run("swipe 640 300 640 500");
+			Assert.True(Find("Libero").GetComponent<ReciveScript>().reciveRun1);
+			Run("wait 4");
+			Run("waitball 14.5 <18.4");
+			Assert.Equal("attack", ControlScript.state);
+			Assert.Equal(3, ControlScript.OneHit);
+			Run("swipe 300 400 900 400");
+			Run("wait 4");
+			Assert.True(ControlScript.xCalc > 18.4f);
+			Assert.Single(ControlScript.OnePoint);
+			Assert.Equal("1", Control().HomePoint.text);
+			Assert.Equal(1, ControlScript.serveAllow);
+		}
+
+		[Fact]
+		public void ABlockWithThreeFingersTurnsTheComputersSpikeBackForAHomePoint()
+		{
+			Serve();
+			Run("wait 3");
+			Run("waitball 16.1 >18.4");
+			Run("touch 640 400 3");
+			Assert.Equal(3, DefenceScript.countDeffence);
+			Run("wait 2.5");
+			Assert.True(ControlScript.xCalc > 18.4f);
+			Assert.Single(ControlScript.OnePoint);
+		}
+
+		[Fact]
+		public void ReceiveChoiceFollowsWhereTheBallWillMeetTheLibero()
+		{
+			// A flat ball at the libero's height: the chest receive at the first probe, 0.28 ahead.
+			Assert.Equal(("Receive", 0.28f), Receive<ReciveScript>("Libero", 16f, 12.9f, new Vector2(-4, 0), 0));
+			// A little higher: played standing.
+			Assert.Equal("Stand", Receive<ReciveScript>("Libero", 16f, 13.05f, new Vector2(-4, 0), 0).state);
+			// Low, between the libero's knees and the floor: the foot.
+			Assert.Equal("Foot", Receive<ReciveScript>("Libero", 16f, 12.6f, new Vector2(-4, 0), 0).state);
+			// Already behind the libero: the backward dive.
+			Assert.Equal("Dive_B", Receive<ReciveScript>("Libero", 13f, 12.9f, new Vector2(-4, 0), 0).state);
+			// The computer's libero, on the other side, takes a flat ball at its height with the chest.
+			Assert.Equal("Receive", Receive<ReciveAI>("Libero 1", 20f, 12.9f, new Vector2(4, 0), 0).state);
 		}
 
 		[Fact]
