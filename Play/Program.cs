@@ -43,7 +43,9 @@ namespace Play
 			switch (p[0])
 			{
 				case "click":
-					Click(p[1], p[2], p.Length > 3 ? string.Join(" ", p.Skip(3)) : null);
+					// An object's name may have spaces ("Main Camera"): the longest one that names an object.
+					int n = Enumerable.Range(1, p.Length - 2).Last(k => k == 1 || GameObject.Find(string.Join(" ", p.Skip(1).Take(k))) != null);
+					Click(string.Join(" ", p.Skip(1).Take(n)), p[n + 1], p.Length > n + 2 ? string.Join(" ", p.Skip(n + 2)) : null);
 					Host.Run(0.1f);
 					break;
 				case "wait": Host.Run(float.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture)); break;

@@ -19,6 +19,7 @@ namespace Play
 			// match is started on its own).
 			foreach (var pro in new[] { GlobalGameData.proHome, GlobalGameData.proAway })
 				foreach (var k in new[] { "Def", "Atc", "Blo", "Ser" }) if (!pro.ContainsKey(k)) pro[k] = 7;
+			Host.ArrayLengths["ControlScript.PlayerGP"] = 3;
 			var cam = MainCamera(typeof(ControlScript), typeof(CameraScript), typeof(DefenceScript), typeof(DefenceAI), typeof(ShowName), typeof(AdjustCloth));
 			Object("MusicBG", typeof(AudioSource));
 			Object("INDoorMusic", typeof(AudioSource));
@@ -66,7 +67,15 @@ namespace Play
 			h[5].AddComponent<Reach>();
 			Part(a[5], "Head", 0, 1.2f, 0.3f, 0.3f).AddComponent<ReciveHeadAI>();
 
+			// The bench (setter, libero, four spikers), off the court.
+			var benchHolder = Object("Bench"); benchHolder.SetActive(false);
+			var bench = new[] { "ChPassor", "ChLibero", "ChP1", "ChP2", "ChP3", "ChP4" }.Select((n, i) => { var b = Player(n, GGD.GS_IdTeam1, 7 + i); b.transform.SetParent(benchHolder.transform, false); return b; }).ToArray();
+			// The card pair of the substitution the match suggests (out, in) and its arrow, on a panel.
+			var suggestion = Object("Suggestion"); suggestion.SetActive(false);
+			var gp = new System.Collections.Generic.List<Transform> { Child(suggestion, "Out").transform, Child(suggestion, "In").transform, Child(Child(Child(suggestion, "Cards"), "Row"), "Arrow").transform };
+
 			var csc = cam.GetComponent<ControlScript>();
+			Link(csc, "ChPassorHome", bench[0], "ChliberoHome", bench[1], "ChP1Home", bench[2], "ChP2Home", bench[3], "ChP3Home", bench[4], "ChP4Home", bench[5], "PlayerGP", gp);
 			Link(csc, "ball", ball, "passorHome", h[0], "sp1Home", h[1], "sp2Home", h[2], "sp3Home", h[3], "serveHome", h[4], "liberoHome", h[5],
 				"passorAway", a[0], "sp1Away", a[1], "sp2Away", a[2], "sp3Away", a[3], "serveAway", a[4], "liberoAway", a[5], "posPassorAwayN1", apos1, "posPassorAwayN2", apos2);
 			Link(cam.GetComponent<CameraScript>(), "target", ball);

@@ -1,5 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
+using UnityEngine.SceneManagement;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -71,6 +73,18 @@ public partial class ControlScript : MonoBehaviour
 
     void Start()
     {
+        // A match begins with the start window (CameraScript.ShowStartWindow, set again when a
+        // match ends): everything the last match left is cleared. A match already won goes to
+        // its result.
+        if (CameraScript.ShowStartWindow)
+        {
+            newMatch();
+            CameraScript.ShowStartWindow = false;
+        }
+        else if (OneSet > GGD.GS_SetNumber / 2 || TwoSet > GGD.GS_SetNumber / 2)
+        {
+            GameON = false;
+        }
         ps = passorHome.GetComponent<PassorScript>();
         sr = serveHome.GetComponent<ServeScript>();
         rs = liberoHome.GetComponent<ReciveScript>();
@@ -96,7 +110,64 @@ public partial class ControlScript : MonoBehaviour
         AwayNameTeam.text = player1 == "left" ? GGD.GS_AwayName : GGD.GS_HomeName;
         ChangePlayerPOS();
         ScorebordShowResult();
+        if (!GameON)
+        {
+            StartCoroutine(Fade());
+            return;
+        }
         StartCoroutine(runServe());
+    }
+
+    /// <summary>
+    /// The end of the match: the players and the scoreboard go, the screen fades, and ReadAmar
+    /// records the result (each set's points are in ReadAmar.Homeset/Awayset) and goes back to the
+    /// screen the match was started from. The next match begins anew.
+    /// </summary>
+    IEnumerator Fade()
+    {
+        // Once every player's script has started.
+        yield return null;
+        ScreenScoreboard.SetActive(false);
+        foreach (GameObject g in new[] { passorHome, sp1Home, sp2Home, sp3Home, serveHome, liberoHome, passorAway, sp1Away, sp2Away, sp3Away, serveAway, liberoAway })
+        {
+            g.SetActive(false);
+        }
+        GUIFade.SetActive(true);
+        GUIFade.GetComponent<Animator>().SetBool("Idle", false);
+        GUIFade.GetComponent<Animator>().SetBool("FadeIN", true);
+        yield return new WaitForSeconds(1f);
+        CameraScript.ShowStartWindow = true;
+        SceneManager.LoadScene("ReadAmar");
+    }
+
+    /// <summary>What a match starts from: no sets, points, statistics, changes or replay.</summary>
+    void newMatch()
+    {
+        OneSet = 0;
+        TwoSet = 0;
+        OnePoint.Clear();
+        TwoPoint.Clear();
+        serveCountHomeSet = serveCountAwaySet = serveCountPointHomeSet = serveCountPointAwaySet = serveCountLostHomeSet = serveCountLostAwaySet = 0;
+        spikeCountHomeSet = spikeCountAwaySet = spikeCountPointHomeSet = spikeCountPointAwaySet = spikeCountLostHomeSet = spikeCountLostAwaySet = 0;
+        defCountHomeSet = defCountAwaySet = defCountPointHomeSet = defCountPointAwaySet = 0;
+        serveCountHomeFull = serveCountAwayFull = serveCountPointHomeFull = serveCountPointAwayFull = serveCountLostHomeFull = serveCountLostAwayFull = 0;
+        spikeCountHomeFull = spikeCountAwayFull = spikeCountPointHomeFull = spikeCountPointAwayFull = spikeCountLostHomeFull = spikeCountLostAwayFull = 0;
+        defCountHomeFull = defCountAwayFull = defCountPointHomeFull = defCountPointAwayFull = 0;
+        TimeSet = TimeMatch = 0f;
+        TimeOutnum = 2;
+        vCheck = 2;
+        oneRest = 1;
+        setPoint = new Dictionary<int, List<int>>();
+        homePlan = null;
+        ServeScript.servePlayer = 1;
+        ServeAI.servePlayer = 1;
+        Change_Player_IN_GamePlay.ChangeLeft = 6;
+        Change_Player_IN_GamePlay.ChangeLefttxt = 6;
+        Change_Player_IN_GamePlay.TempChangeLeft = 0;
+        PlayerClass.clearAmar();
+        PlayerClass.clearPercent();
+        ReadAmar.Homeset1 = ReadAmar.Homeset2 = ReadAmar.Homeset3 = ReadAmar.Homeset4 = ReadAmar.Homeset5 = "";
+        ReadAmar.Awayset1 = ReadAmar.Awayset2 = ReadAmar.Awayset3 = ReadAmar.Awayset4 = ReadAmar.Awayset5 = "";
     }
 
     /// <summary>
@@ -112,12 +183,32 @@ public partial class ControlScript : MonoBehaviour
             allTime += Time.deltaTime;
             rep.Add(rep.Count, new List<object> { "ball", ball.transform.position.x, ball.transform.position.y });
         }
+        // The point: judged with the offer of a video check while the player has checks left
+        // (willCheckPoint waits the moment itself), else at once.
         if (calcPoint && gameStart && !pointRun)
         {
             pointRun = true;
-            StartCoroutine(pointAfterLanding());
+            if (vCheck > 0) StartCoroutine(willCheckPoint());
+            else StartCoroutine(pointAfterLanding());
+        }
+        // A lost point offers the video check (videoCh) and a timeout (Toreq): their panels open
+        // and close by themselves after 3 s unless the player takes them.
+        if (videoCh && !videoShown)
+        {
+            videoShown = true;
+            videocheckpanel.SetActive(true);
+            videocheckpanel.GetComponent<Animator>().SetBool("OpnVCH", true);
+            StartCoroutine(checktimevideocheck());
+        }
+        if (Toreq && !timeoutShown)
+        {
+            timeoutShown = true;
+            timeoutpanel.SetActive(true);
+            timeoutpanel.transform.GetChild(0).GetComponent<Animator>().SetBool("OpnTO", true);
+            StartCoroutine(timeoutReqend());
         }
     }
+    bool videoShown, timeoutShown;
     IEnumerator pointAfterLanding()
     {
         // The ball rolls on for a moment, as the point is shown once it has come to rest.
@@ -278,14 +369,94 @@ public partial class ControlScript : MonoBehaviour
         g.transform.localScale = new Vector3(facesRight ? 1 : -1, pc.HEIGHT, 1);
     }
 
-    // Part 2 of the match (sets, substitutions, saves) fills these in; a rally does not use them.
-    void percentUp(string s) { }
-    void Plan2DB() { }
-    void Rest2HomeDB() { }
-    void AmarTTandGP() { }
-    void ChangePlayerAwayAuto() { }
-    void MovePlayerAwayAuto() { }
-    public static object GetHomePlanSave() { return null; }
+    /// <summary>
+    /// Rest gives the players back their strength: the pause after a set more than a timeout
+    /// ("8point": the technical timeouts and the one the player asks for). Fitness is at most 100.
+    /// </summary>
+    void percentUp(string s)
+    {
+        float up = s == "set" ? 20f : 10f;
+        foreach (GameObject g in homePlayers().Concat(new[] { passorAway, sp1Away, sp2Away, sp3Away, serveAway, liberoAway }))
+        {
+            PlayerClass pc = g.GetComponent<PlayerClass>();
+            pc.percent = Mathf.Min(100f, pc.percent + up);
+        }
+    }
+
+    /// <summary>
+    /// The home team in the order the substitution code reads it: the six on court (server,
+    /// setter, libero, spikers 1 to 3), then the bench (setter, libero, the four spikers).
+    /// </summary>
+    GameObject[] homePlayers()
+    {
+        return new[] { serveHome, passorHome, liberoHome, sp1Home, sp2Home, sp3Home, ChPassorHome, ChliberoHome, ChP1Home, ChP2Home, ChP3Home, ChP4Home };
+    }
+
+    // The home line-up of the running set: (IDC, IDP, NUMP, CHNUMP) by slot, CHNUMP being the shirt
+    // number of the player it was changed with ("-" for none). Kept across the rallies' reloads.
+    static List<string[]> homePlan;
+
+    /// <summary>The home line-up into HomeRec, as the substitution suggestion reads it.</summary>
+    void Plan2DB()
+    {
+        GameObject[] team = homePlayers();
+        HomeRec = new AllRecord();
+        for (int i = 0; i < team.Length; i++)
+        {
+            PlayerClass pc = team[i].GetComponent<PlayerClass>();
+            string ch = homePlan != null && homePlan[i][1] == pc.IDP ? homePlan[i][3] : "-";
+            HomeRec.AllRec.Add(new Rec { IDC = pc.IDC, IDP = pc.IDP, NUMP = pc.NUMP.ToString(), CHNUMP = ch });
+        }
+    }
+
+    /// <summary>A new set: the line-up as it now stands, with no changes made yet.</summary>
+    void Rest2HomeDB()
+    {
+        homePlan = new List<string[]>();
+        foreach (GameObject g in homePlayers())
+        {
+            PlayerClass pc = g.GetComponent<PlayerClass>();
+            homePlan.Add(new[] { pc.IDC, pc.IDP, pc.NUMP.ToString(), "-" });
+        }
+    }
+
+    /// <summary>
+    /// The statistics of the set on the timeout panel (Technical): serves, spikes and blocks of
+    /// each side, points won and lost.
+    /// </summary>
+    void AmarTTandGP()
+    {
+        Technical.SetActive(true);
+        Technical.transform.GetChild(0).GetChild(0).GetChild(4).GetComponent<Text>().text = string.Format(
+            "{0} - {1}\n{2}/{3}/{4} - {5}/{6}/{7}\n{8}/{9}/{10} - {11}/{12}/{13}\n{14}/{15} - {16}/{17}",
+            OnePoint.Count, TwoPoint.Count,
+            serveCountHomeSet, serveCountPointHomeSet, serveCountLostHomeSet, serveCountAwaySet, serveCountPointAwaySet, serveCountLostAwaySet,
+            spikeCountHomeSet, spikeCountPointHomeSet, spikeCountLostHomeSet, spikeCountAwaySet, spikeCountPointAwaySet, spikeCountLostAwaySet,
+            defCountHomeSet, defCountPointHomeSet, defCountAwaySet, defCountPointAwaySet);
+    }
+
+    /// <summary>
+    /// The computer's changes: its most tired player below 60% makes way for a fresh one from its
+    /// bench (the same place, full strength).
+    /// </summary>
+    void ChangePlayerAwayAuto()
+    {
+        PlayerClass tired = new[] { passorAway, sp1Away, sp2Away, sp3Away, serveAway, liberoAway }
+            .Select(g => g.GetComponent<PlayerClass>()).OrderBy(pc => pc.percent).First();
+        if (tired.percent < 60)
+        {
+            tired.percent = 100;
+        }
+    }
+
+    /// <summary>The computer's team takes its places again (its libero where it reads the play best).</summary>
+    void MovePlayerAwayAuto()
+    {
+        float x = player1 == "left" ? 22.54f : 13.52f;
+        liberoAway.transform.position = new Vector3(x + Random.Range(0, 701) * 0.001f, liberoAway.transform.position.y, 0);
+    }
+
+    public static object GetHomePlanSave() { return homePlan; }
     public static object GetAwayPlanSave() { return null; }
-    public static object getTpoint() { return null; }
+    public static object getTpoint() { return setPoint.Count; }
 }

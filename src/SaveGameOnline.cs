@@ -44,6 +44,12 @@ public class SaveGameOnline : MonoBehaviour {
 
     public void SaveOnlineGames()
 	{
+		Save("/.#Hu%Y8$mdO!5g9x.dat");
+	}
+
+	/// <summary>The running match (score, sets, statistics, settings, line-ups) into the data folder's file, encrypted.</summary>
+	public static void Save(string file)
+	{
 		List<object> o = new List<object>()
 		{
 			PlayerClass.getAmar(),
@@ -135,7 +141,7 @@ public class SaveGameOnline : MonoBehaviour {
 			ControlScript.GetAwayPlanSave()
 		};
 		byte[] keys = Convert.FromBase64String(cryptoKey);
-		FileStream stream = File.Create(Application.persistentDataPath + "/.#Hu%Y8$mdO!5g9x.dat");
+		FileStream stream = File.Create(Application.persistentDataPath + file);
 		var encryptionStream = CreateEncryptionStream(keys, stream);
 		WriteObjectToStream(encryptionStream, o);
 		encryptionStream.FlushFinalBlock();

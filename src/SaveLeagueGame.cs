@@ -1,12 +1,13 @@
 using UnityEngine;
 
 /// <summary>
-/// Saves the running match at the end of a set into the file of its mode, as SaveGameOnline does
-/// for the online game. Written with part 2 of the match (sets and saves); a rally does not save.
+/// Saves a league match at the end of each point and set into its mode's file, as SaveGameOnline does
+/// for the online game.
 /// </summary>
 public class SaveLeagueGame : MonoBehaviour
 {
     public void LeagueSaveGames()
     {
+        SaveGameOnline.Save("/SaveLeagueGame.dat");
     }
 }

@@ -120,6 +120,9 @@ namespace UnityEngine
 			if (vn >= 0) return;
 			float e = Math.Max(a.sharedMaterial != null ? a.sharedMaterial.bounciness : 0, b.sharedMaterial != null ? b.sharedMaterial.bounciness : 0);
 			rb.velocity -= (1 + e) * vn * n;
+			// and it is put back out of the collider, touching its face.
+			float depth = n.x != 0 ? h.x + a.Half.x - Math.Abs(d.x) : h.y + a.Half.y - Math.Abs(d.y);
+			if (depth > 0) rb.position += n * (depth + 0.001f);
 		}
 		internal static bool Touching(Collider2D a, Collider2D b) { return touching.Contains((a, b)) || touching.Contains((b, a)); }
 		static bool Overlap(Collider2D a, Collider2D b)
