@@ -69,9 +69,13 @@ namespace Play
 		[Scene("ReadAmar")]
 		static void ReadAmar() { Object("ReadAmar", typeof(ReadAmar)); }
 
-		// The pre-match screen and the match come with the match (a later piece of work); until
-		// then `result <sets> <sets>` stands in for the player's match from here.
+		// The pre-match screen (Unity's part: no script of it is in the code) goes on to the match.
+		// `result <sets> <sets>` still stands in for the player's match from here when it is not played.
 		[Scene("SSCCHBS")]
-		static void PreMatch() { }
+		static void PreMatch() { Object("PreMatch", typeof(PreMatchScreen)); }
+		public class PreMatchScreen : MonoBehaviour
+		{
+			void Start() { UnityEngine.SceneManagement.SceneManager.LoadScene("GamePlay"); }
+		}
 	}
 }

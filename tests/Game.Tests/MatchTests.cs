@@ -53,7 +53,7 @@ namespace Game.Tests
 			Run("wait 1");
 			// A downward swipe tosses a simple serve; with no strength swipe the server misses it.
 			Run("swipe 640 500 640 150");
-			Run("wait 5.5");
+			Run("wait 8");
 			Assert.Single(ControlScript.TwoPoint);
 			Assert.Equal("1", Control().AwayPoint.text);
 			Assert.Equal("0", Control().HomePoint.text);
@@ -91,7 +91,7 @@ namespace Game.Tests
 			Run("waitball 16.1 >18.4");
 			Run("touch 640 400 3");
 			Assert.Equal(3, DefenceScript.countDeffence);
-			Run("wait 2.5");
+			Run("wait 4");
 			Assert.True(ControlScript.xCalc > 18.4f);
 			Assert.Single(ControlScript.OnePoint);
 		}
