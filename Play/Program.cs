@@ -79,7 +79,7 @@ namespace Play
 		}
 
 		/// <summary>
-		/// Stands in for the player's match (a later piece of work): leaves the result that the match
+		/// Stands in for the player's match (when it is not played): leaves the result that the match
 		/// leaves (sets, points, each set's points; the loser's sets first) and goes to ReadAmar.
 		/// </summary>
 		public static void Result(int one, int two)
@@ -98,6 +98,8 @@ namespace Play
 			ReadAmar.Awayset1 = set[5]; ReadAmar.Awayset2 = set[6]; ReadAmar.Awayset3 = set[7]; ReadAmar.Awayset4 = set[8]; ReadAmar.Awayset5 = set[9];
 			ControlScript.OnePoint = set.Take(5).Where(s => s != "").SelectMany(s => Enumerable.Repeat("H", int.Parse(s))).ToList();
 			ControlScript.TwoPoint = set.Skip(5).Where(s => s != "").SelectMany(s => Enumerable.Repeat("A", int.Parse(s))).ToList();
+			// The match is over: the next one begins anew.
+			CameraScript.ShowStartWindow = true;
 			UnityEngine.SceneManagement.SceneManager.LoadScene("ReadAmar");
 			Host.Run(0.1f);
 		}

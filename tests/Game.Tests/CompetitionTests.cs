@@ -19,7 +19,7 @@ namespace Game.Tests
 		{
 			Run("click " + screen + " go2secne SSCCHBS");
 			Run("wait 1");
-			Assert.Equal("SSCCHBS", Host.SceneName);
+			Assert.Equal("GamePlay", Host.SceneName);
 			Play.Program.Result(one, two);
 			Assert.Equal(screen, Host.SceneName);
 		}

@@ -1,0 +1,114 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Security.Cryptography;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	public class MatchEndTests : Scene
+	{
+		public MatchEndTests()
+		{
+			CameraScript.ShowStartWindow = true;
+			ControlScript.player1 = "left"; ControlScript.serveAllow = 1;
+			PlayerPrefs.SetInt("GS_ScoreNumber", 2);
+			PlayerPrefs.SetInt("GS_SetNumber", 1);
+		}
+
+		static ControlScript Control() { return Find("Main Camera").GetComponent<ControlScript>(); }
+		/// <summary>The controller's end of a rally (replay, set, timeouts) with the score given.</summary>
+		static void AfterPoint(int home, int away, float seconds = 8)
+		{
+			ControlScript.OnePoint = new List<string>(new string[home]);
+			ControlScript.TwoPoint = new List<string>(new string[away]);
+			var c = Control();
+			c.StartCoroutine((IEnumerator)typeof(ControlScript).GetMethod("againReplay", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, null));
+			Run("wait " + seconds);
+		}
+
+		[Fact]
+		public void AMatchLostOnTheCourtEndsInReadAmarWithItsSetAndASavedFileThatReadsBack()
+		{
+			Random.InitState(1);
+			Start("GamePlay");
+			Run("wait 1");
+			// The home server misses when it serves; the home side does not receive the computer's serves.
+			for (int i = 0; i < 8 && Host.SceneName == "GamePlay"; i++)
+			{
+				Run("swipe 640 500 640 150");
+				Run("wait 20");
+			}
+			Assert.Equal("Menu", Host.SceneName);
+			Assert.Equal(0, ControlScript.OneSet);
+			Assert.Equal(1, ControlScript.TwoSet);
+			Assert.True(int.Parse(ReadAmar.Awayset1) - int.Parse(ReadAmar.Homeset1) >= 2);
+			Assert.True(CameraScript.ShowStartWindow);
+
+			// The saved match: the zero key of SaveGameOnline, the IV before the data.
+			using (var f = File.OpenRead(Path.Combine(Data, "SaveGame.dat")))
+			{
+				var iv = new byte[16]; f.Read(iv, 0, 16);
+				var aes = new RijndaelManaged { KeySize = 256, BlockSize = 128, Mode = CipherMode.CBC, Padding = PaddingMode.PKCS7 };
+				var o = (List<object>)new BinaryFormatter().Deserialize(new CryptoStream(f, aes.CreateDecryptor(new byte[32], iv), CryptoStreamMode.Read));
+				// Saved after the set: the sides changed, the set counted, its points kept for ReadAmar.
+				Assert.Equal("right", o[1]);
+				Assert.Equal(1, o[6]);
+				Assert.Equal(ReadAmar.Awayset1, o.Find(x => x is string t && t == ReadAmar.Awayset1));
+			}
+		}
+
+		[Fact]
+		public void ASetIsWonByTwoPointsAndTheTeamsChangeSides()
+		{
+			Start("GamePlay");
+			PlayerPrefs.SetInt("GS_SetNumber", 3);
+			AfterPoint(2, 1);
+			Assert.Equal(0, ControlScript.OneSet);
+			Start("GamePlay");
+			AfterPoint(3, 1);
+			Assert.Equal(1, ControlScript.OneSet);
+			Assert.Equal(("3", "1"), (ReadAmar.Homeset1, ReadAmar.Awayset1));
+			Assert.Equal("right", ControlScript.player1);
+			Assert.Empty(ControlScript.OnePoint);
+			Assert.Equal(2, ControlScript.serveAllow);
+			Assert.True(File.Exists(Path.Combine(Data, "SaveGame.dat")));
+		}
+
+		[Fact]
+		public void TheDecidingSetGoesTo15OnceASidePassesSix()
+		{
+			PlayerPrefs.SetInt("GS_ScoreNumber", 25);
+			PlayerPrefs.SetInt("GS_SetNumber", 5);
+			Start("GamePlay");
+			ControlScript.OneSet = 2; ControlScript.TwoSet = 2;
+			AfterPoint(6, 5);
+			Assert.Equal(25, new GlobalGameData().GS_ScoreNumber);
+			Start("GamePlay");
+			ControlScript.OneSet = 2; ControlScript.TwoSet = 2;
+			AfterPoint(7, 5);
+			Assert.Equal(15, new GlobalGameData().GS_ScoreNumber);
+			Assert.Equal("right", ControlScript.player1);
+		}
+
+		[Fact]
+		public void TechnicalTimeoutsComeAt8And16OnceEachInA25PointSet()
+		{
+			PlayerPrefs.SetInt("GS_ScoreNumber", 25);
+			GlobalGameData.ScoreN = 25;
+			Start("GamePlay");
+			AfterPoint(8, 3, 6);
+			Assert.Equal(2, ControlScript.oneRest);
+			Assert.Equal("Technical Timeout", Control().TechnicalTime.text);
+			Start("GamePlay");
+			AfterPoint(9, 3, 6);
+			Assert.Equal(2, ControlScript.oneRest);
+			Start("GamePlay");
+			AfterPoint(9, 16, 6);
+			Assert.Equal(3, ControlScript.oneRest);
+		}
+	}
+}
