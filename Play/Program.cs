@@ -9,7 +9,7 @@ namespace Play
 	/// The host example: Play.exe &lt;Scene&gt; [commands]. Commands come as arguments (separated by ";")
 	/// or one a line on standard input: click &lt;object&gt; &lt;method&gt; [arg], wait &lt;seconds&gt;,
 	/// answer yes|no, type &lt;input&gt; &lt;text&gt;, sleep &lt;seconds&gt;, touch x y [fingers],
-	/// swipe x1 y1 x2 y2 [fingers], result &lt;sets&gt; &lt;sets&gt;, drag &lt;card&gt; &lt;slot&gt;, load &lt;scene&gt;, show, quit.
+	/// swipe x1 y1 x2 y2 [fingers], waitball y [&lt;x|&gt;x], result &lt;sets&gt; &lt;sets&gt;, drag &lt;card&gt; &lt;slot&gt;, load &lt;scene&gt;, show, quit.
 	/// A name with spaces goes in quotes ("Main Camera").
 	/// </summary>
 	public static class Program
@@ -45,7 +45,9 @@ namespace Play
 			switch (p[0])
 			{
 				case "click":
-					Click(p[1], p[2], p.Length > 3 ? string.Join(" ", p.Skip(3)) : null);
+					// An object's name may have spaces ("Main Camera"): the longest one that names an object.
+					int n = Enumerable.Range(1, p.Length - 2).Last(k => k == 1 || GameObject.Find(string.Join(" ", p.Skip(1).Take(k))) != null);
+					Click(string.Join(" ", p.Skip(1).Take(n)), p[n + 1], p.Length > n + 2 ? string.Join(" ", p.Skip(n + 2)) : null);
 					Host.Run(0.1f);
 					break;
 				case "wait": Host.Run(float.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture)); break;
@@ -55,6 +57,7 @@ namespace Play
 				case "touch": Touch(F(p[1]), F(p[2]), F(p[1]), F(p[2]), p.Length > 3 ? int.Parse(p[3]) : 1, 0); break;
 				case "swipe": Touch(F(p[1]), F(p[2]), F(p[3]), F(p[4]), p.Length > 5 ? int.Parse(p[5]) : 1, 5); break;
 				case "drag": Drag(p[1], p[2]); break;
+				case "waitball": WaitBall(F(p[1]), p.Length > 2 ? p[2] : null); break;
 				case "show": Show(); break;
 				case "result": Result(int.Parse(p[1]), int.Parse(p[2])); break;
 				case "load": UnityEngine.SceneManagement.SceneManager.LoadScene(p[1]); Host.Run(0.1f); break;
@@ -80,7 +83,7 @@ namespace Play
 		}
 
 		/// <summary>
-		/// Stands in for the player's match (a later piece of work): leaves the result that the match
+		/// Stands in for the player's match (when it is not played): leaves the result that the match
 		/// leaves (sets, points, each set's points; the loser's sets first) and goes to ReadAmar.
 		/// </summary>
 		public static void Result(int one, int two)
@@ -99,6 +102,8 @@ namespace Play
 			ReadAmar.Awayset1 = set[5]; ReadAmar.Awayset2 = set[6]; ReadAmar.Awayset3 = set[7]; ReadAmar.Awayset4 = set[8]; ReadAmar.Awayset5 = set[9];
 			ControlScript.OnePoint = set.Take(5).Where(s => s != "").SelectMany(s => Enumerable.Repeat("H", int.Parse(s))).ToList();
 			ControlScript.TwoPoint = set.Skip(5).Where(s => s != "").SelectMany(s => Enumerable.Repeat("A", int.Parse(s))).ToList();
+			// The match is over: the next one begins anew.
+			CameraScript.ShowStartWindow = true;
 			UnityEngine.SceneManagement.SceneManager.LoadScene("ReadAmar");
 			Host.Run(0.1f);
 		}
@@ -126,6 +131,23 @@ namespace Play
 		public static void Type(string obj, string text)
 		{
 			(GameObject.Find(obj) ?? throw new ArgumentException("no active object " + obj)).GetComponent<UnityEngine.UI.InputField>().text = text;
+		}
+
+		/// <summary>
+		/// Runs frames until the ball falls to the height y (at most 10 seconds), on the side of x
+		/// that `side` names ("&lt;18.4": left of it, "&gt;18.4": right of it): the moment for a timed swipe.
+		/// </summary>
+		public static void WaitBall(float y, string side)
+		{
+			var ball = GameObject.Find("Ball");
+			for (float t = 0; t < 10 && !Host.QuitRequested; t += Host.Step)
+			{
+				var rb = ball == null ? null : ball.GetComponent<Rigidbody2D>();
+				float x = ball == null ? 0 : ball.transform.position.x;
+				bool onSide = side == null || (side[0] == '<' ? x < F(side.Substring(1)) : x > F(side.Substring(1)));
+				if (rb != null && rb.velocity.y < 0 && ball.transform.position.y <= y && onSide) break;
+				Host.Frame();
+			}
 		}
 
 		static float F(string s) { return float.Parse(s, System.Globalization.CultureInfo.InvariantCulture); }

@@ -28,7 +28,7 @@ namespace Play
 			var hand = server.transform.GetChild(0).GetChild(3).GetChild(1).gameObject;
 			Box(hand, 0, 0, 2.5f, 2.4f, true).transform.position = new Vector3(9.7f, 13.9f, 0);
 			hand.AddComponent<CoSabadMove>();
-			Link(hand.AddComponent<Swing>(), "server", server.GetComponent<Animator>());
+			Link(hand.AddComponent<ServeSwing>(), "server", server.GetComponent<Animator>());
 			Link(server.GetComponent<serveSabad>(), "ball", ball);
 
 			Link(cam, "ball", ball);
@@ -45,7 +45,7 @@ namespace Play
 		/// The serve's hit animation (a clip in Unity's scene): the hand swings through the ball's
 		/// path only while the server plays a hit.
 		/// </summary>
-		class Swing : MonoBehaviour
+		class ServeSwing : MonoBehaviour
 		{
 			public Animator server;
 			static readonly string[] hits = { "Simple_Hit", "Moji-Pareshi_Hit", "Pareshi_Hit", "Hawai_Hit" };
