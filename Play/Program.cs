@@ -70,7 +70,7 @@ namespace Play
 		/// <summary>A UI button's onClick: calls the public method on the object's script that has it.</summary>
 		public static void Click(string obj, string method, string arg)
 		{
-			var g = GameObject.Find(obj) ?? GameObject.Find(obj.Replace('_', ' ')) ?? throw new ArgumentException("no active object " + obj);
+			var g = GameObject.Find(obj) ?? throw new ArgumentException("no active object " + obj);
 			var script = g.GetComponents<MonoBehaviour>().FirstOrDefault(m => Host.Method(m.GetType(), method) != null)
 				?? throw new ArgumentException(obj + " has no method " + method);
 			Host.Click(script, method, arg);

@@ -81,14 +81,16 @@ namespace UnityEngine
 	public static class Physics2D
 	{
 		public static Vector2 gravity = new Vector2(0, -9.8f);
-		static readonly HashSet<(Collider2D, Collider2D)> touching = new HashSet<(Collider2D, Collider2D)>();
+		// Pairs in the order they were found, so that the callbacks come in the same order on every run.
+		static readonly List<(Collider2D, Collider2D)> touching = new List<(Collider2D, Collider2D)>();
+		static readonly HashSet<(Collider2D, Collider2D)> touchingSet = new HashSet<(Collider2D, Collider2D)>();
 
 		internal static void Step()
 		{
 			var live = Host.AllObjects().Where(g => g.activeInHierarchy).ToList();
 			foreach (var rb in live.SelectMany(g => g.components.OfType<Rigidbody2D>()).ToList()) rb.Step(Time.fixedDeltaTime);
 			var cols = live.SelectMany(g => g.components.OfType<Collider2D>()).Where(c => c.enabled).ToList();
-			var now = new HashSet<(Collider2D, Collider2D)>();
+			var now = new List<(Collider2D, Collider2D)>();
 			for (int i = 0; i < cols.Count; i++)
 				for (int j = i + 1; j < cols.Count; j++)
 				{
@@ -97,11 +99,12 @@ namespace UnityEngine
 					if (a.attachedRigidbody != null && a.attachedRigidbody == b.attachedRigidbody) continue;
 					if (Overlap(a, b)) now.Add((a, b));
 				}
-			foreach (var p in now) if (!touching.Contains(p)) Bounce(p.Item1, p.Item2);
-			foreach (var p in now) Contact(p, touching.Contains(p) ? "Stay" : "Enter");
-			foreach (var p in touching.Where(p => !now.Contains(p)).ToList()) if (p.Item1 && p.Item2) Contact(p, "Exit");
-			touching.Clear();
-			touching.UnionWith(now);
+			var nowSet = new HashSet<(Collider2D, Collider2D)>(now);
+			foreach (var p in now) if (!touchingSet.Contains(p)) Bounce(p.Item1, p.Item2);
+			foreach (var p in now) Contact(p, touchingSet.Contains(p) ? "Stay" : "Enter");
+			foreach (var p in touching.Where(p => !nowSet.Contains(p)).ToList()) if (p.Item1 && p.Item2) Contact(p, "Exit");
+			touching.Clear(); touching.AddRange(now);
+			touchingSet.Clear(); touchingSet.UnionWith(now);
 		}
 		/// <summary>
 		/// The solver's part of a new solid contact between a moving body and a collider with no
@@ -124,7 +127,7 @@ namespace UnityEngine
 			float depth = n.x != 0 ? h.x + a.Half.x - Math.Abs(d.x) : h.y + a.Half.y - Math.Abs(d.y);
 			if (depth > 0) rb.position += n * (depth + 0.001f);
 		}
-		internal static bool Touching(Collider2D a, Collider2D b) { return touching.Contains((a, b)) || touching.Contains((b, a)); }
+		internal static bool Touching(Collider2D a, Collider2D b) { return touchingSet.Contains((a, b)) || touchingSet.Contains((b, a)); }
 		static bool Overlap(Collider2D a, Collider2D b)
 		{
 			Vector2 d = b.Center - a.Center;

@@ -22,7 +22,7 @@ namespace Game.Tests
 		static void Toss()
 		{
 			Start("sabad");
-			Run("click Main_Camera PlayGame");
+			Run("click Main Camera PlayGame");
 			Run("wait 8");
 			Run("swipe 640 500 640 150");
 		}
@@ -58,7 +58,7 @@ namespace Game.Tests
 		public void TimeOutCostsOneTryAndShowsTheWelcomeAgain()
 		{
 			Start("sabad");
-			Run("click Main_Camera PlayGame");
+			Run("click Main Camera PlayGame");
 			Run("wait 28");
 			Assert.Equal(2, CameraSabad.Challenge);
 			Assert.Equal("sabad", Host.SceneName);
@@ -71,7 +71,7 @@ namespace Game.Tests
 		{
 			CameraSabad.Challenge = 1;
 			Start("sabad");
-			Run("click Main_Camera PlayGame");
+			Run("click Main Camera PlayGame");
 			Run("wait 28");
 			Assert.Equal(0, CameraSabad.Challenge);
 			Assert.Equal("OnlineMenu", Host.SceneName);

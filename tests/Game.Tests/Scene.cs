@@ -18,6 +18,7 @@ namespace Game.Tests
 			Host.Reset();
 			Environment.SetEnvironmentVariable("GAME_DATA", Data);
 			PlayerPrefs.Reload();
+			UnityEngine.Random.InitState(1);
 		}
 		public void Dispose() { Host.Reset(); try { Directory.Delete(Data, true); } catch (IOException) { } }
 
