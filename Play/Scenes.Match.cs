@@ -78,6 +78,12 @@ namespace Play
 			Link(csc, "ChPassorHome", bench[0], "ChliberoHome", bench[1], "ChP1Home", bench[2], "ChP2Home", bench[3], "ChP3Home", bench[4], "ChP4Home", bench[5], "PlayerGP", gp);
 			Link(csc, "ball", ball, "passorHome", h[0], "sp1Home", h[1], "sp2Home", h[2], "sp3Home", h[3], "serveHome", h[4], "liberoHome", h[5],
 				"passorAway", a[0], "sp1Away", a[1], "sp2Away", a[2], "sp3Away", a[3], "serveAway", a[4], "liberoAway", a[5], "posPassorAwayN1", apos1, "posPassorAwayN2", apos2);
+			// The substitution panel (Subs): the home players' cards Sub0..Sub11 in the controller's
+			// order (court: server, setter, libero, spikers 1 to 3; bench: setter, libero, four
+			// spikers), each dragged (DragHandler_IN_GamePlay) and dropped on (Change_Player_IN_GamePlay).
+			string[] roles = { "Servs", "Passor", "Libero", "Spiker1", "Spiker2", "Spiker3", "Passor", "Libero", "Playerch1", "Playerch2", "Playerch3", "Playerch4" };
+			var cards = roles.Select((r, i) => { var c = Object("Sub" + i, typeof(Button), typeof(CanvasGroup), typeof(DragHandler_IN_GamePlay), typeof(Change_Player_IN_GamePlay)); c.tag = r; c.transform.SetParent(csc.Subs.transform, false); return c.GetComponent<Button>(); }).ToList();
+			foreach (var c in cards) Link(c.GetComponent<DragHandler_IN_GamePlay>(), "Panel", csc.Subs.transform, "PlayerItem", cards);
 			Link(cam.GetComponent<CameraScript>(), "target", ball);
 			Link(cam.GetComponent<DefenceScript>(), "passor", h[0], "sp1", h[1], "sp2", h[2], "ball", ball);
 			Link(cam.GetComponent<DefenceAI>(), "passor", a[0], "sp1", a[1], "sp2", a[2], "ball", ball);

@@ -108,6 +108,9 @@ public partial class ControlScript : MonoBehaviour
         GUIMassage.SetActive(false);
         HomeNameTeam.text = player1 == "left" ? GGD.GS_HomeName : GGD.GS_AwayName;
         AwayNameTeam.text = player1 == "left" ? GGD.GS_AwayName : GGD.GS_HomeName;
+        // The home line-up of the running set, with the changes made in it, takes the court.
+        if (homePlan == null) Rest2HomeDB();
+        else planHome();
         ChangePlayerPOS();
         ScorebordShowResult();
         if (!GameON)
@@ -419,6 +422,65 @@ public partial class ControlScript : MonoBehaviour
             homePlan.Add(new[] { pc.IDC, pc.IDP, pc.NUMP.ToString(), "-" });
         }
     }
+
+    /// <summary>The home players as homePlan has them: each place takes the player it names from the place that holds him.</summary>
+    void planHome()
+    {
+        GameObject[] team = homePlayers();
+        for (int i = 0; i < team.Length; i++)
+            for (int j = i + 1; j < team.Length; j++)
+                if (team[j].GetComponent<PlayerClass>().IDC == homePlan[i][0] && team[j].GetComponent<PlayerClass>().IDP == homePlan[i][1])
+                    tradePlayers(team[i], team[j]);
+    }
+    /// <summary>Two places trade their players (who each is, his ratings; his fitness and statistics go with his ids).</summary>
+    static void tradePlayers(GameObject a, GameObject b)
+    {
+        PlayerClass x = a.GetComponent<PlayerClass>(), y = b.GetComponent<PlayerClass>();
+        foreach (var f in typeof(PlayerClass).GetFields())
+        {
+            object v = f.GetValue(x);
+            f.SetValue(x, f.GetValue(y));
+            f.SetValue(y, v);
+        }
+    }
+
+    /// <summary>
+    /// A change on the substitution panel (Change_Player_IN_GamePlay): the players of places a and b
+    /// (homePlayers' order) trade places for the rest of the set. Between the court (0 to 5) and the
+    /// bench they become each other's pair: CHNUMP is the other one's shirt number.
+    /// </summary>
+    public void ChangePlayer(int a, int b)
+    {
+        tradePlayers(homePlayers()[a], homePlayers()[b]);
+        string[] t = homePlan[a];
+        homePlan[a] = homePlan[b];
+        homePlan[b] = t;
+        if ((a < 6) != (b < 6))
+        {
+            homePlan[a][3] = homePlan[b][2];
+            homePlan[b][3] = homePlan[a][2];
+        }
+    }
+
+    /// <summary>A card of the substitution panel for place i: the player's name, his shirt number and his pair's ("-" for none).</summary>
+    public void showPlace(int i, Transform card)
+    {
+        PlayerClass pc = homePlayers()[i].GetComponent<PlayerClass>();
+        string[] t = { pc.FLEN, pc.NUMP.ToString(), homePlan == null ? "-" : homePlan[i][3] };
+        if (GGD.GS_GameLanguage != 0)
+        {
+            t[0] = GGD.GS_GameLanguage == 1 ? Fa.faConvert(pc.FLFA) : Ku.kuConvert(pc.FLKU);
+            t[1] = Fa.faConvertnum(t[1]);
+            t[2] = Fa.faConvertnum(t[2]);
+        }
+        card.GetChild(0).GetChild(0).GetComponent<Text>().text = t[0];
+        card.GetChild(1).GetChild(0).GetComponent<Text>().text = t[1];
+        card.GetChild(8).GetChild(0).GetComponent<Text>().text = t[2];
+    }
+
+    /// <summary>The replay's buttons: play it again from the start (3), or skip the rest of it (4).</summary>
+    public void restartReplay() { stateReplay = 3; }
+    public void skipReplay() { stateReplay = 4; }
 
     /// <summary>
     /// The statistics of the set on the timeout panel (Technical): serves, spikes and blocks of
