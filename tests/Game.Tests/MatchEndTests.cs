@@ -30,6 +30,56 @@ namespace Game.Tests
 			Run("wait " + seconds);
 		}
 
+		static int StateReplay(ControlScript c) { return (int)typeof(ControlScript).GetField("stateReplay", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(c); }
+
+		[Fact]
+		public void TheReplayIsSkippedOrPlayedAgainFromItsStart()
+		{
+			Start("GamePlay");
+			Run("wait 1");
+			// Two rallies the home side loses (the server misses, then the computer's serve is not
+			// received), each replayed after the point: 360 frames, over 7 s.
+			Run("swipe 640 500 640 150");
+			foreach (var button in new[] { "skipReplay", "restartReplay" })
+			{
+				var c = Control();
+				for (int i = 0; i < 300 && StateReplay(c) != 2; i++) Run("wait 0.1");
+				Run("wait 2");
+				Run("click Main_Camera " + button);
+				Run("wait 1.5");
+				// Skipped, the next rally is on; played again, the replay still runs.
+				Assert.Equal(button == "restartReplay", Control() == c);
+				if (button == "restartReplay")
+				{
+					Run("wait 5.5");
+					Assert.Equal(2, StateReplay(c));
+				}
+			}
+		}
+
+		[Fact]
+		public void AVideoCheckThatReJudgesALostPointUndoesItsStatistics()
+		{
+			Start("GamePlay");
+			Run("wait 1");
+			// A home spike on the away line is called out (the close call's roll): the away team
+			// scores and the spiker's lost spike is counted.
+			ControlScript.state = "attack"; PassorScript.state = "simpleSp1"; ControlScript.lastTouchP1 = "spiker1";
+			ControlScript.OneHit = 3; ControlScript.TwoHit = 0; ControlScript.xCalc = 25.1f; ControlScript.yCalc = 12.1f;
+			Random.InitState(1);
+			var c = Control();
+			c.StartCoroutine((IEnumerator)typeof(ControlScript).GetMethod("willCheckPoint", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, null));
+			Run("wait 0.5");
+			var spiker = Find("spiker1").GetComponent<PlayerClass>();
+			Assert.Equal((0, 1), (ControlScript.OnePoint.Count, ControlScript.TwoPoint.Count));
+			Assert.Equal((1, 1), (ControlScript.spikeCountLostHomeSet, spiker.spikeLostCount));
+			// The video check finds the ball in: the point goes to the home side, the lost spike is undone.
+			Run("click Main_Camera videocheck_Simple");
+			Run("wait 8");
+			Assert.Equal((1, 0), (ControlScript.OnePoint.Count, ControlScript.TwoPoint.Count));
+			Assert.Equal((0, 0), (ControlScript.spikeCountLostHomeSet, spiker.spikeLostCount));
+		}
+
 		[Fact]
 		public void AMatchLostOnTheCourtEndsInReadAmarWithItsSetAndASavedFileThatReadsBack()
 		{
