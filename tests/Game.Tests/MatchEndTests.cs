@@ -45,7 +45,7 @@ namespace Game.Tests
 				var c = Control();
 				for (int i = 0; i < 300 && StateReplay(c) != 2; i++) Run("wait 0.1");
 				Run("wait 2");
-				Run("click Main_Camera " + button);
+				Run("click Main Camera " + button);
 				Run("wait 1.5");
 				// Skipped, the next rally is on; played again, the replay still runs.
 				Assert.Equal(button == "restartReplay", Control() == c);
@@ -74,7 +74,7 @@ namespace Game.Tests
 			Assert.Equal((0, 1), (ControlScript.OnePoint.Count, ControlScript.TwoPoint.Count));
 			Assert.Equal((1, 1), (ControlScript.spikeCountLostHomeSet, spiker.spikeLostCount));
 			// The video check finds the ball in: the point goes to the home side, the lost spike is undone.
-			Run("click Main_Camera videocheck_Simple");
+			Run("click Main Camera videocheck_Simple");
 			Run("wait 8");
 			Assert.Equal((1, 0), (ControlScript.OnePoint.Count, ControlScript.TwoPoint.Count));
 			Assert.Equal((0, 0), (ControlScript.spikeCountLostHomeSet, spiker.spikeLostCount));
