@@ -65,23 +65,7 @@ public partial class Network : MonoBehaviour
 				if (sendresult)
 				{
 						sendresult = false;
-						StartCoroutine(basket(OnlineGameControl.WinBasket));
-				}
-		}
-
-		/// <summary>The basket challenge's result (the prize code of the basket hit, 4 for none) to the server.</summary>
-		IEnumerator basket(int award)
-		{
-				WWW w = post("req", "basket", "award", award.ToString());
-				yield return w;
-				string[] p = w.text.Split('\n')[0].Split('>');
-				if (w.error != null)
-				{
-						connectionError();
-				}
-				else if (p[0] == "ok")
-				{
-						OnlineGameControl.Coin = int.Parse(p[1]);
+						StartCoroutine(coinRequest("req", "basket", "award", OnlineGameControl.WinBasket.ToString()));
 				}
 		}
 
@@ -114,7 +98,7 @@ public partial class Network : MonoBehaviour
 		public void getAwardSuccess(string id)
 		{
 				Network n = Scene;
-				n.StartCoroutine(n.award(id));
+				n.StartCoroutine(n.coinRequest("req", "award", "id", id));
 		}
 
 		/// <summary>A paid market order of a server-side pack (coino, gem): kept until the server confirms it.</summary>
@@ -351,9 +335,10 @@ public partial class Network : MonoBehaviour
 				}
 		}
 
-		IEnumerator award(string id)
+		/// <summary>A request whose answer is the club's coins ("ok>coins"): an achievement's reward, the basket challenge's result.</summary>
+		IEnumerator coinRequest(params string[] fields)
 		{
-				WWW w = post("req", "award", "id", id);
+				WWW w = post(fields);
 				yield return w;
 				string[] p = w.text.Split('\n')[0].Split('>');
 				if (w.error != null)
