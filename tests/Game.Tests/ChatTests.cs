@@ -22,7 +22,6 @@ namespace Game.Tests
 			var l = new TcpListener(IPAddress.Loopback, 0); l.Start(); port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
 			Environment.SetEnvironmentVariable("CHAT_SERVER", "127.0.0.1:" + port);
 			GlobalGameData.user = "ali"; OnlineGameControl.ClubName = "Eagles"; OnlineGameControl.clubLogo = 3;
-			ChatManager.groupID = ""; ChatManager.typeERRor = 0;
 		}
 		void StartServer()
 		{

@@ -10,8 +10,6 @@ namespace Game.Tests
 	{
 		public CompetitionTests()
 		{
-			CCCUP.CupDic = null; CCCUP.NumberofTeamCup = 8; CCCUP.HomeAAway = false;
-			CCLEAGUE.PoolA = null; CCOLYMPICS.PoolB = null;
 			Soomla.Store.StoreInventory.GiveItem("currency_credit", 100);
 		}
 

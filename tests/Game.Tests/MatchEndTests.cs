@@ -13,8 +13,6 @@ namespace Game.Tests
 	{
 		public MatchEndTests()
 		{
-			CameraScript.ShowStartWindow = true;
-			ControlScript.player1 = "left"; ControlScript.serveAllow = 1;
 			PlayerPrefs.SetInt("GS_ScoreNumber", 2);
 			PlayerPrefs.SetInt("GS_SetNumber", 1);
 		}

@@ -7,13 +7,6 @@ namespace Game.Tests
 {
 	public class MatchTests : Scene
 	{
-		public MatchTests()
-		{
-			ControlScript.OnePoint.Clear(); ControlScript.TwoPoint.Clear();
-			ControlScript.player1 = "left"; ControlScript.serveAllow = 1;
-			ServeScript.servePlayer = 1; ServeAI.servePlayer = 1;
-		}
-
 		static ControlScript Control() { return Find("Main Camera").GetComponent<ControlScript>(); }
 		/// <summary>The home serve: a downward swipe tosses, a forward swipe strikes in the green band.</summary>
 		static void Serve()

@@ -18,8 +18,6 @@ namespace Game.Tests
 		public OnlineTests()
 		{
 			ali = Server.AddClub("ali", "Eagles", 3, 17, 3, 600, 120);
-			OnlineGameControl.Cureentteam = "t1";
-			OnlineGameControl.GetFreePlayer = false;
 		}
 
 		static string TextOf(Transform t) { return t.GetComponent<Text>().text; }

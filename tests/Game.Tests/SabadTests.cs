@@ -6,13 +6,10 @@ namespace Game.Tests
 {
 	public class SabadTests : ServerScene
 	{
+		// The baskets' places are random: the tests' seed (1) puts the near basket 333 where a swipe of 540 pixels sends the ball.
 		public SabadTests()
 		{
-			CameraSabad.Challenge = 3; CameraSabad.msgshow = true; CameraSabad.WL = false; CameraSabad.Timerstart = false;
-			OnlineGameControl.WinBasket = 4; Network.sendresult = false;
 			Server.AddClub("ali", "Eagles", 3, 17, 3, 600, 120);
-			// The baskets' places are random: this seed puts the near basket 333 where a swipe of 540 pixels sends the ball.
-			Random.InitState(1);
 		}
 
 		static CameraSabad Camera() { return Find("Main Camera").GetComponent<CameraSabad>(); }

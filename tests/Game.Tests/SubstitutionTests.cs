@@ -9,8 +9,6 @@ namespace Game.Tests
 	{
 		public SubstitutionTests()
 		{
-			CameraScript.ShowStartWindow = true;
-			ControlScript.player1 = "left"; ControlScript.serveAllow = 1;
 			Start("GamePlay");
 			Run("wait 1");
 		}

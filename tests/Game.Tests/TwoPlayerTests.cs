@@ -12,13 +12,6 @@ namespace Game.Tests
 	/// <summary>The two-player match: two phones (two Play processes) over the link stand-in, and the messages one phone receives.</summary>
 	public class TwoPlayerTests : Scene
 	{
-		public TwoPlayerTests()
-		{
-			ControlScriptP1.OnePoint = 0; ControlScriptP1.TwoPoint = 0; ControlScriptP1.allowServe = false; ControlScriptP1.xCalc = 999f;
-			CameraScriptP1.oneStarted = false; CameraScriptP1.twoStarted = false; BallScript2.twoEarth = false;
-			GlobalGameData.typeTwoPlayers = 0;
-		}
-
 		static Process Phone(string data, int port, string commands)
 		{
 			Directory.CreateDirectory(data);
