@@ -73,7 +73,7 @@ namespace System.Collections
 		/// <summary>Shaping and reordering engine; Fa and Ku differ only in their letter tables.</summary>
 		internal sealed class Shaper
 		{
-			const int L = 0, R = 1, EN = 2, ES = 3, ET = 4, CS = 5, NSM = 6, ON = 7;
+			const int L = 0, R = 1, EN = 2, NSM = 3, ON = 4;
 			const int JoinsRight = 1, JoinsLeft = 2;
 
 			// letter -> forms: isolated, final[, initial, medial]; 2 forms = right-joining, 4 = dual-joining
@@ -183,15 +183,13 @@ namespace System.Collections
 			{
 				if (c >= '0' && c <= '9' || c >= '\u0660' && c <= '\u0669' || c >= '\u06F0' && c <= '\u06F9') return EN;
 				if (IsMark(c)) return NSM;
-				if (",.:/\u00A0\u060C\u066B\u066C".IndexOf(c) >= 0) return CS;
-				if ("#$%\u00A2\u00A3\u00B0\u00B1\u066A\u2030\u20AC".IndexOf(c) >= 0) return ET;
-				if (c == '+' || c == '-') return ES;
+				if ("\u060C\u066A\u066B\u066C".IndexOf(c) >= 0) return ON; // Arabic comma, percent sign, decimal and thousands separators: neutral
 				if (c >= '\u0590' && c <= '\u08FF' || c >= '\uFB1D' && c <= '\uFDFF'
 					|| c >= '\uFE70' && c <= '\uFEFE' || c >= '\uE000' && c <= '\uF8FF') return R;
 				return char.IsLetter(c) ? L : ON;
 			}
 
-			/// <summary>Visual order of a right-to-left line: digit and Latin runs keep their order.</summary>
+			/// <summary>Visual order of a right-to-left line: Latin runs keep their order, digits turn with the line.</summary>
 			static string Reorder(string s)
 			{
 				int n = s.Length;
@@ -200,24 +198,12 @@ namespace System.Collections
 				// marks take the type of the character before them
 				for (int i = 0; i < n; i++)
 					if (t[i] == NSM) t[i] = i > 0 ? t[i - 1] : R;
-				// one separator between digits belongs to the number: 1,000  2.5  1-2
-				for (int i = 1; i < n - 1; i++)
-					if ((t[i] == ES || t[i] == CS) && t[i - 1] == EN && t[i + 1] == EN) t[i] = EN;
-				// terminators next to a number belong to it (50% $5); other separators are neutral
-				for (int i = 0; i < n; )
-				{
-					if (t[i] != ET) { if (t[i] == ES || t[i] == CS) t[i] = ON; i++; continue; }
-					int j = i;
-					while (j < n && t[j] == ET) j++;
-					bool num = i > 0 && t[i - 1] == EN || j < n && t[j] == EN;
-					for (; i < j; i++) t[i] = num ? EN : ON;
-				}
-				// digits after Latin text are part of it
+				// digits after Latin text are part of it, other digits go with the line
 				int strong = R;
 				for (int i = 0; i < n; i++)
 				{
 					if (t[i] == L || t[i] == R) strong = t[i];
-					else if (t[i] == EN && strong == L) t[i] = L;
+					else if (t[i] == EN) t[i] = strong;
 				}
 				// neutrals between two left-to-right characters are left-to-right, otherwise right-to-left
 				for (int i = 0; i < n; )

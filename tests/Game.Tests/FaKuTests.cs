@@ -44,10 +44,10 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void FaConvert_NumberAndLatinRunsKeepTheirOrder()
+		public void FaConvert_NumberTurnsWithTheLine_LatinRunKeepsItsOrder()
 		{
-			// "ب 1,000": the number stays 1,000, left of beh isolated FE8F
-			Assert.Equal("1,000 \uFE8F", Fa.faConvert("\u0628 1,000"));
+			// "000,1 سکه" (the game's reversed form): reads 1,000, right of seen FEB3, keheh FB91, heh FEEA
+			Assert.Equal("\uFEEA\uFB91\uFEB3 1,000", Fa.faConvert("000,1 \u0633\u06A9\u0647"));
 			// "ب a.b": the Latin run stays a.b
 			Assert.Equal("a.b \uFE8F", Fa.faConvert("\u0628 a.b"));
 		}
