@@ -123,7 +123,7 @@ namespace GameServer
 			catch (Exception) { return null; }
 		}
 
-		/// <summary>GameServer.exe --key K [--port N] [--account email,user,password]... [--club user,club,logo,province,city,coins,cup]... [--honor user,id,progress,state,coins,gems,energy]... [--updating]</summary>
+		/// <summary>GameServer.exe --key K [--port N] [--account email,user,password]... [--club user,club,logo,province,city,coins,cup]... [--honor user,id,progress,state,coins,gems,energy]... [--message user,text]... [--updating]</summary>
 		public static int Main(string[] args)
 		{
 			string key = Environment.GetEnvironmentVariable("GAME_SERVER_KEY");
@@ -132,6 +132,7 @@ namespace GameServer
 			bool updating = false;
 			var clubs = new List<string[]>();
 			var honors = new List<string[]>();
+			var messages = new List<string[]>();
 			for (int i = 0; i < args.Length; i++)
 				switch (args[i])
 				{
@@ -149,13 +150,17 @@ namespace GameServer
 					case "--honor":
 						honors.Add(args[++i].Split(','));
 						break;
+					case "--message":
+						messages.Add(args[++i].Split(new[] { ',' }, 2));
+						break;
 				}
-			if (string.IsNullOrEmpty(key)) { Console.Error.WriteLine("usage: GameServer.exe --key K [--port N] [--account email,user,password]... [--club user,club,logo,province,city,coins,cup]... [--honor user,id,progress,state,coins,gems,energy]... [--updating]"); return 2; }
+			if (string.IsNullOrEmpty(key)) { Console.Error.WriteLine("usage: GameServer.exe --key K [--port N] [--account email,user,password]... [--club user,club,logo,province,city,coins,cup]... [--honor user,id,progress,state,coins,gems,energy]... [--message user,text]... [--updating]"); return 2; }
 			var server = new Server(key, port) { Updating = updating };
 			server.Accounts.AddRange(accounts);
 			foreach (var c in clubs) server.AddClub(c[0], c[1], int.Parse(c[2]), int.Parse(c[3]), int.Parse(c[4]), int.Parse(c[5]), int.Parse(c[6]));
 			foreach (var h in honors)
 				server.Clubs[h[0]].Honors[h[1]] = new Honor { Progress = int.Parse(h[2]), State = int.Parse(h[3]), Rewards = new[] { int.Parse(h[4]), int.Parse(h[5]), int.Parse(h[6]) } };
+			foreach (var m in messages) server.Clubs[m[0]].Messages.Add(m[1]);
 			server.Start();
 			Console.WriteLine("game server on " + server.Address);
 			Thread.Sleep(Timeout.Infinite);
