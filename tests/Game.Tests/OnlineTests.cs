@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Security.Cryptography;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -173,18 +172,16 @@ namespace Game.Tests
 		public void MessagesAreSavedToTheirFile()
 		{
 			ali.Messages.Add("Welcome to the league");
+			ali.Messages.Add("Match at 8, be ready");
 			Start("OnlineMenu");
 			Run("click SaveOnline SaveonlineMsg");
+			// Read back as the game reads its files of this kind (ShopCode's), with the key SaveOnlinegame wrote it with.
+			var key = Convert.FromBase64String((string)typeof(SaveOnlinegame).GetField("cryptoKey", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
+			MethodInfo Shop(string name) { return typeof(ShopCode).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static); }
 			using (var file = File.OpenRead(Data + "/.0)0(g#S%$t!13FA93.dat"))
 			{
-				var iv = new byte[16];
-				file.Read(iv, 0, 16);
-				var aes = new RijndaelManaged { KeySize = 256, BlockSize = 128, Mode = CipherMode.CBC, Padding = PaddingMode.PKCS7 };
-				using (var s = new CryptoStream(file, aes.CreateDecryptor(new byte[32], iv), CryptoStreamMode.Read))
-				{
-					var saved = (List<object>)new BinaryFormatter().Deserialize(s);
-					Assert.Equal(new[] { "Welcome to the league" }, (List<string>)saved[0]);
-				}
+				var saved = (List<object>)Shop("ReadObjectFromStream").Invoke(null, new[] { Shop("CreateDecryptionStream").Invoke(null, new object[] { key, file }) });
+				Assert.Equal(new[] { "Welcome to the league", "Match at 8, be ready" }, (List<string>)saved[0]);
 			}
 		}
 
