@@ -7,7 +7,8 @@ using UnityEngine;
 /// set by ControlScriptP1.changeStateHome), and the serve itself, told to the peer as it goes so that
 /// its ServeP2 replays it: a downward swipe tosses a simple serve ("simpleserve"), a sideways swipe
 /// while the ball is up strikes it toward the other court ("hitserve", then "moveserve" with the
-/// ball's flight).
+/// ball's flight); a tossed ball that lands unstruck is a missed serve ("nohitserve"). The rally is
+/// live from the toss, as in the match's ServeScript and the peer's ServeP2.
 /// </summary>
 public class ServeScriptP1 : MonoBehaviour
 {
@@ -22,6 +23,7 @@ public class ServeScriptP1 : MonoBehaviour
     void Update()
     {
         if (!enableServe && !tossed) return;
+        if (startattack && BallScript2.oneEarth) { startattack = tossed = false; send("nohitserve"); }
         foreach (Touch t in Input.touches)
         {
             if (t.phase == TouchPhase.Began) fingerStart = t.position;
@@ -48,6 +50,9 @@ public class ServeScriptP1 : MonoBehaviour
         float toward = ControlScriptP1.player1 == "left" ? 12.5f : 25f;
         ball.GetComponent<Rigidbody2D>().AddForce(new Vector2(transform.position.x - toward, transform.position.y + 25f) * 3f);
         startattack = true;
+        ControlScriptP1.gameStart = true;
+        ControlScriptP1.lastTouch = "serve";
+        ControlScriptP1.lastTouchP1 = "serve";
     }
 
     /// <summary>The strike: the ball flies over the net into the other court, and the peer's ball with it.</summary>
