@@ -24,16 +24,24 @@ namespace Game.Tests
 			return Process.Start(p);
 		}
 
-		[Fact]
-		public void TwoPhonesMeetInTheWifiDirectLobbyAndTheHomeAceShowsOnBothScoreboards()
+		/// <summary>The home phone waits in the Wi-Fi Direct lobby, the away phone joins; both run their commands; what each printed.</summary>
+		(string, string) TwoPhones(string homeCommands, string awayCommands)
 		{
 			var l = new TcpListener(IPAddress.Loopback, 0); l.Start(); int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
-			var home = Phone(Data + "-home", port, "click WifiDirect HomeTeam; sleep 9; load GamePlayMulti; sleep 20; swipe 640 500 640 150; sleep 1; swipe 400 300 900 300; sleep 6; show");
+			var home = Phone(Data + "-home", port, "click WifiDirect HomeTeam; " + homeCommands);
 			System.Threading.Thread.Sleep(2000);
-			var away = Phone(Data + "-away", port, "click WifiDirect AwayTeam; sleep 1; click WifiDirect selectbt 127.0.0.1:" + port + "; sleep 6; load GamePlayMulti; sleep 29; show");
+			var away = Phone(Data + "-away", port, "click WifiDirect AwayTeam; sleep 1; click WifiDirect selectbt 127.0.0.1:" + port + "; " + awayCommands);
 			home.StandardInput.Close(); away.StandardInput.Close();
 			string homeOut = home.StandardOutput.ReadToEnd(), awayOut = away.StandardOutput.ReadToEnd();
 			home.WaitForExit(); away.WaitForExit();
+			return (homeOut.Replace("\r", ""), awayOut.Replace("\r", ""));
+		}
+
+		[Fact]
+		public void TwoPhonesMeetInTheWifiDirectLobbyAndTheHomeAceShowsOnBothScoreboards()
+		{
+			var (homeOut, awayOut) = TwoPhones("sleep 9; load GamePlayMulti; sleep 20; swipe 640 500 640 150; sleep 1; swipe 400 300 900 300; sleep 6; show",
+				"sleep 6; load GamePlayMulti; sleep 29; show");
 			// The start handshake, the away side's go-ahead for the serve, the serve's flight and the landing.
 			Assert.Contains("sendWifiDirect oS", homeOut);
 			Assert.Contains("sendWifiDirect tS", awayOut);
@@ -41,8 +49,21 @@ namespace Game.Tests
 			Assert.Contains("sendWifiDirect moveserve>", homeOut);
 			Assert.Contains("sendWifiDirect e>", awayOut);
 			// Each phone shows its own team's points as Home.
-			Assert.Contains("HomePoint: 1\nAwayPoint: 0", homeOut.Replace("\r", ""));
-			Assert.Contains("HomePoint: 0\nAwayPoint: 1", awayOut.Replace("\r", ""));
+			Assert.Contains("HomePoint: 1\nAwayPoint: 0", homeOut);
+			Assert.Contains("HomePoint: 0\nAwayPoint: 1", awayOut);
+		}
+
+		[Fact]
+		public void AHomeTossNotStruckGivesThePointToTheAwaySideOnBothScoreboardsAndTheAwaySideServesNext()
+		{
+			var (homeOut, awayOut) = TwoPhones("sleep 16; load GamePlayMulti; sleep 24; swipe 640 500 640 150; sleep 16; show",
+				"sleep 13; load GamePlayMulti; sleep 40; show");
+			// The ball lands unstruck in the home court; the peer's server is told of the miss.
+			Assert.Contains("sendWifiDirect nohitserve", homeOut);
+			Assert.Contains("HomePoint: 0\nAwayPoint: 1", homeOut);
+			Assert.Contains("HomePoint: 1\nAwayPoint: 0", awayOut);
+			// After the point the home phone lets the away serve go.
+			Assert.Contains("sendWifiDirect aq", homeOut.Substring(homeOut.IndexOf("sendWifiDirect s1>")));
 		}
 
 		static void Receive(string viaWifiDirect) { Find("CoiCre").GetComponent<coiCreScript>().reciveWifiDirect(viaWifiDirect); }
