@@ -4,9 +4,10 @@ using UnityEngine;
 /// <summary>
 /// The computer's block, on "Main Camera": when the home side attacks (enableDeffence and
 /// allowDeffence, set by the home setter and receiver), the away front row jumps as the ball comes
-/// to the net. How many go up (countDeffence, 1 to 3) follows the level and the away team's
-/// defence; against a setter's dump (defJakhali) only the setter blocks. Each blocker's block
-/// collider is solid while it is up, as DefenceScript does for the home side.
+/// to the net, or as the home spike's moment comes. How many go up (countDeffence, 1 to 3) follows
+/// the level and the away team's defence; against a setter's dump (defJakhali) only the setter
+/// blocks. Each blocker's block collider is solid while it is up, as DefenceScript does for the
+/// home side.
 /// </summary>
 public class DefenceAI : MonoBehaviour
 {
@@ -20,8 +21,9 @@ public class DefenceAI : MonoBehaviour
         if (!enableDeffence || !allowDeffence || !ControlScript.gameStart || ball.GetComponent<Rigidbody2D>() == null) return;
         Vector2 v = ball.GetComponent<Rigidbody2D>().velocity;
         float toNet = 18.4f - ball.transform.position.x;
-        // The jump starts when the ball is less than 0.45 s from the net and coming to it.
-        if (v.x == 0 || toNet / v.x < 0 || toNet / v.x > 0.45f) return;
+        // The jump starts when the ball is less than 0.45 s from the net and coming to it, or when
+        // the home set turns green (PassorScript: the spike's moment), as a spike crosses at once.
+        if (ball.GetComponent<SpriteRenderer>().material.color != new Color(0f, 0.6f, 0f) && (v.x == 0 || toNet / v.x < 0 || toNet / v.x > 0.45f)) return;
         allowDeffence = false;
         deffenceOn = true;
         int def = GlobalGameData.proAway.ContainsKey("Def") ? GlobalGameData.proAway["Def"] : 5;
@@ -40,7 +42,9 @@ public class DefenceAI : MonoBehaviour
         p.GetComponent<PlayerClass>().animPlay = true;
         ControlScript.setReplay(tag, anim, an.speed);
         BoxCollider2D hands = p.transform.GetChild(0).GetChild(3).GetChild(1).GetComponent<BoxCollider2D>();
-        yield return new WaitForSeconds(0.25f);
+        // Solid before the earliest spike from the green set reaches the net, and up past the
+        // latest one.
+        yield return new WaitForSeconds(0.1f);
         hands.isTrigger = false;
         yield return new WaitForSeconds(0.5f);
         hands.isTrigger = true;

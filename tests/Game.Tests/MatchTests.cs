@@ -77,6 +77,25 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void TheComputersBlockTurnsAHomeSpikeBackForAnAwayPoint()
+		{
+			// The same rally, spiked softer as the set turns green: the computer's setter is up at
+			// the net, hands solid, as the spike crosses, and the ball falls back in the home half.
+			Serve();
+			Run("wait 3");
+			Run("waitball 14.3 <18.4");
+			Run("swipe 640 300 640 500");
+			Run("wait 4");
+			Run("waitball 14.6 <18.4");
+			Run("swipe 300 400 600 400");
+			Run("wait 4");
+			Assert.Equal("Passor 1D", ControlScript.lastTouchP2);
+			Assert.True(ControlScript.xCalc < 18.4f);
+			Assert.Single(ControlScript.TwoPoint);
+			Assert.Equal("1", Control().AwayPoint.text);
+		}
+
+		[Fact]
 		public void ABlockWithThreeFingersTurnsTheComputersSpikeBackForAHomePoint()
 		{
 			Serve();
