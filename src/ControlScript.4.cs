@@ -2210,6 +2210,7 @@ public partial class ControlScript : MonoBehaviour
             Rest2HomeDB();
             OnePoint.Clear();
             TwoPoint.Clear();
+            Amar2Full();
             TimeOutnum = 2;
             vCheck = 2;
             // The teams change sides after every set.
@@ -2371,6 +2372,7 @@ public partial class ControlScript : MonoBehaviour
             Rest2HomeDB();
             OnePoint.Clear();
             TwoPoint.Clear();
+            Amar2Full();
             TimeOutnum = 2;
             vCheck = 2;
             if (player1 == "left")

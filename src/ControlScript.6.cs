@@ -173,6 +173,30 @@ public partial class ControlScript : MonoBehaviour
         ReadAmar.Awayset1 = ReadAmar.Awayset2 = ReadAmar.Awayset3 = ReadAmar.Awayset4 = ReadAmar.Awayset5 = "";
     }
 
+    /// <summary>A set's end: its statistics go into the match's, and the next set's start from 0.</summary>
+    void Amar2Full()
+    {
+        serveCountHomeFull += serveCountHomeSet;
+        serveCountAwayFull += serveCountAwaySet;
+        serveCountPointHomeFull += serveCountPointHomeSet;
+        serveCountPointAwayFull += serveCountPointAwaySet;
+        serveCountLostHomeFull += serveCountLostHomeSet;
+        serveCountLostAwayFull += serveCountLostAwaySet;
+        spikeCountHomeFull += spikeCountHomeSet;
+        spikeCountAwayFull += spikeCountAwaySet;
+        spikeCountPointHomeFull += spikeCountPointHomeSet;
+        spikeCountPointAwayFull += spikeCountPointAwaySet;
+        spikeCountLostHomeFull += spikeCountLostHomeSet;
+        spikeCountLostAwayFull += spikeCountLostAwaySet;
+        defCountHomeFull += defCountHomeSet;
+        defCountAwayFull += defCountAwaySet;
+        defCountPointHomeFull += defCountPointHomeSet;
+        defCountPointAwayFull += defCountPointAwaySet;
+        serveCountHomeSet = serveCountAwaySet = serveCountPointHomeSet = serveCountPointAwaySet = serveCountLostHomeSet = serveCountLostAwaySet = 0;
+        spikeCountHomeSet = spikeCountAwaySet = spikeCountPointHomeSet = spikeCountPointAwaySet = spikeCountLostHomeSet = spikeCountLostAwaySet = 0;
+        defCountHomeSet = defCountAwaySet = defCountPointHomeSet = defCountPointAwaySet = 0;
+    }
+
     /// <summary>
     /// Starts what the pieces leave to the controller: the point check once BallScript has seen the
     /// ball land (calcPoint), the recording of the ball for the replay, and the time counters.

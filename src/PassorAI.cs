@@ -345,6 +345,7 @@ public class PassorAI : MonoBehaviour {
 			ReciveScript.firstRecive = true;
 			ControlScript.changeStateHome ("recive");
 			ControlScript.TwoHit++;
+			ControlScript.spikeCountAwaySet++;
 		}
 	}
 
@@ -768,6 +769,7 @@ public class PassorAI : MonoBehaviour {
 				jakhali = false;
 				ControlScript.lastTouchP2 = "Passor 1";
 				ControlScript.TwoHit++;
+				ControlScript.spikeCountAwaySet++;
 				BallScript.nameAudio = "hitsoftjakhali1";
 				BallScript.playAudio = true;
 				ReciveScript.firstRecive = true;

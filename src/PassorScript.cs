@@ -81,6 +81,7 @@ public class PassorScript : MonoBehaviour
 		}
 		this.enable = false;
 		base.GetComponent<PlayerClass>().spikeCount = 1;
+		ControlScript.spikeCountHomeSet++;
 		DefenceAI.enableDeffence = false;
 		ReciveAI.ssd = true;
 		ControlScript.lastTouchP1 = "Passor";
@@ -506,6 +507,7 @@ public class PassorScript : MonoBehaviour
 			this.enable = false;
 			DefenceAI.enableDeffence = false;
 			ReciveAI.ssd = true;
+			ControlScript.spikeCountHomeSet++;
 			base.StartCoroutine(this.startAttack("nextAttackDrag", 2f));
 		}
 		// The slow-motion window and the swipe input only run while this player's attack or pass

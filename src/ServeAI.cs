@@ -615,6 +615,7 @@ public class ServeAI : MonoBehaviour
             }
             ControlScript.lastTouch = "serve";
             ControlScript.lastTouchP2 = "serve";
+            ControlScript.serveCountAwaySet++;
             // Play passes to the home side's receive. The server is hidden one second later by the
             // "hide" step.
             ControlScript.changeStateHome("recive");

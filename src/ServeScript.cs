@@ -1118,5 +1118,6 @@ public class ServeScript : MonoBehaviour {
         ControlScript.gameStart = true;
         ControlScript.lastTouch = "serve";
         ControlScript.lastTouchP1 = "serve";
+        ControlScript.serveCountHomeSet++;
     }
 }

@@ -110,6 +110,26 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void TheMatchAddsUpEachSetsServesAndSpikesAndTheTimeoutPanelOfSet2ShowsSet2s()
+		{
+			PlayerPrefs.SetInt("GS_SetNumber", 3);
+			Start("GamePlay");
+			// Set 1, 2-0: twice the home serve, the computer's spike and the home spike that wins the point.
+			foreach (var wait in new[] { "wait 1", "wait 22" })
+				foreach (var step in new[] { wait, "swipe 640 500 640 150", "waitball 13.9", "swipe 200 400 1100 400", "wait 3", "waitball 14.3 <18.4", "swipe 640 300 640 500", "wait 4", "waitball 14.5 <18.4", "swipe 300 400 900 400", "wait 4" }) Run(step);
+			for (int i = 0; i < 600 && ControlScript.OnePoint.Count > 0; i++) Run("wait 0.1");
+			Assert.Equal(1, ControlScript.OneSet);
+			Assert.Equal((2, 0, 2, 2, 2), (ControlScript.serveCountHomeFull, ControlScript.serveCountAwayFull, ControlScript.spikeCountHomeFull, ControlScript.spikeCountAwayFull, ControlScript.spikeCountPointHomeFull));
+			Assert.Equal((0, 0, 0, 0, 0), (ControlScript.serveCountHomeSet, ControlScript.serveCountAwaySet, ControlScript.spikeCountHomeSet, ControlScript.spikeCountAwaySet, ControlScript.spikeCountPointHomeSet));
+			// Set 2's first rally (the computer serves; the home spiker, set, does not strike), then a timeout: its panel shows set 2's alone.
+			for (int i = 0; i < 400 && ControlScript.OnePoint.Count + ControlScript.TwoPoint.Count == 0; i++) Run("wait 0.1");
+			Run("click Main Camera timeoutReq");
+			var panel = Control().Technical.transform.GetChild(0).GetChild(0).GetChild(4).GetComponent<UnityEngine.UI.Text>();
+			for (int i = 0; i < 400 && panel.text == ""; i++) Run("wait 0.1");
+			Assert.Equal("0 - 1\n0/0/0 - 1/0/0\n0/0/1 - 0/0/0\n0/0 - 0/0", panel.text);
+		}
+
+		[Fact]
 		public void ASetIsWonByTwoPointsAndTheTeamsChangeSides()
 		{
 			Start("GamePlay");
