@@ -140,6 +140,9 @@ public partial class ControlScript : MonoBehaviour
         GUIFade.GetComponent<Animator>().SetBool("FadeIN", true);
         yield return new WaitForSeconds(1f);
         CameraScript.ShowStartWindow = true;
+        // ReadAmar reads the match's points from OnePoint/TwoPoint, which each set's end clears: they get its sets' points.
+        OnePoint = new[] { ReadAmar.Homeset1, ReadAmar.Homeset2, ReadAmar.Homeset3, ReadAmar.Homeset4, ReadAmar.Homeset5 }.SelectMany(s => new string[s == "" ? 0 : int.Parse(s)]).ToList();
+        TwoPoint = new[] { ReadAmar.Awayset1, ReadAmar.Awayset2, ReadAmar.Awayset3, ReadAmar.Awayset4, ReadAmar.Awayset5 }.SelectMany(s => new string[s == "" ? 0 : int.Parse(s)]).ToList();
         SceneManager.LoadScene("ReadAmar");
     }
 

@@ -130,6 +130,25 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void ACupMatchPlayedOnTheCourtIsRecordedWithItsPoints()
+		{
+			Soomla.Store.StoreInventory.GiveItem("currency_credit", 100);
+			Start("Cup");
+			string st = CCCUP.CurentState.ToString();
+			Run("click Cup go2secne SSCCHBS");
+			Run("wait 1");
+			for (int i = 0; i < 8 && Host.SceneName == "GamePlay"; i++)
+			{
+				Run("swipe 640 500 640 150");
+				Run("wait 20");
+			}
+			Assert.Equal("Cup", Host.SceneName);
+			// The player's team is the match's first: its points, then the computer's.
+			Assert.Equal(new[] { ReadAmar.Homeset1, ReadAmar.Awayset1 }, CCCUP.CupDic[st].GetRange(6, 2));
+			Assert.NotEqual("0", ReadAmar.Awayset1);
+		}
+
+		[Fact]
 		public void ASetIsWonByTwoPointsAndTheTeamsChangeSides()
 		{
 			Start("GamePlay");
