@@ -140,6 +140,9 @@ public partial class ControlScript : MonoBehaviour
         GUIFade.GetComponent<Animator>().SetBool("FadeIN", true);
         yield return new WaitForSeconds(1f);
         CameraScript.ShowStartWindow = true;
+        // ReadAmar reads the match's points from OnePoint/TwoPoint, which each set's end clears: they get its sets' points.
+        OnePoint = new[] { ReadAmar.Homeset1, ReadAmar.Homeset2, ReadAmar.Homeset3, ReadAmar.Homeset4, ReadAmar.Homeset5 }.SelectMany(s => new string[s == "" ? 0 : int.Parse(s)]).ToList();
+        TwoPoint = new[] { ReadAmar.Awayset1, ReadAmar.Awayset2, ReadAmar.Awayset3, ReadAmar.Awayset4, ReadAmar.Awayset5 }.SelectMany(s => new string[s == "" ? 0 : int.Parse(s)]).ToList();
         SceneManager.LoadScene("ReadAmar");
     }
 
@@ -171,6 +174,30 @@ public partial class ControlScript : MonoBehaviour
         PlayerClass.clearPercent();
         ReadAmar.Homeset1 = ReadAmar.Homeset2 = ReadAmar.Homeset3 = ReadAmar.Homeset4 = ReadAmar.Homeset5 = "";
         ReadAmar.Awayset1 = ReadAmar.Awayset2 = ReadAmar.Awayset3 = ReadAmar.Awayset4 = ReadAmar.Awayset5 = "";
+    }
+
+    /// <summary>A set's end: its statistics go into the match's, and the next set's start from 0.</summary>
+    void Amar2Full()
+    {
+        serveCountHomeFull += serveCountHomeSet;
+        serveCountAwayFull += serveCountAwaySet;
+        serveCountPointHomeFull += serveCountPointHomeSet;
+        serveCountPointAwayFull += serveCountPointAwaySet;
+        serveCountLostHomeFull += serveCountLostHomeSet;
+        serveCountLostAwayFull += serveCountLostAwaySet;
+        spikeCountHomeFull += spikeCountHomeSet;
+        spikeCountAwayFull += spikeCountAwaySet;
+        spikeCountPointHomeFull += spikeCountPointHomeSet;
+        spikeCountPointAwayFull += spikeCountPointAwaySet;
+        spikeCountLostHomeFull += spikeCountLostHomeSet;
+        spikeCountLostAwayFull += spikeCountLostAwaySet;
+        defCountHomeFull += defCountHomeSet;
+        defCountAwayFull += defCountAwaySet;
+        defCountPointHomeFull += defCountPointHomeSet;
+        defCountPointAwayFull += defCountPointAwaySet;
+        serveCountHomeSet = serveCountAwaySet = serveCountPointHomeSet = serveCountPointAwaySet = serveCountLostHomeSet = serveCountLostAwaySet = 0;
+        spikeCountHomeSet = spikeCountAwaySet = spikeCountPointHomeSet = spikeCountPointAwaySet = spikeCountLostHomeSet = spikeCountLostAwaySet = 0;
+        defCountHomeSet = defCountAwaySet = defCountPointHomeSet = defCountPointAwaySet = 0;
     }
 
     /// <summary>
