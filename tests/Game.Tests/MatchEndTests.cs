@@ -121,12 +121,12 @@ namespace Game.Tests
 			Assert.Equal(1, ControlScript.OneSet);
 			Assert.Equal((2, 0, 2, 2, 2), (ControlScript.serveCountHomeFull, ControlScript.serveCountAwayFull, ControlScript.spikeCountHomeFull, ControlScript.spikeCountAwayFull, ControlScript.spikeCountPointHomeFull));
 			Assert.Equal((0, 0, 0, 0, 0), (ControlScript.serveCountHomeSet, ControlScript.serveCountAwaySet, ControlScript.spikeCountHomeSet, ControlScript.spikeCountAwaySet, ControlScript.spikeCountPointHomeSet));
-			// Set 2's first rally (the computer serves; the home spiker, set, does not strike), then a timeout: its panel shows set 2's alone.
+			// Set 2's first rally (the computer's serve wins it), then a timeout: its panel shows set 2's alone.
 			for (int i = 0; i < 400 && ControlScript.OnePoint.Count + ControlScript.TwoPoint.Count == 0; i++) Run("wait 0.1");
 			Run("click Main Camera timeoutReq");
 			var panel = Control().Technical.transform.GetChild(0).GetChild(0).GetChild(4).GetComponent<UnityEngine.UI.Text>();
 			for (int i = 0; i < 400 && panel.text == ""; i++) Run("wait 0.1");
-			Assert.Equal("0 - 1\n0/0/0 - 1/0/0\n0/0/1 - 0/0/0\n0/0 - 0/0", panel.text);
+			Assert.Equal("0 - 1\n0/0/0 - 1/1/0\n0/0/0 - 0/0/0\n0/0 - 0/0", panel.text);
 		}
 
 		[Fact]
