@@ -71,9 +71,6 @@ public class ServeScriptP1 : MonoBehaviour
         ControlP2.ballPos = ball.transform.position;
         ControlP2.vBall = rb.velocity;
         send("moveserve>" + ControlP2.gBall + ">" + ControlP2.ballPos.x + ">" + ControlP2.ballPos.y + ">" + ControlP2.vBall.x + ">" + ControlP2.vBall.y);
-        ControlScriptP1.gameStart = true;
-        ControlScriptP1.lastTouch = "serve";
-        ControlScriptP1.lastTouchP1 = "serve";
         ControlScriptP1.serveCountHomeSet++;
     }
 
