@@ -30,6 +30,8 @@ namespace Play
 			string[] away = { "Passor 1", "spiker4", "spiker5", "spiker6", "Servs 1", "Libero 1" };
 			var h = home.Select(n => Player(n, GGD.GS_IdTeam1, Array.IndexOf(home, n) + 1)).ToArray();
 			var a = away.Select(n => Player(n, GGD.GS_IdTeam2, Array.IndexOf(away, n) + 1)).ToArray();
+			// The ball starts in the home server's hand, as in the game's scene: loadG parents it there without moving it.
+			ball.transform.SetParent(h[4].transform.GetChild(0).GetChild(2).GetChild(1), false);
 			h[0].AddComponent<PassorScriptP1>(); h[4].AddComponent<ServeScriptP1>(); h[5].AddComponent<ReciveScriptP1>();
 			a[0].AddComponent<PassorP2>(); a[4].AddComponent<ServeP2>(); a[5].AddComponent<ReciveP2>();
 			// The camera's scripts come after the players: their blank inspector links (Libero, ...) must not be the ones GameObject.Find gives.

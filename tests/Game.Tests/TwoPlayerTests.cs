@@ -56,14 +56,18 @@ namespace Game.Tests
 		[Fact]
 		public void AHomeTossNotStruckGivesThePointToTheAwaySideOnBothScoreboardsAndTheAwaySideServesNext()
 		{
-			var (homeOut, awayOut) = TwoPhones("sleep 16; load GamePlayMulti; sleep 24; swipe 640 500 640 150; sleep 16; show",
-				"sleep 13; load GamePlayMulti; sleep 40; show");
+			var (homeOut, awayOut) = TwoPhones("sleep 16; load GamePlayMulti; sleep 24; swipe 640 500 640 150; sleep 16; show; sleep 40; show",
+				"sleep 13; load GamePlayMulti; sleep 40; show; sleep 20; swipe 640 500 640 150; sleep 1; swipe 900 300 400 300; sleep 10; show");
 			// The ball lands unstruck in the home court; the peer's server is told of the miss.
 			Assert.Contains("sendWifiDirect nohitserve", homeOut);
 			Assert.Contains("HomePoint: 0\nAwayPoint: 1", homeOut);
 			Assert.Contains("HomePoint: 1\nAwayPoint: 0", awayOut);
-			// After the point the home phone lets the away serve go.
+			// After the point the home phone lets the away serve go; in the scene loaded again the away server's
+			// struck ball lands in the home court, and the point shows on both phones.
 			Assert.Contains("sendWifiDirect aq", homeOut.Substring(homeOut.IndexOf("sendWifiDirect s1>")));
+			Assert.Contains("sendWifiDirect hitserve", awayOut);
+			Assert.Contains("HomePoint: 0\nAwayPoint: 2", homeOut);
+			Assert.Contains("HomePoint: 2\nAwayPoint: 0", awayOut);
 		}
 
 		static void Receive(string viaWifiDirect) { Find("CoiCre").GetComponent<coiCreScript>().reciveWifiDirect(viaWifiDirect); }
