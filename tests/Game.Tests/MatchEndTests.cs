@@ -78,18 +78,23 @@ namespace Game.Tests
 			Assert.Equal((0, 0), (ControlScript.spikeCountLostHomeSet, spiker.spikeLostCount));
 		}
 
+		/// <summary>The home server misses when it serves; the home side does not receive the computer's serves; until the match leaves GamePlay.</summary>
+		static void LoseEveryRally()
+		{
+			for (int i = 0; i < 8 && Host.SceneName == "GamePlay"; i++)
+			{
+				Run("swipe 640 500 640 150");
+				Run("wait 20");
+			}
+		}
+
 		[Fact]
 		public void AMatchLostOnTheCourtEndsInReadAmarWithItsSetAndASavedFileThatReadsBack()
 		{
 			Random.InitState(1);
 			Start("GamePlay");
 			Run("wait 1");
-			// The home server misses when it serves; the home side does not receive the computer's serves.
-			for (int i = 0; i < 8 && Host.SceneName == "GamePlay"; i++)
-			{
-				Run("swipe 640 500 640 150");
-				Run("wait 20");
-			}
+			LoseEveryRally();
 			Assert.Equal("Menu", Host.SceneName);
 			Assert.Equal(0, ControlScript.OneSet);
 			Assert.Equal(1, ControlScript.TwoSet);
@@ -137,11 +142,7 @@ namespace Game.Tests
 			string st = CCCUP.CurentState.ToString();
 			Run("click Cup go2secne SSCCHBS");
 			Run("wait 1");
-			for (int i = 0; i < 8 && Host.SceneName == "GamePlay"; i++)
-			{
-				Run("swipe 640 500 640 150");
-				Run("wait 20");
-			}
+			LoseEveryRally();
 			Assert.Equal("Cup", Host.SceneName);
 			// The player's team is the match's first: its points, then the computer's.
 			Assert.Equal(new[] { ReadAmar.Homeset1, ReadAmar.Awayset1 }, CCCUP.CupDic[st].GetRange(6, 2));
