@@ -751,7 +751,7 @@ public class BallScript2 : MonoBehaviour
         ////////////// check for libero //////////////
         if (ControlScriptP1.player1 == "left" && (ControlScriptP1.OneHit == 0) && (this.transform.position.x < 18.4f) && (this.GetComponent<Rigidbody2D>().velocity.x < 0))
         {
-            if (ControlScriptP1.lastTouchP1 != "spiker1D" || ControlScriptP1.lastTouchP1 != "spiker2D" || ControlScriptP1.lastTouchP1 != "PassorD")
+            if (ControlScriptP1.lastTouchP1 != "spiker1D" && ControlScriptP1.lastTouchP1 != "spiker2D" && ControlScriptP1.lastTouchP1 != "PassorD")
             {
                 if (ControlScriptP1.state != "serve")
                 {
@@ -761,7 +761,7 @@ public class BallScript2 : MonoBehaviour
         }
         else if (ControlScriptP1.player1 == "right" && (ControlScriptP1.OneHit == 0) && (this.transform.position.x > 18.4f) && (this.GetComponent<Rigidbody2D>().velocity.x > 0))
         {
-            if (ControlScriptP1.lastTouchP1 != "spiker1D" || ControlScriptP1.lastTouchP1 != "spiker2D" || ControlScriptP1.lastTouchP1 != "PassorD")
+            if (ControlScriptP1.lastTouchP1 != "spiker1D" && ControlScriptP1.lastTouchP1 != "spiker2D" && ControlScriptP1.lastTouchP1 != "PassorD")
             {
                 if (ControlScriptP1.state != "serve")
                 {
@@ -777,7 +777,7 @@ public class BallScript2 : MonoBehaviour
             //////////////// check for underhand libero ////////
             if (ControlScriptP1.player1 == "left" && (ControlScriptP1.OneHit == 0) && (this.transform.position.x > 18.4f) && (this.GetComponent<Rigidbody2D>().velocity.x > 0))
             {
-                if (ControlScriptP1.lastTouchP1 != "spiker1D" || ControlScriptP1.lastTouchP1 != "spiker2D" || ControlScriptP1.lastTouchP1 != "PassorD")
+                if (ControlScriptP1.lastTouchP1 != "spiker1D" && ControlScriptP1.lastTouchP1 != "spiker2D" && ControlScriptP1.lastTouchP1 != "PassorD")
                 {
                     if (ControlScriptP1.state != "serve")
                     {
@@ -788,7 +788,7 @@ public class BallScript2 : MonoBehaviour
             }
             else if (ControlScriptP1.player1 == "right" && (ControlScriptP1.OneHit == 0) && (this.transform.position.x < 18.4f) && (this.GetComponent<Rigidbody2D>().velocity.x < 0))
             {
-                if (ControlScriptP1.lastTouchP1 != "spiker1D" || ControlScriptP1.lastTouchP1 != "spiker2D" || ControlScriptP1.lastTouchP1 != "PassorD")
+                if (ControlScriptP1.lastTouchP1 != "spiker1D" && ControlScriptP1.lastTouchP1 != "spiker2D" && ControlScriptP1.lastTouchP1 != "PassorD")
                 {
                     if (ControlScriptP1.state != "serve")
                     {

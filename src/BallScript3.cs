@@ -354,14 +354,14 @@ public class BallScript3 : MonoBehaviour
             // is on its side and moving toward it, and not during a serve.
             if (ControlScript3.player1 == "left" && ControlScript3.OneHit == 0 &&
                 transform.position.x < 18.4f && GetComponent<Rigidbody2D>().velocity.x < 0
-                && (ControlScript3.lastTouchP1 != "spiker1D" || ControlScript3.lastTouchP1 != "spiker2D" || ControlScript3.lastTouchP1 != "PassorD")
+                && (ControlScript3.lastTouchP1 != "spiker1D" && ControlScript3.lastTouchP1 != "spiker2D" && ControlScript3.lastTouchP1 != "PassorD")
                 && ControlScript3.state != "serve")
             {
                 ControlScript3.changeStateHome("recive");
             }
             else if (ControlScript3.player1 == "right" && ControlScript3.OneHit == 0 &&
             transform.position.x > 18.4f && GetComponent<Rigidbody2D>().velocity.x > 0
-            && (ControlScript3.lastTouchP1 != "spiker1D" || ControlScript3.lastTouchP1 != "spiker2D" || ControlScript3.lastTouchP1 != "PassorD"))
+            && (ControlScript3.lastTouchP1 != "spiker1D" && ControlScript3.lastTouchP1 != "spiker2D" && ControlScript3.lastTouchP1 != "PassorD"))
             {
                 if (ControlScript3.state != "serve") { ControlScript3.changeStateHome("recive"); }
             }
