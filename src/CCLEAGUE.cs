@@ -39,10 +39,18 @@ public partial class CCLEAGUE : MonoBehaviour
 				  // r*11+10 for list entries 2 to 11, so row 3 spans cells 33 to 43.
 				  switch (pool)
 					{
-					// Pool A is the only pool that marks the player's team. It sets highlight
-					// colours but never resets them; the reset is done in pools B to D.
+					// Pool A is the only pool that marks the player's team. It resets all four
+					// rows first, as pools B to D do, then sets the highlight colours.
 					case 0:
 					     // Group  A
+						HomeTeamPosInTable[0].color=new Color(0, 0f, 0f, 0.65f);
+						HomeTeamPosInTable[1].color=new Color(0, 0f, 0f, 0.65f);
+						HomeTeamPosInTable[2].color=new Color(0, 0f, 0f, 0.65f);
+						HomeTeamPosInTable[3].color=new Color(0, 0f, 0f, 0.65f);
+						LeagueTeamTable[0].color = Color.white;
+						LeagueTeamTable[11].color = Color.white;
+						LeagueTeamTable[22].color = Color.white;
+						LeagueTeamTable[33].color = Color.white;
 				      foreach (KeyValuePair<string, List<string>> pair in LeagueTeamsA)
 						  {
 							// The sort never swaps pairs that are equal on both values, so teams
