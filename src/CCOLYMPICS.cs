@@ -680,6 +680,12 @@ public partial class CCOLYMPICS : MonoBehaviour {
 		// team.
 		case 1:
 
+			//clean highlight RioHomeTeam
+			for (int k = 0; k < 6; k++) {
+				RioHomeTeamPosInTable[k].color = new Color(0,0,0,0.65f);
+				RioTeamTable[13 * k].color = Color.white;
+			}
+
 			// The sort lists are recreated, so this pool builds its keys on its own.
 			LTPoints = new List<List<int>>();
 			LTName = new List<string>();
