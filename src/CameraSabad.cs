@@ -273,8 +273,9 @@ msgshow= true;
 
         else
         {
-            // Challenge is not lowered on a miss here, so the heart display reflects the count as
-            // it stood before this miss.
+            // Challenge is lowered on a miss here, so the heart display reflects the count left
+            // after this miss.
+            Challenge--;
             if (Challenge > 0)
             {
                 StartCoroutine(Lose());

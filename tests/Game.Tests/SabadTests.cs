@@ -39,7 +39,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void StrikeAfterTheBallLeftTheHeightWindowMissesAndTheSceneRestartsWithTheTriesKept()
+		public void StrikeAfterTheBallLeftTheHeightWindowMissesCostsOneTryAndRestartsTheScene()
 		{
 			Toss();
 			Run("wait 2.1");
@@ -47,7 +47,7 @@ namespace Game.Tests
 			Run("wait 6");
 			Assert.Equal(4, OnlineGameControl.WinBasket);
 			Assert.Equal("sabad", Host.SceneName);
-			Assert.Equal(3, CameraSabad.Challenge);
+			Assert.Equal(2, CameraSabad.Challenge);
 			Assert.Null(Find("Ball").GetComponent<Rigidbody2D>());
 		}
 
