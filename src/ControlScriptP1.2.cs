@@ -1072,28 +1072,28 @@ public partial class ControlScriptP1 : MonoBehaviour
 			}
 
 
-			// Unlike "re31", this branch ignores playerNum and sets serveAllow from parity alone.
+			// As in "re31", serveAllow is set from the parity of sets played and from playerNum.
 			int d2 = OneSet + TwoSet;
 			switch (d2)
 			{
 				case 0:
-					serveAllow = 1;
+					serveAllow = (playerNum == 1) ? 1 : 2;
 					break;
 
 				case 1:
-					serveAllow = 2;
+					serveAllow = (playerNum == 1) ? 2 : 1;
 					break;
 
 				case 2:
-					serveAllow = 1;
+					serveAllow = (playerNum == 1) ? 1 : 2;
 					break;
 
 				case 3:
-					serveAllow = 2;
+					serveAllow = (playerNum == 1) ? 2 : 1;
 					break;
 
 				case 4:
-					serveAllow = 1;
+					serveAllow = (playerNum == 1) ? 1 : 2;
 					break;
 			}
 
