@@ -33,9 +33,9 @@ public partial class ControlScriptP1 : MonoBehaviour
             StartCoroutine("Fade");
         }
         
-        // The scoreboard is switched on even when the fade has started. Fade hides it again once
-        // the coroutine runs.
-        ScreenScoreboard.SetActive(true);
+        // The scoreboard is switched on only when no fade has started, because Fade hides it
+        // before its first wait and it must stay hidden.
+        ScreenScoreboard.SetActive(Win == 0);
         GUImenu.transform.GetChild(1).gameObject.SetActive(true);
         
     }
@@ -384,8 +384,8 @@ public partial class ControlScriptP1 : MonoBehaviour
                 if (serveAllow == 2) { HomeLastPintBall.SetActive(true); AwayLastPintBall.SetActive(false); }
                 else { HomeLastPintBall.SetActive(false); AwayLastPintBall.SetActive(true); }
 
-                // For playerNum other than 1, both side branches give the Home panel to OnePoint,
-                // even though the score labels above swap with the side.
+                // For playerNum other than 1, the Home panel follows the score shown in the Home
+                // label, which swaps with the side.
                 if (OnePoint >= (GGD.GS_ScoreNumber - 1) && (OnePoint - TwoPoint) > 0) { HomesetPintpanel.SetActive(true); AwaysetPintpanel.SetActive(false); }
                 if (TwoPoint >= (GGD.GS_ScoreNumber - 1) && (TwoPoint - OnePoint) > 0) { HomesetPintpanel.SetActive(false); AwaysetPintpanel.SetActive(true); }
             }
@@ -410,8 +410,8 @@ public partial class ControlScriptP1 : MonoBehaviour
                 if (serveAllow == 2)
                 { HomeLastPintBall.SetActive(false); AwayLastPintBall.SetActive(true); }
                 else { HomeLastPintBall.SetActive(true); AwayLastPintBall.SetActive(false); }
-                if (OnePoint >= (GGD.GS_ScoreNumber - 1) && (OnePoint - TwoPoint) > 0) { HomesetPintpanel.SetActive(true); AwaysetPintpanel.SetActive(false); }
-                if (TwoPoint >= (GGD.GS_ScoreNumber - 1) && (TwoPoint - OnePoint) > 0) { HomesetPintpanel.SetActive(false); AwaysetPintpanel.SetActive(true); }
+                if (OnePoint >= (GGD.GS_ScoreNumber - 1) && (OnePoint - TwoPoint) > 0) { HomesetPintpanel.SetActive(false); AwaysetPintpanel.SetActive(true); }
+                if (TwoPoint >= (GGD.GS_ScoreNumber - 1) && (TwoPoint - OnePoint) > 0) { HomesetPintpanel.SetActive(true); AwaysetPintpanel.SetActive(false); }
             }
             // The stamina warning is refreshed only for playerNum other than 1.
             CheckPlayerStamina();
