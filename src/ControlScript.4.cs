@@ -1278,7 +1278,7 @@ public partial class ControlScript : MonoBehaviour
                             }
                         case "phsc":
                             {
-                                passorHome.transform.localScale = Vector3.Lerp(transform.localScale, new Vector3(float.Parse(smassage[2]), 1, 1), 2f * Time.deltaTime);
+                                passorHome.transform.localScale = new Vector3(float.Parse(smassage[2]), 1, 1);
                                 break;
                             }
                         case "phd":
@@ -1863,7 +1863,7 @@ public partial class ControlScript : MonoBehaviour
                                 }
                             case "phsc":
                                 {
-                                    passorHome.transform.localScale = Vector3.Lerp(transform.localScale, new Vector3(float.Parse(smassage[2]), 1, 1), 2f * Time.deltaTime);
+                                    passorHome.transform.localScale = new Vector3(float.Parse(smassage[2]), 1, 1);
                                     break;
                                 }
                             case "phd":

@@ -353,7 +353,7 @@ public class DefenceScript : MonoBehaviour
 			// replay records the flip as scale -1.
 			if (ControlScript.player1 == "left" && this.ball.transform.position.x < this.passor.transform.position.x)
 			{
-				this.passor.transform.localScale = Vector3.Lerp(base.transform.localScale, new Vector3(-1f, 1f, 1f), 2f * Time.deltaTime);
+				this.passor.transform.localScale = new Vector3(-1f, 1f, 1f);
 				ControlScript.setReplay("phsc", string.Empty, -1f);
 			}
 			// Idle is only restored if no pass animation took over in the meantime.
