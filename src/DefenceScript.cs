@@ -62,8 +62,8 @@ public class DefenceScript : MonoBehaviour
 		}
 		else if (DefenceScript.countDeffence == 2)
 		{
-			// The second move reuses a passor still in flight, since passorJump stays true until
-			// passorEnd clears it, and adds sp1.
+			// The second move starts the passor again if it has landed (passorEnd clears passorJump);
+			// with the passor still in flight it adds sp1.
 			if (!DefenceScript.passorJump)
 			{
 				DefenceScript.passorJump = true;
@@ -72,7 +72,7 @@ public class DefenceScript : MonoBehaviour
 				base.StartCoroutine(this.changeSpeed("CollidrPassorOff"));
 				base.StartCoroutine(this.changeSpeed("passorEnd"));
 			}
-			if (!this.sp1Jump)
+			else if (!this.sp1Jump)
 			{
 				if (this.choiseDef == 1)
 				{

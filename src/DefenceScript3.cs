@@ -118,7 +118,7 @@ public class DefenceScript3 : MonoBehaviour {
                 StartCoroutine(changeSpeed("CollidrPassorOff"));
                 StartCoroutine(changeSpeed("passorEnd"));
             }
-            if (!sp1Jump)
+            else if (!sp1Jump)
             {
                 
                 if (choiseDef == 1)
