@@ -31,7 +31,7 @@ public partial class ReciveAI : MonoBehaviour
             // infinity. The predicted height then becomes infinite or NaN, every window test
             // fails, and the method falls through to 0.
             float t = Mathf.Abs((Mathf.Abs(18.82f - ball.transform.position.x) / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta))));
-            float t_Y = ball.transform.position.y + Mathf.Abs((ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * t + (g * t * t) / 2));
+            float t_Y = ball.transform.position.y - Mathf.Abs((ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * t + (g * t * t) / 2));
             // Upper window: (y - 0.15, y + 0.24] around this player's current y, with the lower
             // edge excluded and the upper edge included. Only the player's y is read. The probe x
             // values are fixed world coordinates, so moving the player sideways does not move
