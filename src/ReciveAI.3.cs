@@ -1502,9 +1502,9 @@ public partial class ReciveAI : MonoBehaviour
                         t0 = Mathf.Abs(Mathf.Abs(rx + 2.55f - ballx) / (speed * Mathf.Cos(theta)));
                         y0 = bally - Mathf.Abs(speed * Mathf.Sin(theta) * t0 + g * t0 * t0 / 2);
                         if (y0 >= ry - 0.63f && y0 <= ry - 0.42) { state = "Dive_F"; xM = 2.55f; yM = y0; TimeRecive = t0; return; }
-                        // Only state is set here. xM, yM and TimeRecive keep the values they
+                        // xM and TimeRecive are set to zero here, and yM keeps the value it
                         // already had.
-                        if (y0 < ry - 0.5f && ballx > rx + 0.47f) { state = "Dive_F"; return; }
+                        if (y0 < ry - 0.5f && ballx > rx + 0.47f) { state = "Dive_F"; xM = 0; TimeRecive = 0; return; }
                         // Final fallback at rx + 0.7. Any y0 below ry - 0.15 gives Dive_F with
                         // zero offset and zero time. Otherwise state stays "Receive".
                         t0 = Mathf.Abs(Mathf.Abs(rx + 0.7f - ballx) / (speed * Mathf.Cos(theta)));
