@@ -36,7 +36,7 @@ public partial class ReciveAI2 : MonoBehaviour
             float t = Mathf.Abs(Mathf.Abs(18.82f - ball.transform.position.x) / (ball.GetComponent<UnityEngine.Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta)));
             // The predicted height at time t is the ball's y offset by the size of vy*t + g*t²/2,
             // since speed * sin(theta) equals vy.
-            float B = ball.transform.position.y + Mathf.Abs(ball.GetComponent<UnityEngine.Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * t + g * t * t / 2);
+            float B = ball.transform.position.y - Mathf.Abs(ball.GetComponent<UnityEngine.Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * t + g * t * t / 2);
             // The upper band runs from 0.15 below this player's y, exclusive, to 0.24 above it,
             // inclusive. The lower band used later ends at 0.15 below, inclusive, so the two bands
             // meet at one edge without overlapping.
