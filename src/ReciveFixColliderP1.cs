@@ -82,11 +82,11 @@ public class ReciveFixColliderP1 : MonoBehaviour {
         }
 	}
 	/// <summary>
-	/// This mirrors the enter handler for a ball already inside when a turns true, but it skips the
+	/// This mirrors the enter handler for a ball already inside when a turns true, including the
 	/// state check and the attack pick.
 	/// </summary>
 	void OnTriggerStay2D(Collider2D c){
-		if(c.gameObject.name == "Ball" && a && ControlScriptP1.gameStart && !ReciveHeadP1.runFall){
+		if(c.gameObject.name == "Ball" && a && ControlScriptP1.gameStart && !ReciveHeadP1.runFall && ControlScriptP1.state =="recive"){
 			c.gameObject.GetComponent<Rigidbody2D>().fixedAngle =true;
             if (ControlScriptP1.player1 == "left")
             {
@@ -97,6 +97,10 @@ public class ReciveFixColliderP1 : MonoBehaviour {
 			}
 			c.gameObject.GetComponent<Rigidbody2D>().fixedAngle =false;
 			a=false;
+			if(PassorScriptP1.state=="jakhali"){
+				string[] attacks = {"poshtKhDown","poshtKh","simpleSp1","simpleSp2","fastSp2","fastSp1"};
+				PassorScriptP1.state = attacks[Random.Range(1,7)-1];
+			}
             ReciveScriptP1.ReciveOk = true;
             ReciveScriptP1.firstRecive = false;
             csc.changeStateHome("passor");
