@@ -688,7 +688,7 @@ public partial class ReciveScript : MonoBehaviour
                                             }
                                             float t38 = Mathf.Abs(RefObj + (1.119f - 0f) - x4) / (v3 * Mathf.Cos(theta));
                                             float y38 = y4 - Mathf.Abs((v3 * Mathf.Sin(theta)) * t38 + g * t38 * t38 / 2);
-                                            if (y38 >= RefObj2 - 249f && y38 <= RefObj2 - 0.092f)
+                                            if (y38 >= RefObj2 - 0.249f && y38 <= RefObj2 - 0.092f)
                                             {
                                                 state = "Dive_F";
                                                 xM = 1.119f;
@@ -2749,7 +2749,7 @@ public partial class ReciveScript : MonoBehaviour
                                             }
                                             float t38 = Mathf.Abs(RefObj + (-(1.119f - 0f)) - x4) / (v3 * Mathf.Cos(theta));
                                             float y38 = y4 - Mathf.Abs((v3 * Mathf.Sin(theta)) * t38 + g * t38 * t38 / 2);
-                                            if (y38 >= RefObj2 - 249f && y38 <= RefObj2 - 0.092f)
+                                            if (y38 >= RefObj2 - 0.249f && y38 <= RefObj2 - 0.092f)
                                             {
                                                 state = "Dive_F";
                                                 xM = 1.119f;
