@@ -230,7 +230,12 @@ public partial class ReciveScript : MonoBehaviour
                         }
                         else if (checkThreeTouch > 0)
                         {
-                            if (Input.GetTouch(0).phase == TouchPhase.Ended)//starting this condition whit count 2
+                            if (Input.touchCount == 0)
+                            {
+                                checkThreeTouch = 0f;
+                                threeTouch = false;
+                            }
+                            else if (Input.GetTouch(0).phase == TouchPhase.Ended)//starting this condition whit count 2
                             {
                                 // Up beats down for this choice; an equal nonzero total falls
                                 // through to the down branch, since that branch asks only for

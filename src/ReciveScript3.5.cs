@@ -523,7 +523,12 @@ public partial class ReciveScript3 : MonoBehaviour
                     }
                     else if (checkThreeTouch > 0)
                     {
-                        if (Input.GetTouch(0).phase == TouchPhase.Ended)
+                        if (Input.touchCount == 0)
+                        {
+                            checkThreeTouch = 0;
+                            threeTouch = false;
+                        }
+                        else if (Input.GetTouch(0).phase == TouchPhase.Ended)
                         {
                             // When up outweighs down, this counts as the back-court "simple"
                             // receive (poshtKh).

@@ -235,7 +235,12 @@ public partial class ReciveScriptP1 : MonoBehaviour
                     }
                     else if (checkThreeTouch > 0)
                     {
-                        if (Input.GetTouch(0).phase == TouchPhase.Ended)
+                        if (Input.touchCount == 0)
+                        {
+                            checkThreeTouch = 0;
+                            threeTouch = false;
+                        }
+                        else if (Input.GetTouch(0).phase == TouchPhase.Ended)
                         {
 
                             if (powerU > powerD && activeRecive)
