@@ -23,9 +23,8 @@ public partial class ReciveScript : MonoBehaviour
 
             // 플레이어에게 패스하는거 가능한지
             t = Mathf.Abs(Mathf.Abs(18.82f - ball.transform.position.x) / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta)));
-            // This first sample adds the vertical displacement while every later one subtracts it,
-            // so this check favours a height above the ball's current y.
-            height = ball.transform.position.y + Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * t + g * t * t / 2); //음력
+            // This first sample subtracts the vertical displacement, as every later one does.
+            height = ball.transform.position.y - Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * t + g * t * t / 2); //음력
 			
             // 공에 닿으면
 			if (height > base.transform.position.y - 0.15f && height <= base.transform.position.y + 0.24)
