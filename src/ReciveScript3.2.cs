@@ -29,7 +29,7 @@ public partial class ReciveScript3 : MonoBehaviour
 
             //check for correct path
             float t = Mathf.Abs(Mathf.Abs(18.82f - ball.transform.position.x) / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta)));
-            float y = ball.transform.position.y + Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * t + g * t * t / 2);
+            float y = ball.transform.position.y - Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * t + g * t * t / 2);
             // The correct band is open at the bottom and closed at the top: (y - 0.15, y + 0.24]
             // around this object. 0.24 has no f suffix, so this comparison runs in double. Lines
             // that use 0.24f compare in float, so the top edge can differ by float rounding
