@@ -53,11 +53,11 @@ public partial class ReciveScript3 : MonoBehaviour {
 			// division then yields infinity or NaN instead of throwing.
 			float t = Mathf.Abs(Mathf.Abs(transform.position.x + 0.28f - ball.transform.position.x) / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta)));
 			// Height of the ball after t seconds, from the vertical displacement vy*t + g*t²/2,
-			// where magnitude * sin(theta) equals vy. Here the displacement is added as a
-			// magnitude, so this first estimate is never below the ball's current height. Every
-			// later estimate in this branch subtracts it instead. Continuing the example with g =
-			// -9.8: 2 * 0.43 - 4.9 * 0.1849 = -0.046, so num = ball y + 0.046.
-			float num = ball.transform.position.y + Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * t + g * t * t / 2);
+			// where magnitude * sin(theta) equals vy. Here the displacement is subtracted as a
+			// magnitude, so this first estimate is never above the ball's current height, as with
+			// every later estimate in this branch. Continuing the example with g =
+			// -9.8: 2 * 0.43 - 4.9 * 0.1849 = -0.046, so num = ball y - 0.046.
+			float num = ball.transform.position.y - Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * t + g * t * t / 2);
 			// Snapshots of this player's position, the ball's position and its speed, used by the
 			// dive probes further down. This method moves neither object, so these equal the
 			// values the earlier probes read straight from the transforms.
@@ -84,7 +84,7 @@ public partial class ReciveScript3 : MonoBehaviour {
 				else if (num > transform.position.y + 0.084f && num <= transform.position.y + 0.235f)
 				{
 					// Stand band at the same 0.28 reach: (y + 0.084, y + 0.235]. It uses the same
-					// first estimate, which never predicts the ball below its current height.
+					// first estimate, which never predicts the ball above its current height.
 					state = "Stand";
 					xM = 0.28f;
 					yM = num;
@@ -2920,7 +2920,7 @@ public partial class ReciveScript3 : MonoBehaviour {
 																						// Foot probes at 0.47, 0.35, 0.4, 0.53, 0.6 and
 																						// 0.66, tried in that order with band [y - 0.46, y -
 																						// 0.15]. The first fit wins.
-																						t2 = Mathf.Abs(Mathf.Abs(transform.position.x + 0.47f - ball.transform.position.x) / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta)));
+																						t2 = Mathf.Abs(Mathf.Abs(transform.position.x - 0.47f - ball.transform.position.x) / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta)));
 																						num2 = ball.transform.position.y - Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * t2 + g * t2 * t2 / 2);
 																						if (num2 >= transform.position.y - 0.46f && num2 <= transform.position.y - 0.15f)
 																						{
@@ -4921,7 +4921,7 @@ public partial class ReciveScript3 : MonoBehaviour {
 																																																									// Last probe, 0.5 from this player. A height below y
 																																																									// - 0.15 gives Dive_F with xM and TimeRecive at 0;
 																																																									// anything else leaves state at Receive.
-																																																									t2 = Mathf.Abs(x3 + 0.5f - x4) / (magnitude2 * Mathf.Cos(theta));
+																																																									t2 = Mathf.Abs(x3 - 0.5f - x4) / (magnitude2 * Mathf.Cos(theta));
 																																																									num2 = y4 - Mathf.Abs(magnitude2 * Mathf.Sin(theta) * t2 + g * t2 * t2 / 2);
 																																																									if (num2 < y3 - 0.15f)
 																																																									{
