@@ -444,9 +444,9 @@ public partial class ReciveScript3 : MonoBehaviour
                             // checkThreeTouch counts fingers still down and drops by one on each
                             // Ended. The release is evaluated once only one finger remains.
                             checkThreeTouch = 3;
-                            // Only powerU is cleared when a three-finger swipe begins; powerD is
-                            // left as it was.
+                            // Both power totals are cleared when a three-finger swipe begins.
                             powerU = 0;
+                            powerD = 0;
                         }
 
                         // Power only accumulates on frames where all three fingers report Moved
