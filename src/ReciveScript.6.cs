@@ -87,7 +87,7 @@ public partial class ReciveScript : MonoBehaviour {
     {
         if (sp3.GetComponent<Animator>().GetBool("Idle_ON")
             && Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.x) > 3
-            && Mathf.Abs(this.transform.position.x - sp2.transform.position.x) >= 0.5f)
+            && Mathf.Abs(this.transform.position.x - sp3.transform.position.x) >= 0.5f)
         {
             StartCoroutine(Sp3ReciveAnim());
         }
