@@ -30,7 +30,7 @@ public partial class ReciveScriptP1 : MonoBehaviour
             // sample x. The gap is taken as an absolute value, so t comes out the same whether the
             // ball is moving toward that x or away from it.
             float t = Mathf.Abs(Mathf.Abs(18.82f - ball.transform.position.x) / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta)));
-            float d = ball.transform.position.y + Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * t + g * t * t / 2);
+            float d = ball.transform.position.y - Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * t + g * t * t / 2);
             if (d > transform.position.y - 0.15f && d <= transform.position.y + 0.24)
                 return 1;
             // Heights are checked only at these discrete x values, a few hundredths apart. A path
