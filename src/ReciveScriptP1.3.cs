@@ -46,7 +46,7 @@ public partial class ReciveScriptP1 : MonoBehaviour
             // V is 0 the division gives infinity or NaN, the height below becomes NaN, and every
             // band test fails.
             float TR = Mathf.Abs(Mathf.Abs(transform.position.x + 0.28f - ball.transform.position.x) / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta)));
-            float y = ball.transform.position.y + Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * TR + g * TR * TR / 2);
+            float y = ball.transform.position.y - Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * TR + g * TR * TR / 2);
             // X, Y, V, xb and yb are read once here for the dive formulas. The hand, stand and
             // foot probes before them read the same values straight from transform and the
             // Rigidbody2D. Nothing in this method moves the player or the ball, so both forms see
@@ -1166,7 +1166,7 @@ public partial class ReciveScriptP1 : MonoBehaviour
                 if (manoH) { state = "Foot"; return; }
 
                 //reporte de pies
-                TR = Mathf.Abs(Mathf.Abs(transform.position.x + .47f - ball.transform.position.x) / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta)));
+                TR = Mathf.Abs(Mathf.Abs(transform.position.x - .47f - ball.transform.position.x) / (ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Cos(theta)));
                 // Foot probes on [Y-.46, Y-.15], first match wins. On a miss, y and TR from the
                 // last one feed the dive entry test.
                 y = ball.transform.position.y - Mathf.Abs(ball.GetComponent<Rigidbody2D>().velocity.magnitude * Mathf.Sin(theta) * TR + g * TR * TR / 2);
@@ -1952,7 +1952,7 @@ public partial class ReciveScriptP1 : MonoBehaviour
                     { state = "Dive_F"; return; }
                     // Last probe. Any height below Y-.15 gives "Dive_F" with xM and TimeRecive 0.
                     // Otherwise the method ends with the "Receive" defaults from the top.
-                    TR = Mathf.Abs((X + .5f - xb) / (V * Mathf.Cos(theta)));
+                    TR = Mathf.Abs((X - .5f - xb) / (V * Mathf.Cos(theta)));
                     y = yb - Mathf.Abs(V * Mathf.Sin(theta) * TR + g * TR * TR / 2);
                     if (y < Y - .15f)
                     { state = "Dive_F"; xM = 0f; TimeRecive = 0f; return; }
