@@ -148,10 +148,11 @@ public partial class ReciveScriptP1 : MonoBehaviour
                             // lowers it, and the release branch only runs while it stays above
                             // zero.
                             checkThreeTouch = 3;
-                            // Only powerU is cleared when the third finger lands, while the
-                            // two-finger and one-finger paths clear both. powerD keeps any value
-                            // built up earlier, and that value feeds the later comparisons.
+                            // Both powers are cleared when the third finger lands, as in the
+                            // two-finger and one-finger paths, so only this gesture feeds the
+                            // later comparisons.
                             powerU = 0;
+                            powerD = 0;
                         }
                         if (Input.GetTouch(0).phase == TouchPhase.Moved)
                         {
