@@ -430,6 +430,7 @@ public class deleteAccount : MonoBehaviour {
 					jo.Call("alert","ھﻪڵە","زانیاری ئێوە تۆمار نەبو، تکایه دووبارە هەوڵ بدەن","باشه");
 					break;
 			}
+			btn.interactable = true;
 
 		}
 

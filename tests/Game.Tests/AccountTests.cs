@@ -68,6 +68,10 @@ namespace Game.Tests
 				Run("click UserPanel recoveryAccount");
 				Assert.Contains("[dialog] خطا | اطلاعات شما ارسال نشد، لطفا دوباره تلاش نمایید. | باشه", Printed);
 				Assert.True(Find("UserPanel").GetComponent<deleteAccount>().btnR.interactable);
+				Run("type PassInput secret1");
+				Run("click UserPanel delAccount");
+				Run("answer yes");
+				Assert.True(Find("UserPanel").GetComponent<deleteAccount>().btn.interactable);
 			}
 			finally { AndroidJavaObject.Answers["checkInternet"] = online; }
 			Assert.Empty(Server.Received);
