@@ -89,7 +89,6 @@ public partial class CCLEAGUE : MonoBehaviour
 					case 0:  //ENGLISH
 					// English cells take the stat strings as stored, with no conversion.
 					PoolTxt.text="Pool A";
-						 chList = new List<string>();
 						
 						// The key came from this same dictionary, so the lookup cannot miss.
 						// chList[0] is the team id used below for the highlight, the flag path and
@@ -128,7 +127,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[9].text =   chList[10];
 						LeagueTeamTable[10].text =   chList[11];
 
-						chList = new List<string>();
 						chList =LeagueTeamsA[chList3[1]];
 						// Same row rule as row 0, offset by 11: the name is in cell 11 and the
 						// stats in 12 to 21.
@@ -149,7 +147,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[20].text =   chList[10];
 						LeagueTeamTable[21].text =   chList[11];
 
-						chList = new List<string>();
 						chList =LeagueTeamsA[chList3[2]];
 						// Third row: the name is in cell 22 and the stats in 23 to 32.
 						if( chList[0]==MyTeamID.ToString()){
@@ -169,7 +166,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[31].text =   chList[10];
 						LeagueTeamTable[32].text =   chList[11];
 
-						chList = new List<string>();
 						chList =LeagueTeamsA[chList3[3]];
 						// Last row: the name is in cell 33 and the stats in 34 to 43, the highest
 						// index this method writes in LeagueTeamTable.
@@ -191,14 +187,12 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[43].text =   chList[11];
 					
 							
-							chList = new List<string>();
 
 						break;
 					case 1:  //FARSI
 					// Farsi branch: the pool label and team name go through Fa.faConvert, and the
 					// numbers go through Fa.faConvertnum.
 					PoolTxt.text=Fa.faConvert("  گروه A  ");
-						 chList = new List<string>();
 						
 						chList =LeagueTeamsA[chList3[0]];
 						if( chList[0]==MyTeamID.ToString()){
@@ -220,7 +214,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[9].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[10].text =   Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsA[chList3[1]];
 						if( chList[0]==MyTeamID.ToString()){
 						HomeTeamPosInTable[1].color = new Color(0,0,0.2f,0.7f);
@@ -239,7 +232,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[20].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[21].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsA[chList3[2]];
 						if( chList[0]==MyTeamID.ToString()){
 							HomeTeamPosInTable[2].color = new Color(0,0,0.2f,0.7f);
@@ -258,7 +250,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[31].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[32].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsA[chList3[3]];
 						if( chList[0]==MyTeamID.ToString()){
 							HomeTeamPosInTable[3].color = new Color(0,0,0.2f,0.7f);
@@ -278,14 +269,12 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[43].text =    Fa.faConvertnum(chList[11]);
 					
 							
-							chList = new List<string>();
 
 						break;
 					case 2:  //KURDISH
 					// Kurdish branch: text goes through Ku.kuConvert, but the stat numbers still
 					// use Fa.faConvertnum, as in Farsi.
 					PoolTxt.text=Ku.kuConvert ("  ﭘﯚﻟﯽ A  ");
-						 chList = new List<string>();
 						
 						chList =LeagueTeamsA[chList3[0]];
 						if( chList[0]==MyTeamID.ToString()){ 
@@ -306,7 +295,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[9].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[10].text =   Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsA[chList3[1]];
 						if( chList[0]==MyTeamID.ToString()){ 
 						HomeTeamPosInTable[1].color = new Color(0,0,0.2f,0.7f);
@@ -325,7 +313,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[20].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[21].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsA[chList3[2]];
 						if( chList[0]==MyTeamID.ToString()){ 
 							HomeTeamPosInTable[2].color = new Color(0,0,0.2f,0.7f);
@@ -344,7 +331,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[31].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[32].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsA[chList3[3]];
 						if( chList[0]==MyTeamID.ToString()){ 
 							HomeTeamPosInTable[3].color = new Color(0,0,0.2f,0.7f);
@@ -363,7 +349,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[42].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[43].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 
 						break;
 
@@ -433,7 +418,6 @@ public partial class CCLEAGUE : MonoBehaviour
 					{
 					case 0:  //ENGLISH
 					PoolTxt.text="Pool B";
-						 chList = new List<string>();
 						chList =LeagueTeamsB[chList3[0]];
 						
 						// The sprite is null when "<id>/<id>" is not found in Resources.
@@ -450,7 +434,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[9].text =   chList[10];
 						LeagueTeamTable[10].text =   chList[11];
 
-						chList = new List<string>();
 						chList =LeagueTeamsB[chList3[1]];
 						
 						LeagueTeamFlag[1].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -466,7 +449,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[20].text =   chList[10];
 						LeagueTeamTable[21].text =   chList[11];
 
-						chList = new List<string>();
 						chList =LeagueTeamsB[chList3[2]];
 						
 						LeagueTeamFlag[2].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -482,7 +464,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[31].text =   chList[10];
 						LeagueTeamTable[32].text =   chList[11];
 
-						chList = new List<string>();
 						chList =LeagueTeamsB[chList3[3]];
 						
 						LeagueTeamFlag[3].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -499,12 +480,10 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[43].text =   chList[11];
 					
 							
-							chList = new List<string>();
 
 						break;
 					case 1:  //FARSI
 					PoolTxt.text=Fa.faConvert("  گروه B  ");
-						 chList = new List<string>();
 						chList =LeagueTeamsB[chList3[0]];
 						
 						LeagueTeamFlag[0].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -520,7 +499,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[9].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[10].text =   Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsB[chList3[1]];
 						
 						LeagueTeamFlag[1].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -536,7 +514,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[20].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[21].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsB[chList3[2]];
 						
 						LeagueTeamFlag[2].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -552,7 +529,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[31].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[32].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsB[chList3[3]];
 						
 						LeagueTeamFlag[3].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -569,13 +545,11 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[43].text =      Fa.faConvertnum(chList[11]);
 					
 							
-							chList = new List<string>();
 
 						break;
 					case 2:  //KURDISH
 					// Kurdish names with Farsi-style numbers, as in pool A.
 					PoolTxt.text=Ku.kuConvert  ("  ﭘﯚﻟﯽ B  ");
-						 chList = new List<string>();
 						chList =LeagueTeamsB[chList3[0]];
 						LeagueTeamFlag[0].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
 						LeagueTeamTable[0].text =    Ku.kuConvert (SoltTeam.transform.GetChild(int.Parse(chList[0])-1).GetChild(0).GetComponent<DragHandelerLeague>().TeamNameKu);
@@ -590,7 +564,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[9].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[10].text =   Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsB[chList3[1]];						
 						LeagueTeamFlag[1].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
 						LeagueTeamTable[11].text =    Ku.kuConvert (SoltTeam.transform.GetChild(int.Parse(chList[0])-1).GetChild(0).GetComponent<DragHandelerLeague>().TeamNameKu);
@@ -605,7 +578,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[20].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[21].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsB[chList3[2]];						
 						LeagueTeamFlag[2].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
 						LeagueTeamTable[22].text =   Ku.kuConvert (SoltTeam.transform.GetChild(int.Parse(chList[0])-1).GetChild(0).GetComponent<DragHandelerLeague>().TeamNameKu);
@@ -620,7 +592,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[31].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[32].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsB[chList3[3]];						
 						LeagueTeamFlag[3].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
 							LeagueTeamTable[33].text =    Ku.kuConvert(SoltTeam.transform.GetChild(int.Parse(chList[0])-1).GetChild(0).GetComponent<DragHandelerLeague>().TeamNameKu);
@@ -635,7 +606,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[42].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[43].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 
 						break;
 
@@ -687,7 +657,6 @@ public partial class CCLEAGUE : MonoBehaviour
 					{
 					case 0:  //ENGLISH
 					PoolTxt.text="Pool C";
-						 chList = new List<string>();
 						chList =LeagueTeamsC[chList3[0]];
 						
 						LeagueTeamFlag[0].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -703,7 +672,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[9].text =   chList[10];
 						LeagueTeamTable[10].text =   chList[11];
 
-						chList = new List<string>();
 						chList =LeagueTeamsC[chList3[1]];
 						
 						LeagueTeamFlag[1].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -719,7 +687,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[20].text =   chList[10];
 						LeagueTeamTable[21].text =   chList[11];
 
-						chList = new List<string>();
 						chList =LeagueTeamsC[chList3[2]];
 						
 						LeagueTeamFlag[2].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -735,7 +702,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[31].text =   chList[10];
 						LeagueTeamTable[32].text =   chList[11];
 
-						chList = new List<string>();
 						chList =LeagueTeamsC[chList3[3]];
 						
 						LeagueTeamFlag[3].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -752,12 +718,10 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[43].text =   chList[11];
 					
 							
-							chList = new List<string>();
 
 						break;
 					case 1:  //FARSI
 					PoolTxt.text=Fa.faConvert("  گروه C  ");
-						 chList = new List<string>();
 						chList =LeagueTeamsC[chList3[0]];
 						
 						LeagueTeamFlag[0].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -773,7 +737,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[9].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[10].text =   Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsC[chList3[1]];
 						
 						LeagueTeamFlag[1].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -789,7 +752,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[20].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[21].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsC[chList3[2]];
 						
 						LeagueTeamFlag[2].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -805,7 +767,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[31].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[32].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsC[chList3[3]];
 						
 						LeagueTeamFlag[3].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -822,13 +783,11 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[43].text =     Fa.faConvertnum(chList[11]);
 					
 							
-							chList = new List<string>();
 						
 
 						break;
 					case 2:  //KURDISH
 					PoolTxt.text=Ku.kuConvert ("  ﭘﯚﻟﯽ C  ");
-						 chList = new List<string>();
 						chList =LeagueTeamsC[chList3[0]];
 						
 						LeagueTeamFlag[0].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -844,7 +803,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[9].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[10].text =   Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsC[chList3[1]];						
 						LeagueTeamFlag[1].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
 						LeagueTeamTable[11].text =    Ku.kuConvert(SoltTeam.transform.GetChild(int.Parse(chList[0])-1).GetChild(0).GetComponent<DragHandelerLeague>().TeamNameKu);
@@ -859,7 +817,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[20].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[21].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsC[chList3[2]];						
 						LeagueTeamFlag[2].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
 						LeagueTeamTable[22].text =    Ku.kuConvert(SoltTeam.transform.GetChild(int.Parse(chList[0])-1).GetChild(0).GetComponent<DragHandelerLeague>().TeamNameKu);
@@ -874,7 +831,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[31].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[32].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsC[chList3[3]];						
 						LeagueTeamFlag[3].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
 							LeagueTeamTable[33].text =    Ku.kuConvert(SoltTeam.transform.GetChild(int.Parse(chList[0])-1).GetChild(0).GetComponent<DragHandelerLeague>().TeamNameKu);
@@ -889,7 +845,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[42].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[43].text =    Fa.faConvertnum(chList[11]);
 
-							chList = new List<string>();
 						break;
 
         }
@@ -939,7 +894,6 @@ public partial class CCLEAGUE : MonoBehaviour
 					{
 					case 0:  //ENGLISH
 					PoolTxt.text="Pool D";
-						 chList = new List<string>();
 						chList =LeagueTeamsD[chList3[0]];
 						
 						LeagueTeamFlag[0].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -955,7 +909,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[9].text =   chList[10];
 						LeagueTeamTable[10].text =   chList[11];
 
-						chList = new List<string>();
 						chList =LeagueTeamsD[chList3[1]];
 						
 						LeagueTeamFlag[1].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -971,7 +924,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[20].text =   chList[10];
 						LeagueTeamTable[21].text =   chList[11];
 
-						chList = new List<string>();
 						chList =LeagueTeamsD[chList3[2]];
 						
 						LeagueTeamFlag[2].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -987,7 +939,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[31].text =   chList[10];
 						LeagueTeamTable[32].text =   chList[11];
 
-						chList = new List<string>();
 						chList =LeagueTeamsD[chList3[3]];
 						
 						LeagueTeamFlag[3].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -1004,12 +955,10 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[43].text =   chList[11];
 					
 							
-							chList = new List<string>();
 
 						break;
 					case 1:  //FARSI
 					PoolTxt.text=Fa.faConvert("  گروه D  ");
-						 chList = new List<string>();
 						chList =LeagueTeamsD[chList3[0]];
 						
 						LeagueTeamFlag[0].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -1025,7 +974,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[9].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[10].text =   Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsD[chList3[1]];
 						
 						LeagueTeamFlag[1].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -1041,7 +989,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[20].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[21].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsD[chList3[2]];
 						
 						LeagueTeamFlag[2].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -1057,7 +1004,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[31].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[32].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsD[chList3[3]];
 						
 						LeagueTeamFlag[3].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -1074,12 +1020,10 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[43].text =   Fa.faConvertnum(chList[11]);
 					
 							
-							chList = new List<string>();
 
 						break;
 					case 2:  //KURDISH
 					PoolTxt.text=Ku.kuConvert  ("  ﭘﯚﻟﯽ D  ");
-						 chList = new List<string>();
 						chList =LeagueTeamsD[chList3[0]];
 						
 						LeagueTeamFlag[0].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
@@ -1095,7 +1039,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[9].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[10].text =   Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsD[chList3[1]];						
 						LeagueTeamFlag[1].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
 						LeagueTeamTable[11].text =    Ku.kuConvert (SoltTeam.transform.GetChild(int.Parse(chList[0])-1).GetChild(0).GetComponent<DragHandelerLeague>().TeamNameKu);
@@ -1110,7 +1053,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[20].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[21].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsD[chList3[2]];						
 						LeagueTeamFlag[2].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
 						LeagueTeamTable[22].text =    Ku.kuConvert (SoltTeam.transform.GetChild(int.Parse(chList[0])-1).GetChild(0).GetComponent<DragHandelerLeague>().TeamNameKu);
@@ -1125,7 +1067,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[31].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[32].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 						chList =LeagueTeamsD[chList3[3]];						
 						LeagueTeamFlag[3].sprite = Resources.Load(chList[0]+"/"+chList[0], typeof(Sprite)) as Sprite;
 							LeagueTeamTable[33].text =    Ku.kuConvert(SoltTeam.transform.GetChild(int.Parse(chList[0])-1).GetChild(0).GetComponent<DragHandelerLeague>().TeamNameKu);
@@ -1140,7 +1081,6 @@ public partial class CCLEAGUE : MonoBehaviour
 						LeagueTeamTable[42].text =    Fa.faConvertnum(chList[10]);
 						LeagueTeamTable[43].text =    Fa.faConvertnum(chList[11]);
 
-						chList = new List<string>();
 
 						break;
         }

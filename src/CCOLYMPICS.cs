@@ -324,7 +324,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 
 			case 0:
 				PoolTxt.text = "Pool B";
-				LoT = new List<string> ();
 
 				// Lookup by the sorted name. The indexer throws KeyNotFoundException if the key is
 				// missing, which cannot happen here because the names came from this same
@@ -351,9 +350,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [11].text = LoT [11];
 				RioTeamTable [12].text = LoT [12];
 
-				// The new empty list is replaced at once on the next line. The only thing that
-				// matters is which dictionary entry LoT points to.
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [1]];
 				RioTeamFlag [1].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [13].text = SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName;
@@ -370,7 +366,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [24].text = LoT [11];
 				RioTeamTable [25].text = LoT [12];
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [2]];
 				RioTeamFlag [2].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [26].text = SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName;
@@ -387,7 +382,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [37].text = LoT [11];
 				RioTeamTable [38].text = LoT [12];
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [3]];
 				RioTeamFlag [3].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [39].text = SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName;
@@ -404,7 +398,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [50].text = LoT [11];
 				RioTeamTable [51].text = LoT [12];
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [4]];
 				RioTeamFlag [4].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [52].text = SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName;
@@ -421,7 +414,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [63].text = LoT [11];
 				RioTeamTable [64].text = LoT [12];
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [5]];
 				RioTeamFlag [5].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [65].text = SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName;
@@ -439,7 +431,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [77].text = LoT [12];
 
 				// Clears LoT so it no longer points into RioTeamsA after the rows are filled.
-				LoT = new List<string> ();
 
 				break;
 			// Persian: names go through Fa.faConvert for display, and numbers through
@@ -449,7 +440,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				// The label literal is passed to the converter as is, with its surrounding spaces
 				// kept.
 				PoolTxt.text = Fa.faConvert ("  گروه B  ");
-				LoT = new List<string> ();
 
 				LoT = RioTeamsA [LTName [0]];
 				RioTeamFlag [0].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
@@ -469,7 +459,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [11].text = Fa.faConvertnum(LoT [11]);
 				RioTeamTable [12].text = Fa.faConvertnum(LoT [12]);
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [1]];
 				RioTeamFlag [1].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [13].text = Fa.faConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
@@ -486,7 +475,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [24].text = Fa.faConvertnum(LoT [11]);
 				RioTeamTable [25].text = Fa.faConvertnum(LoT [12]);
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [2]];
 				RioTeamFlag [2].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [26].text = Fa.faConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
@@ -503,7 +491,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [37].text = Fa.faConvertnum(LoT [11]);
 				RioTeamTable [38].text = Fa.faConvertnum(LoT [12]);
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [3]];
 				RioTeamFlag [3].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [39].text = Fa.faConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
@@ -520,7 +507,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [50].text = Fa.faConvertnum(LoT [11]);
 				RioTeamTable [51].text = Fa.faConvertnum(LoT [12]);
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [4]];
 				RioTeamFlag [4].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [52].text = Fa.faConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
@@ -537,7 +523,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [63].text = Fa.faConvertnum(LoT [11]);
 				RioTeamTable [64].text = Fa.faConvertnum(LoT [12]);
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [5]];
 				RioTeamFlag [5].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [65].text = Fa.faConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
@@ -554,7 +539,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [76].text = Fa.faConvertnum(LoT [11]);
 				RioTeamTable [77].text = Fa.faConvertnum(LoT [12]);
 
-				LoT = new List<string> ();
 				break;
 			// Kurdish: names use Ku.kuConvert, but the numbers still use Fa.faConvertnum, so
 			// digits look the same as in the Persian case.
@@ -562,7 +546,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 
 				// The label literal goes to the Kurdish converter untouched.
 				PoolTxt.text = Ku.kuConvert ("  ﭘﯚﻟﯽ B  ");
-				LoT = new List<string> ();
 
 				LoT = RioTeamsA [LTName [0]];
 				RioTeamFlag [0].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
@@ -582,7 +565,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [11].text = Fa.faConvertnum(LoT [11]);
 				RioTeamTable [12].text = Fa.faConvertnum(LoT [12]);
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [1]];
 				RioTeamFlag [1].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [13].text = Ku.kuConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
@@ -599,7 +581,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [24].text = Fa.faConvertnum(LoT [11]);
 				RioTeamTable [25].text = Fa.faConvertnum(LoT [12]);
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [2]];
 				RioTeamFlag [2].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [26].text = Ku.kuConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
@@ -616,7 +597,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [37].text = Fa.faConvertnum(LoT [11]);
 				RioTeamTable [38].text = Fa.faConvertnum(LoT [12]);
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [3]];
 				RioTeamFlag [3].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [39].text = Ku.kuConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
@@ -633,7 +613,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [50].text = Fa.faConvertnum(LoT [11]);
 				RioTeamTable [51].text = Fa.faConvertnum(LoT [12]);
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [4]];
 				RioTeamFlag [4].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [52].text = Ku.kuConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
@@ -650,7 +629,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [63].text = Fa.faConvertnum(LoT [11]);
 				RioTeamTable [64].text = Fa.faConvertnum(LoT [12]);
 
-				LoT = new List<string> ();
 				LoT = RioTeamsA [LTName [5]];
 				RioTeamFlag [5].sprite = Resources.Load (LoT [0] + "/" + LoT [0], typeof(Sprite)) as Sprite;
 				RioTeamTable [65].text = Ku.kuConvert(SoltTeam.transform.GetChild (int.Parse (LoT [0]) - 1).GetChild (0).GetComponent<DragHandelerOlympics> ().TeamName);
@@ -667,7 +645,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 				RioTeamTable [76].text = Fa.faConvertnum(LoT [11]);
 				RioTeamTable [77].text = Fa.faConvertnum(LoT [12]);
 
-				LoT = new List<string> ();
 				break;
 			}
 
@@ -723,7 +700,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 			case 0:
 				{
 					PoolTxt.text = "Pool A";
-					LoT = new List<string>();
 
 					LoT = RioTeamsB[LTName[0]];
 					// Text comparison against MyTeamID.ToString(). The stored id must be written
@@ -753,7 +729,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[12].text = LoT[12];
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[1]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						// Row 1 background, with its name cell at index 13.
@@ -776,7 +751,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[25].text = LoT[12];
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[2]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						// Row 2, name cell at index 26.
@@ -800,7 +774,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[3]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						// Row 3, name cell at index 39.
@@ -823,7 +796,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[51].text = LoT[12];
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[4]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						// Row 4, name cell at index 52.
@@ -846,7 +818,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[64].text = LoT[12];
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[5]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						// Row 5, name cell at index 65, the last row, so RioHomeTeamPosInTable
@@ -871,7 +842,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 
 
 					// Clears LoT so it no longer points into RioTeamsB.
-					LoT = new List<string>();
 
 					break;
 				}
@@ -880,7 +850,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 			case 1:
 				{
 					PoolTxt.text = Fa.faConvert("  گروه A  ");
-					LoT = new List<string>();
 
 					LoT = RioTeamsB[LTName[0]];
 					// The id check uses the raw LoT[0] before any conversion, so the language
@@ -905,7 +874,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[12].text = Fa.faConvertnum(LoT[12]);
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[1]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						RioHomeTeamPosInTable [1].color = new Color (0, 0, 0.2f, 0.7f);
@@ -927,7 +895,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[25].text = Fa.faConvertnum(LoT[12]);
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[2]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						RioHomeTeamPosInTable [2].color = new Color (0, 0, 0.2f, 0.7f);
@@ -949,7 +916,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[38].text = Fa.faConvertnum(LoT[12]);
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[3]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						RioHomeTeamPosInTable [3].color = new Color (0, 0, 0.2f, 0.7f);
@@ -971,7 +937,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[51].text = Fa.faConvertnum(LoT[12]);
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[4]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						RioHomeTeamPosInTable [4].color = new Color (0, 0, 0.2f, 0.7f);
@@ -993,7 +958,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[64].text = Fa.faConvertnum(LoT[12]);
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[5]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						RioHomeTeamPosInTable [5].color = new Color (0, 0, 0.2f, 0.7f);
@@ -1015,7 +979,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[77].text = Fa.faConvertnum(LoT[12]);
 
 
-					LoT = new List<string>();
 
 					break;
 				}
@@ -1024,7 +987,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 			case 2:
 				{
 					PoolTxt.text = Ku.kuConvert("  ﭘﯚﻟﯽ A  ");
-					LoT = new List<string>();
 
 					LoT = RioTeamsB[LTName[0]];
 					// The raw id is compared here too, with the same rule as the other languages.
@@ -1048,7 +1010,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[12].text = Fa.faConvertnum(LoT[12]);
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[1]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						RioHomeTeamPosInTable [1].color = new Color (0, 0, 0.2f, 0.7f);
@@ -1070,7 +1031,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[25].text = Fa.faConvertnum(LoT[12]);
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[2]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						RioHomeTeamPosInTable [2].color = new Color (0, 0, 0.2f, 0.7f);
@@ -1093,7 +1053,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[3]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						RioHomeTeamPosInTable [3].color = new Color (0, 0, 0.2f, 0.7f);
@@ -1116,7 +1075,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[4]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						RioHomeTeamPosInTable [4].color = new Color (0, 0, 0.2f, 0.7f);
@@ -1138,7 +1096,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[64].text = Fa.faConvertnum(LoT[12]);
 
 
-					LoT = new List<string>();
 					LoT = RioTeamsB[LTName[5]];
 					if (LoT[0] == MyTeamID.ToString()) {
 						RioHomeTeamPosInTable [5].color = new Color (0, 0, 0.2f, 0.7f);
@@ -1160,7 +1117,6 @@ public partial class CCOLYMPICS : MonoBehaviour {
 					RioTeamTable[77].text = Fa.faConvertnum(LoT[12]);
 
 
-					LoT = new List<string>();
 
 					break;
 				}

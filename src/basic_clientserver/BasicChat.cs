@@ -26,10 +26,6 @@ namespace basic_clientserver{
 		/// </summary>
 		private const string SERVICE_NAME = "org.alljoyn.bus.chat";
 		private const string SERVICE_PATH = "/chat";
-		/// <summary>
-		/// The literal 25 in JoinSession, CloseDown and AcceptSessionJoiner must stay equal to this
-		/// port.
-		/// </summary>
 		private const ushort SERVICE_PORT = 25;
 		// Application-specific code:
 		private string connectedVal;
@@ -683,7 +679,7 @@ namespace basic_clientserver{
 			sessionListener = new MySessionListener(this);
 			// The QStatus is used as a bool. currentJoinedSession is set only when joining
 			// succeeds.
-			status = msgBus.JoinSession(session, 25, sessionListener, out currentSessionId,opts );
+			status = msgBus.JoinSession(session, SERVICE_PORT, sessionListener, out currentSessionId,opts );
 			if(status) currentJoinedSession = session;
 			return status ? true : false;
 		}
@@ -736,7 +732,7 @@ namespace basic_clientserver{
 			
 			status = msgBus.ReleaseName(myAdvertisedName);
 			
-			status = msgBus.UnbindSessionPort(25);
+			status = msgBus.UnbindSessionPort(SERVICE_PORT);
 			
 			// connectedVal is the connect spec that succeeded in StartUp.
 			status = msgBus.Disconnect(connectedVal);
@@ -951,7 +947,7 @@ namespace basic_clientserver{
 			
 			protected override bool AcceptSessionJoiner(ushort sessionPort, string joiner, AllJoyn.SessionOpts opts) {
 				// Acceptance depends only on the port, which must match SERVICE_PORT.
-				if(sessionPort != 25) return false;
+				if(sessionPort != SERVICE_PORT) return false;
 				return true;
 			}
 			
