@@ -1271,14 +1271,10 @@ public partial class ControlScript : MonoBehaviour
                                 break;
                             }
                         case "phl2":
-                            {
-                                passorHome.transform.localScale = new Vector3(float.Parse(smassage[2]), 1, 1);
-
-                                break;
-                            }
                         case "phsc":
                             {
                                 passorHome.transform.localScale = new Vector3(float.Parse(smassage[2]), 1, 1);
+
                                 break;
                             }
                         case "phd":
@@ -1856,14 +1852,10 @@ public partial class ControlScript : MonoBehaviour
                                     break;
                                 }
                             case "phl2":
-                                {
-                                    passorHome.transform.localScale = new Vector3(float.Parse(smassage[2]), 1, 1);
-
-                                    break;
-                                }
                             case "phsc":
                                 {
                                     passorHome.transform.localScale = new Vector3(float.Parse(smassage[2]), 1, 1);
+
                                     break;
                                 }
                             case "phd":
