@@ -82,48 +82,11 @@ public class ReciveFixColliderP1 : MonoBehaviour {
         }
 	}
 	/// <summary>
-	/// This mirrors the enter handler for a ball already inside when a turns true, including the
-	/// state check and the attack pick.
+	/// A ball already inside when a turns true is handled as the enter handler does, state check
+	/// and attack pick included.
 	/// </summary>
 	void OnTriggerStay2D(Collider2D c){
-		if(c.gameObject.name == "Ball" && a && ControlScriptP1.gameStart && !ReciveHeadP1.runFall && ControlScriptP1.state =="recive"){
-			c.gameObject.GetComponent<Rigidbody2D>().fixedAngle =true;
-            if (ControlScriptP1.player1 == "left")
-            {
-                c.gameObject.GetComponent<Rigidbody2D>().AddTorque(1f);
-            }
-            else {
-                c.gameObject.GetComponent<Rigidbody2D>().AddTorque(-1f);
-			}
-			c.gameObject.GetComponent<Rigidbody2D>().fixedAngle =false;
-			a=false;
-			if(PassorScriptP1.state=="jakhali"){
-				string[] attacks = {"poshtKhDown","poshtKh","simpleSp1","simpleSp2","fastSp2","fastSp1"};
-				PassorScriptP1.state = attacks[Random.Range(1,7)-1];
-			}
-            ReciveScriptP1.ReciveOk = true;
-            ReciveScriptP1.firstRecive = false;
-            csc.changeStateHome("passor");
-            float speed = c.gameObject.GetComponent<Rigidbody2D>().velocity.magnitude;
-            c.gameObject.GetComponent<Rigidbody2D>().velocity = Vector3.zero;
-            ControlScriptP1.TwoHit = 0;
-			ControlScriptP1.OneHit ++;
-            if (speed < 7f)
-            {
-                BallScript2.nameAudio = "blocksoft" + Random.Range(1, 4).ToString();
-                BallScript2.playAudio = true;
-            }
-            else if (speed < 10f)
-            {
-                BallScript2.nameAudio = "blockmedium" + Random.Range(1, 4).ToString();
-                BallScript2.playAudio = true;
-            }
-            else
-            {
-                BallScript2.nameAudio = "blockhard" + Random.Range(1, 5).ToString();
-                BallScript2.playAudio = true;
-            }
-        }
+		OnTriggerEnter2D(c);
 	}
 
 	void OnTriggerExit2D(Collider2D c){
