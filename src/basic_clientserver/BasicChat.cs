@@ -963,10 +963,10 @@ namespace basic_clientserver{
 				multiplayerHandler.GameStarted();
 				//the session listener handles events when a session changes its state (joined as master, lost connection, etc.) 
 				if(sessionListener == null) {
-					// A listener left from before is kept, and no listener is set for this new id.
+					// A listener left from before is kept, and set for this new id as well.
 					sessionListener = new MySessionListener(multiplayerHandler);
-					msgBus.SetSessionListener(sessionListener, sessionId);
 				}
+				msgBus.SetSessionListener(sessionListener, sessionId);
 			}
 		}
 		

@@ -70,6 +70,35 @@ namespace Game.Tests
 			Assert.Contains("HomePoint: 2\nAwayPoint: 0", awayOut);
 		}
 
+		[Fact]
+		public void TheWifiHostGoesBackToTheMenuWhenEachOpponentInTurnLeaves()
+		{
+			var l = new TcpListener(IPAddress.Loopback, 0); l.Start(); int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+			Environment.SetEnvironmentVariable("GAME_LINK", port.ToString());
+			try
+			{
+				Start("Menu");
+				Run("click Wifi HomeTeam");
+				Run("wait 8");
+				// The opponents' phone: AllJoyn's join and leave over the link.
+				var peer = new TcpClient(); peer.Connect(IPAddress.Loopback, port);
+				var link = new StreamWriter(peer.GetStream()) { AutoFlush = true, NewLine = "\n" };
+				foreach (var session in new[] { "7", "8" })
+				{
+					link.WriteLine("aj\tjoin\t25\t" + session + "\t:peer" + session + ".1");
+					Run("sleep 1");
+					Assert.Equal("STeam", Host.SceneName);
+					link.WriteLine("aj\tleave\t" + session);
+					Run("sleep 1");
+					Assert.Equal("Menu", Host.SceneName);
+					Run("click Wifi HomeTeam");
+					Run("wait 8");
+				}
+				peer.Close();
+			}
+			finally { Environment.SetEnvironmentVariable("GAME_LINK", null); AndroidPlugin.Link.Close(); }
+		}
+
 		static void Receive(string viaWifiDirect) { Find("CoiCre").GetComponent<coiCreScript>().reciveWifiDirect(viaWifiDirect); }
 		static void ReceiveBluetooth(string read) { Find("CoiCre").GetComponent<coiCreScript>().reciveBluetooth(read); }
 
