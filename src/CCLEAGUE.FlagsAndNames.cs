@@ -274,17 +274,14 @@ public partial class CCLEAGUE : MonoBehaviour {
                     // This reads LeagueDic key "3", not "1".
                     llist1 = LeagueDic["3"];
                     // Cases 4 and 6 use the opposite side rule from cases 3 and 5. HomeAAwayState
-                    // 1 puts the player on the left with serveAllow 1. The stadium comes from
-                    // entry 0, while the Home flag and Home name come from entry 1. State 0 is the
-                    // mirror of this.
+                    // 1 puts the player on the left with serveAllow 1. The stadium, the Home flag
+                    // and the Home name come from entry 1. State 0 is the mirror of this.
                     if (HomeAAwayState == 1)
                     {
                         ControlScript.player1 = "left";
                         ControlScript.playerPos = "left";
                         ControlScript.serveAllow = 1;
-                        // In this branch the stadium index is entry 0, while the flag and name
-                        // rows below show entry 1 under Home.
-                        GGD.GS_StadiumGame = SoltTeam.transform.GetChild(int.Parse(llist1[0]) - 1).GetChild(0).GetComponent<DragHandelerLeague>().TeamStadium;
+                        GGD.GS_StadiumGame = SoltTeam.transform.GetChild(int.Parse(llist1[1]) - 1).GetChild(0).GetComponent<DragHandelerLeague>().TeamStadium;
                         HomeFlag.GetComponent<Image>().sprite = Resources.Load<Sprite>(llist1[1] + "/" + llist1[1]) as Sprite;
                         AwayFlag.GetComponent<Image>().sprite = Resources.Load<Sprite>(llist1[0] + "/" + llist1[0]) as Sprite;
                         switch (GGD.GS_GameLanguage)
@@ -306,14 +303,12 @@ public partial class CCLEAGUE : MonoBehaviour {
                     else if (HomeAAwayState == 0)
                     {
                          // This mirrors the state-1 branch of this case: the player is on the
-                         // right with serveAllow 2, the stadium comes from entry 1, and entry 0 is
-                         // shown as Home.
+                         // right with serveAllow 2, and entry 0 gives the stadium and is shown as
+                         // Home.
                          ControlScript.player1 = "right";
                         ControlScript.playerPos = "right";
                         ControlScript.serveAllow = 2;
-                        // The stadium comes from entry 1 here, while HomeFlag and HomeName read
-                        // entry 0.
-                        GGD.GS_StadiumGame = SoltTeam.transform.GetChild(int.Parse(llist1[1]) - 1).GetChild(0).GetComponent<DragHandelerLeague>().TeamStadium;
+                        GGD.GS_StadiumGame = SoltTeam.transform.GetChild(int.Parse(llist1[0]) - 1).GetChild(0).GetComponent<DragHandelerLeague>().TeamStadium;
                         HomeFlag.GetComponent<Image>().sprite = Resources.Load<Sprite>(llist1[0] + "/" + llist1[0]) as Sprite;
                         AwayFlag.GetComponent<Image>().sprite = Resources.Load<Sprite>(llist1[1] + "/" + llist1[1]) as Sprite;
                         switch (GGD.GS_GameLanguage)
@@ -388,7 +383,7 @@ public partial class CCLEAGUE : MonoBehaviour {
                     }
                     break;
                 // This case follows the reversed rule of case 4: state 1 puts the player on the
-                // left with entry 0's stadium, and entry 1 is shown as Home.
+                // left, and entry 1 gives the stadium and is shown as Home.
                 case 6:
                     // This reads LeagueDic key "5".
                     llist1 = LeagueDic["5"];
@@ -397,9 +392,7 @@ public partial class CCLEAGUE : MonoBehaviour {
                         ControlScript.player1 = "left";
                         ControlScript.playerPos = "left";
                         ControlScript.serveAllow = 1;
-                        // The stadium comes from entry 0, while HomeFlag and HomeName below read
-                        // entry 1.
-                        GGD.GS_StadiumGame = SoltTeam.transform.GetChild(int.Parse(llist1[0]) - 1).GetChild(0).GetComponent<DragHandelerLeague>().TeamStadium;
+                        GGD.GS_StadiumGame = SoltTeam.transform.GetChild(int.Parse(llist1[1]) - 1).GetChild(0).GetComponent<DragHandelerLeague>().TeamStadium;
                         HomeFlag.GetComponent<Image>().sprite = Resources.Load<Sprite>(llist1[1] + "/" + llist1[1]) as Sprite;
                         AwayFlag.GetComponent<Image>().sprite = Resources.Load<Sprite>(llist1[0] + "/" + llist1[0]) as Sprite;
                         switch (GGD.GS_GameLanguage)
@@ -421,12 +414,12 @@ public partial class CCLEAGUE : MonoBehaviour {
                     else if (HomeAAwayState == 0)
                     {
                         // This is the mirror of the state-1 branch above: the player is on the
-                        // right with serveAllow 2, the stadium comes from entry 1, and entry 0 is
-                        // shown as Home.
+                        // right with serveAllow 2, and entry 0 gives the stadium and is shown as
+                        // Home.
                         ControlScript.player1 = "right";
                         ControlScript.playerPos = "right";
                         ControlScript.serveAllow = 2;
-                        GGD.GS_StadiumGame = SoltTeam.transform.GetChild(int.Parse(llist1[1]) - 1).GetChild(0).GetComponent<DragHandelerLeague>().TeamStadium;
+                        GGD.GS_StadiumGame = SoltTeam.transform.GetChild(int.Parse(llist1[0]) - 1).GetChild(0).GetComponent<DragHandelerLeague>().TeamStadium;
                         HomeFlag.GetComponent<Image>().sprite = Resources.Load<Sprite>(llist1[0] + "/" + llist1[0]) as Sprite;
                         AwayFlag.GetComponent<Image>().sprite = Resources.Load<Sprite>(llist1[1] + "/" + llist1[1]) as Sprite;
                         switch (GGD.GS_GameLanguage)

@@ -119,6 +119,22 @@ namespace Game.Tests
 			Assert.Equal("1", CCLEAGUE.LeagueDic["7"][6]);
 		}
 
+		[Fact]
+		public void KnockoutIsPlayedAtTheStadiumOfTheTeamShownAsHome()
+		{
+			Start("League");
+			var league = Find("League").GetComponent<CCLEAGUE>();
+			// Every knockout fixture Brazil (team 2, stadium 2) against Iran (team 1, stadium 1).
+			CCLEAGUE.LeagueDic = Enumerable.Range(0, 8).ToDictionary(i => i.ToString(), i => new List<string> { "2", "1", "0", "0", "0", "0", "", "" });
+			foreach (int state in new[] { 3, 4, 5, 6 })
+				foreach (int homeAway in new[] { 0, 1 })
+				{
+					CCLEAGUE.CurentState = state; CCLEAGUE.HomeAAwayState = homeAway;
+					league.ShowHomeAwayFlagName();
+					Assert.Equal(league.HomeName.text == "Brazil" ? 2 : 1, new GlobalGameData().GS_StadiumGame);
+				}
+		}
+
 		static List<string> Row(int n) { return Enumerable.Repeat("0", n).ToList(); }
 
 		[Fact]
