@@ -19,8 +19,8 @@ public partial class ControlScriptP1 : MonoBehaviour
         // touches, states, ball position) is the value at that moment, not at the call.
         yield return new WaitForSeconds(0.1f);
         // This clamps yCalc to the range 12.1 to 12.45, so the boundary offsets below stay between
-        // 0 and about 0.24.
-        if (yCalc > 12.45)
+        // 0 and about 0.24. The no-landing marker 999 is left for the default below.
+        if (yCalc > 12.45 && yCalc != 999.0f)
         {
             yCalc = 12.45f;
         }

@@ -135,6 +135,21 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void AServeThatThePeerSawLandJustInsideItsBackLineIsAHomePoint()
+		{
+			Start("GamePlayMulti");
+			// The peer saw the home serve land at 25.1 (its message carries no height); the court ends at 25.25.
+			Receive("e>25.1");
+			ControlScriptP1.state = "serve"; ControlScriptP1.stateP2 = "recive";
+			ControlScriptP1.lastTouch = ControlScriptP1.lastTouchP1 = "serve";
+			var control = Find("Main Camera").GetComponent<ControlScriptP1>();
+			control.StartCoroutine((System.Collections.IEnumerator)typeof(ControlScriptP1).GetMethod("checkPoint", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, null));
+			Run("wait 0.2");
+			Assert.Equal(1, ControlScriptP1.OnePoint);
+			Assert.Equal(0, ControlScriptP1.TwoPoint);
+		}
+
+		[Fact]
 		public void BluetoothReadsAreCutIntoFramesAndAFrameCutShortWaitsForTheRest()
 		{
 			Start("GamePlayMulti");
