@@ -25,8 +25,9 @@ public class ReciveCollider : MonoBehaviour {
 	void OnTriggerEnter2D(Collider2D c)
 	{
 		// reciveSelected == 0 lets only the first body part touched count. It is set to 1 straight
-		// away, so other colliders touched in the same contact are ignored.
-		if (c.gameObject.name == "Ball" && ready && ControlScript.gameStart && !ReciveHead.runFall && ControlScript.state == "recive" && rs.reciveSelected == 0)
+		// away, so other colliders touched in the same contact are ignored. A foot counts only
+		// while the receiver is in the "Foot" state with its animation playing.
+		if (c.gameObject.name == "Ball" && ready && ControlScript.gameStart && !ReciveHead.runFall && ControlScript.state == "recive" && rs.reciveSelected == 0 && (ReciveScript.state == "Foot" && rs.animPlay || gameObject.name != "R-Foot-Down" && gameObject.name != "L-Foot-Down"))
 		{
 			rs.reciveSelected = 1;
 			// The torque is applied between these two fixedAngle calls. Its sign depends on player
@@ -92,7 +93,7 @@ public class ReciveCollider : MonoBehaviour {
 	/// </summary>
 	void OnTriggerStay2D(Collider2D c)
 	{
-		if (c.gameObject.name == "Ball" && ready && ControlScript.gameStart && !ReciveHead.runFall && rs.reciveSelected == 0)
+		if (c.gameObject.name == "Ball" && ready && ControlScript.gameStart && !ReciveHead.runFall && rs.reciveSelected == 0 && (ReciveScript.state == "Foot" && rs.animPlay || gameObject.name != "R-Foot-Down" && gameObject.name != "L-Foot-Down"))
 		{
 			rs.reciveSelected = 1;
 			c.gameObject.GetComponent<Rigidbody2D> ().fixedAngle = true;

@@ -22,7 +22,7 @@ public class ReciveCollider3 : MonoBehaviour {
 	void OnTriggerEnter2D(Collider2D c)
 	{
 		// reciveSelected set to 1 below means only the first part touched in a receive counts.
-		if (c.gameObject.name == "Ball" && canHit && ControlScript3.gameStart && !ReciveHead3.runFall && ControlScript3.state=="recive" && (rs.reciveSelected == 0)) {
+		if (c.gameObject.name == "Ball" && canHit && ControlScript3.gameStart && !ReciveHead3.runFall && ControlScript3.state=="recive" && (rs.reciveSelected == 0) && (ReciveScript3.state == "Foot" && ReciveScript3.animPlay == true || gameObject.name != "R-Foot-Down" && gameObject.name != "L-Foot-Down")) {
 			rs.reciveSelected = 1;
 			// Angle is unlocked again straight after, so the small torque just gives the ball a
 			// spin whose direction depends on player one's side.
@@ -36,7 +36,7 @@ public class ReciveCollider3 : MonoBehaviour {
 
 			if (gameObject.name == "R-Foot-Down" || gameObject.name == "L-Foot-Down") {
 				// Foot parts count only while the foot receive animation is playing; otherwise the
-				// ball passes through, yet the hit counters below still change.
+				// ball passes through.
 				if (ReciveScript3.state == "Foot" && ReciveScript3.animPlay == true) {
 					// Under 7 plays soft, 7 up to 10 medium, 10 or more hard; the hard set has
 					// four clips, the others three.

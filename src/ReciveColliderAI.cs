@@ -15,8 +15,9 @@ public class ReciveColliderAI : MonoBehaviour {
 
     void OnTriggerEnter2D(Collider2D c){
         // Only the first part to touch the ball acts: reciveSelected and reciveR are set below, so
-        // later parts fail this check until they are cleared.
-        if((c.gameObject.name == "Ball") && ReciveAI.oneCh && ballFree && !PassorAI.ActicPassor && ControlScript.gameStart && !ReciveHeadAI.runFall && !rs.reciveR && (rs.reciveSelected == 0)){
+        // later parts fail this check until they are cleared. A foot acts only while the foot
+        // animation is playing.
+        if((c.gameObject.name == "Ball") && ReciveAI.oneCh && ballFree && !PassorAI.ActicPassor && ControlScript.gameStart && !ReciveHeadAI.runFall && !rs.reciveR && (rs.reciveSelected == 0) && (ReciveAI.state == "Foot" && rs.animPlay || gameObject.name != "R-Foot-Down" && gameObject.name != "L-Foot-Down")){
             rs.reciveSelected = 1;
             // The ball is locked against rotation while the torque is queued and then unlocked, so
             // the spin takes effect from the next physics step.
@@ -30,8 +31,7 @@ public class ReciveColliderAI : MonoBehaviour {
             // Speed is read before the ball is stopped; after the velocity is zeroed it would be
             // 0.
             ReciveAI.vBall = c.gameObject.GetComponent<Rigidbody2D>().velocity.magnitude;
-            // A foot part counts only while the foot animation is playing; otherwise it falls
-            // through and does nothing beyond the spin, reciveR and the hit counters.
+            // A foot part counts only while the foot animation is playing.
             if(((gameObject.name == "R-Foot-Down") || (gameObject.name == "L-Foot-Down")) && ReciveAI.state == "Foot" && rs.animPlay){
                 if(c.gameObject.GetComponent<Rigidbody2D>().velocity.magnitude < 7){
                     // Random.Range with ints excludes the upper bound: soft and medium pick 1 to
@@ -66,8 +66,7 @@ public class ReciveColliderAI : MonoBehaviour {
                 ReciveAI.ReciveOk = true;
                 c.gameObject.GetComponent<Rigidbody2D>().velocity = Vector3.zero;
             }
-            // Set even when neither branch ran, which blocks every part of this defender from
-            // receiving again.
+            // Blocks every part of this defender from receiving again.
             rs.reciveR = true;
             ControlScript.OneHit = 0;
             ControlScript.TwoHit++;

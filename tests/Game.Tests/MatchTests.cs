@@ -124,6 +124,30 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void AFootTouchOutsideTheFootReceiveIsNoTouchAndLeavesTheBallToTheArms()
+		{
+			Start("GamePlay");
+			var ball = Find("Ball");
+			ball.transform.parent = null;
+			var rb = ball.AddComponent<Rigidbody2D>() ?? ball.GetComponent<Rigidbody2D>();
+			rb.gravityScale = 0;
+			var libero = Find("Libero");
+			ControlScript.gameStart = true; ControlScript.state = "recive"; ControlScript.OneHit = 0; ControlScript.TwoHit = 1;
+			ReciveScript.state = "Receive";
+			// The ball meets the left foot alone while the libero plays a chest receive.
+			var foot = libero.transform.Find("L-Foot-Down");
+			foot.position = libero.transform.position + new Vector3(-2, 0.5f, 0);
+			ball.transform.position = foot.position;
+			Run("wait 0.1");
+			Assert.Equal((0, 1), (ControlScript.OneHit, ControlScript.TwoHit));
+			Assert.Equal("recive", ControlScript.state);
+			// Then the arms take it.
+			ball.transform.position = libero.transform.Find("Body").position;
+			Run("wait 0.1");
+			Assert.Equal((1, 0), (ControlScript.OneHit, ControlScript.TwoHit));
+		}
+
+		[Fact]
 		public void BallLandingInTheAwayHalfAfterAHomeSpikeIsAHomePointAndAwayServerRotates()
 		{
 			Start("GamePlay");
