@@ -107,10 +107,10 @@ public class PassorScript : MonoBehaviour
 			}
 			else
 			{
-				// The check on lastTouchP2 uses || between three different values, so it is true
-				// for any string. In effect, only the ball's position, OneHit, the velocity and
-				// the "deffence" state decide this branch.
-				if ((this.ball.transform.position.x < base.transform.position.x || (ControlScript.OneHit == 0 && this.ball.transform.position.x < 18.4f && this.ball.GetComponent<Rigidbody2D>().velocity.x < 0f && (ControlScript.lastTouchP2 != "spiker4D" || ControlScript.lastTouchP2 != "spiker5D" || ControlScript.lastTouchP2 != "Passor 1D"))) && ControlScript.state == "deffence")
+				// A ball coming back after the opponent's down ball or setter's dump (lastTouchP2)
+				// does not count; else the ball's position, OneHit, the velocity and the
+				// "deffence" state decide this branch.
+				if ((this.ball.transform.position.x < base.transform.position.x || (ControlScript.OneHit == 0 && this.ball.transform.position.x < 18.4f && this.ball.GetComponent<Rigidbody2D>().velocity.x < 0f && (ControlScript.lastTouchP2 != "spiker4D" && ControlScript.lastTouchP2 != "spiker5D" && ControlScript.lastTouchP2 != "Passor 1D"))) && ControlScript.state == "deffence")
 				{
 					if (!DefenceScript.passorJump)
 					{
@@ -153,7 +153,7 @@ public class PassorScript : MonoBehaviour
 			}
 			else
 			{
-				if ((this.ball.transform.position.x > base.transform.position.x || (ControlScript.OneHit == 0 && this.ball.transform.position.x > 18.4f && this.ball.GetComponent<Rigidbody2D>().velocity.x > 0f && (ControlScript.lastTouchP2 != "spiker4D" || ControlScript.lastTouchP2 != "spiker5D" || ControlScript.lastTouchP2 != "Passor 1D"))) && ControlScript.state == "deffence")
+				if ((this.ball.transform.position.x > base.transform.position.x || (ControlScript.OneHit == 0 && this.ball.transform.position.x > 18.4f && this.ball.GetComponent<Rigidbody2D>().velocity.x > 0f && (ControlScript.lastTouchP2 != "spiker4D" && ControlScript.lastTouchP2 != "spiker5D" && ControlScript.lastTouchP2 != "Passor 1D"))) && ControlScript.state == "deffence")
 				{
 					if (!DefenceScript.passorJump)
 					{

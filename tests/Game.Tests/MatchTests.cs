@@ -148,6 +148,26 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void ABallComingOverAfterTheComputersDownBallLeavesTheHomeSideInDefence()
+		{
+			foreach (var (lastTouch, state) in new[] { ("recive", "recive"), ("spiker4D", "deffence") })
+			{
+				Start("GamePlay");
+				var ball = Find("Ball");
+				ball.transform.parent = null;
+				var rb = ball.AddComponent<Rigidbody2D>() ?? ball.GetComponent<Rigidbody2D>();
+				rb.gravityScale = 0; rb.velocity = new Vector2(-3, 0);
+				ball.transform.position = new Vector3(18.2f, 14f, 0);
+				var setter = Find("Passor");
+				setter.transform.position = new Vector3(17.8f, 12.9f, 0); setter.transform.localScale = Vector3.one;
+				ControlScript.gameStart = true; ControlScript.state = "deffence"; ControlScript.stateP2 = "attack";
+				ControlScript.OneHit = 0; ControlScript.lastTouchP2 = lastTouch;
+				Run("wait 0.02");
+				Assert.Equal(state, ControlScript.state);
+			}
+		}
+
+		[Fact]
 		public void BallLandingInTheAwayHalfAfterAHomeSpikeIsAHomePointAndAwayServerRotates()
 		{
 			Start("GamePlay");
