@@ -402,7 +402,7 @@ public class PassorAI : MonoBehaviour {
 			} 
 				
 			if (ControlScript.lastTouchP2 == "spiker4D" || ControlScript.lastTouchP2 == "spiker5D" || ControlScript.lastTouchP2 == "Passor 1") {
-				if (ball.GetComponent<Rigidbody2D> ().velocity.x > 0 && ball.transform.position.x < 18.3f && ControlScript.state == "recive") {
+				if (ball.GetComponent<Rigidbody2D> ().velocity.x < 0 && ball.transform.position.x < 18.3f && ControlScript.state == "recive") {
 					ControlScript.changeStateHome ("deffence");
 					ReciveScript.firstRecive = false;
 				}
@@ -986,7 +986,7 @@ public class PassorAI : MonoBehaviour {
 					}
 				} else {
 					r2 = UnityEngine.Random.Range (0, 15);
-					if (r2 <= 14f) {
+					if (r2 == 14f) {
 						powerU = new float[]{ 0.8f, 0.9f, 1f, 1.1f, 1.2f, 1.3f, 1.4f, 1.5f, 1.6f, 1.7f, 1.8f, 1.9f, 2 } [UnityEngine.Random.Range (0, 13)];
 					} else {
 						powerF = new float[]{ 4.5f,5,5.5f,6,6.5f,7,7.5f,8,8.5f,9,9.5f,10 } [UnityEngine.Random.Range (0, 12)];
