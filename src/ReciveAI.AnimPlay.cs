@@ -132,7 +132,7 @@ public partial class ReciveAI : MonoBehaviour
 
                 passor.GetComponent<PassorAI>().defBadRecive = false;
                 // In the jakhali state a dodge jump is played instead of the long pass.
-                if (!PassorAI.jakhali || PassorScript.state != "jakhali")
+                if (!PassorAI.jakhali || PassorAI.state != "jakhali")
                 {
                     if (!passor.GetComponent<Animator>().GetBool("Idle_ON"))
                     {
