@@ -275,11 +275,11 @@ public partial class ReciveAI : MonoBehaviour
 				}
 			} else if (state != "" && !fixRun && !slowRecive && ControlScript.gameStart && !GetComponent<Animator>().GetBool("Fall")) {//reciver
 				ssd = true;
+			} else {
+				// Neither a receive nor a new search: the walk and the search stop.
+				reciveMove = false;
+				ssd = false;
 			}
-			// These flags are cleared after every gg run, even when the branches above set ssd to
-			// true.
-			reciveMove = false;
-			ssd = false;
 		} else if (s == "jj") {
 			yield return new WaitForSeconds (time1);
 			cntScript.calcPositionBall ();
@@ -327,11 +327,13 @@ public partial class ReciveAI : MonoBehaviour
 			} else if (state == "Receive") {
 				var timeYourMove = Mathf.Abs(transform.position.y + 0.25f - yM) * 0.5f / 0.69f;
 				if (TimeRecive - timeYourMove >= 0.08f) {
+					speedAnim = 1;
 					GetComponent<Animator>().speed = 1;
 					yield return new WaitForSeconds(TimeRecive - timeYourMove - 0.08f);
 				} else {
 					// Here the time is lengthened, not shortened, which lowers the speed increase.
 					TimeRecive += 0.09f;
+					speedAnim = 1 + TimeRecive / timeYourMove;
 					GetComponent<Animator>().speed = 1 + TimeRecive / timeYourMove;
 				}
 			} else if (state == "Stand") {
@@ -359,7 +361,7 @@ public partial class ReciveAI : MonoBehaviour
 				// 1.5.
 				if (TimeRecive - 0.2f >= 0) {
 					GetComponent<Animator>().speed = 1;
-					yield return new WaitForSeconds (TimeRecive);
+					yield return new WaitForSeconds (TimeRecive - 0.2f);
 				} else {
 					GetComponent<Animator>().speed = 1+TimeRecive/0.2f;
 				}
