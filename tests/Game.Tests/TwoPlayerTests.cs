@@ -40,7 +40,7 @@ namespace Game.Tests
 		[Fact]
 		public void TwoPhonesMeetInTheWifiDirectLobbyAndTheHomeAceShowsOnBothScoreboards()
 		{
-			var (homeOut, awayOut) = TwoPhones("sleep 9; load GamePlayMulti; sleep 20; swipe 640 500 640 150; sleep 1; swipe 400 300 900 300; sleep 6; show",
+			var (homeOut, awayOut) = TwoPhones("sleep 9; load GamePlayMulti; sleep 20; swipe 640 500 640 150; sleep 1; swipe 400 300 900 300; sleep 6; wait 4; show",
 				"sleep 6; load GamePlayMulti; sleep 29; show");
 			// The start handshake, the away side's go-ahead for the serve, the serve's flight and the landing.
 			Assert.Contains("sendWifiDirect oS", homeOut);
