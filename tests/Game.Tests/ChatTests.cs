@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using ChatServerStandIn;
 using SocketIO;
@@ -19,7 +17,7 @@ namespace Game.Tests
 
 		public ChatTests()
 		{
-			var l = new TcpListener(IPAddress.Loopback, 0); l.Start(); port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+			port = FreePort();
 			Environment.SetEnvironmentVariable("CHAT_SERVER", "127.0.0.1:" + port);
 			GlobalGameData.user = "ali"; OnlineGameControl.ClubName = "Eagles"; OnlineGameControl.clubLogo = 3;
 		}

@@ -18,15 +18,21 @@ namespace Game.Tests
 			Run("waitball 13.9");
 			Run("swipe 200 400 1100 400");
 		}
-		/// <summary>The receive the libero's typeRecive picks for a ball at (x, y) moving at v.</summary>
-		static (string state, float xM) Receive<T>(string libero, float x, float y, Vector2 v, float gravity) where T : MonoBehaviour
+		/// <summary>The ball out of the server's hand, at (x, y) and moving at v under the gravity scale given.</summary>
+		static GameObject FreeBall(float x, float y, Vector2 v, float gravity)
 		{
-			Start("GamePlay");
 			var ball = Find("Ball");
 			ball.transform.parent = null;
 			ball.transform.position = new Vector3(x, y, 0);
 			var rb = ball.AddComponent<Rigidbody2D>() ?? ball.GetComponent<Rigidbody2D>();
 			rb.gravityScale = gravity; rb.velocity = v;
+			return ball;
+		}
+		/// <summary>The receive the libero's typeRecive picks for a ball at (x, y) moving at v.</summary>
+		static (string state, float xM) Receive<T>(string libero, float x, float y, Vector2 v, float gravity) where T : MonoBehaviour
+		{
+			Start("GamePlay");
+			FreeBall(x, y, v, gravity);
 			var script = Find(libero).GetComponent<T>();
 			script.transform.position = new Vector3(libero == "Libero" ? 13.7f : 23f, 12.9f, 0);
 			const BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static;
@@ -127,17 +133,13 @@ namespace Game.Tests
 		public void AFootTouchOutsideTheFootReceiveIsNoTouchAndLeavesTheBallToTheArms()
 		{
 			Start("GamePlay");
-			var ball = Find("Ball");
-			ball.transform.parent = null;
-			var rb = ball.AddComponent<Rigidbody2D>() ?? ball.GetComponent<Rigidbody2D>();
-			rb.gravityScale = 0;
 			var libero = Find("Libero");
 			ControlScript.gameStart = true; ControlScript.state = "recive"; ControlScript.OneHit = 0; ControlScript.TwoHit = 1;
 			ReciveScript.state = "Receive";
 			// The ball meets the left foot alone while the libero plays a chest receive.
 			var foot = libero.transform.Find("L-Foot-Down");
 			foot.position = libero.transform.position + new Vector3(-2, 0.5f, 0);
-			ball.transform.position = foot.position;
+			var ball = FreeBall(foot.position.x, foot.position.y, Vector2.zero, 0);
 			Run("wait 0.1");
 			Assert.Equal((0, 1), (ControlScript.OneHit, ControlScript.TwoHit));
 			Assert.Equal("recive", ControlScript.state);
@@ -153,11 +155,7 @@ namespace Game.Tests
 			foreach (var (lastTouch, state) in new[] { ("recive", "recive"), ("spiker4D", "deffence") })
 			{
 				Start("GamePlay");
-				var ball = Find("Ball");
-				ball.transform.parent = null;
-				var rb = ball.AddComponent<Rigidbody2D>() ?? ball.GetComponent<Rigidbody2D>();
-				rb.gravityScale = 0; rb.velocity = new Vector2(-3, 0);
-				ball.transform.position = new Vector3(18.2f, 14f, 0);
+				FreeBall(18.2f, 14f, new Vector2(-3, 0), 0);
 				var setter = Find("Passor");
 				setter.transform.position = new Vector3(17.8f, 12.9f, 0); setter.transform.localScale = Vector3.one;
 				ControlScript.gameStart = true; ControlScript.state = "deffence"; ControlScript.stateP2 = "attack";
@@ -199,11 +197,7 @@ namespace Game.Tests
 		public void LandingPredictionFollowsTheBallsArc()
 		{
 			Start("GamePlay");
-			var ball = Find("Ball");
-			ball.transform.parent = null;
-			ball.transform.position = new Vector3(15f, 14f, 0);
-			var rb = ball.AddComponent<Rigidbody2D>() ?? ball.GetComponent<Rigidbody2D>();
-			rb.gravityScale = 1; rb.velocity = new Vector2(4f, 2f);
+			FreeBall(15f, 14f, new Vector2(4f, 2f), 1);
 			Control().calcPositionBall();
 			// y(t) = 14 + 2t - 4.9t²: down to the floor (12.28) at t = 0.831, so x = 15 + 4 * 0.831.
 			Assert.Equal(18.32f, ControlScript.getxEarthPosBall(), 2);

@@ -56,6 +56,12 @@ namespace Game.Tests
 		public void Dispose() { Host.Reset(); try { Directory.Delete(Data, true); } catch (IOException) { } }
 
 		protected static void Start(string scene) { Play.Program.Start(scene); }
+		/// <summary>A loopback port that no one listens on now.</summary>
+		protected static int FreePort()
+		{
+			var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0); l.Start(); int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+			return port;
+		}
 		protected static void Run(string command) { Play.Program.Run(command); }
 		protected static GameObject Find(string name) { return GameObject.Find(name); }
 		/// <summary>The names of the rows under a list's content object.</summary>

@@ -27,7 +27,7 @@ namespace Game.Tests
 		/// <summary>The home phone waits in the Wi-Fi Direct lobby, the away phone joins; both run their commands; what each printed.</summary>
 		(string, string) TwoPhones(string homeCommands, string awayCommands)
 		{
-			var l = new TcpListener(IPAddress.Loopback, 0); l.Start(); int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+			int port = FreePort();
 			var home = Phone(Data + "-home", port, "click WifiDirect HomeTeam; " + homeCommands);
 			System.Threading.Thread.Sleep(2000);
 			var away = Phone(Data + "-away", port, "click WifiDirect AwayTeam; sleep 1; click WifiDirect selectbt 127.0.0.1:" + port + "; " + awayCommands);
@@ -73,7 +73,7 @@ namespace Game.Tests
 		[Fact]
 		public void TheWifiHostGoesBackToTheMenuWhenEachOpponentInTurnLeaves()
 		{
-			var l = new TcpListener(IPAddress.Loopback, 0); l.Start(); int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+			int port = FreePort();
 			Environment.SetEnvironmentVariable("GAME_LINK", port.ToString());
 			try
 			{
